@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace FenroLia
+{
+	/// <summary>
+	/// Passes the reporting user control together with its status flag.
+	/// </summary>
+	internal delegate void UC_Bool_CallBack(UserControl UC, bool bStatus);
+}
