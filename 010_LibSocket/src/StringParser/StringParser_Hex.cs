@@ -21,6 +21,28 @@ namespace StringParser
             return new List<string>() { ByteToHex(ByteData, nLen) };
         }
 
+        /// <summary>
+        /// The data as hex text, cut into the pieces that run from each StartWord to the next EndWord (both hex).
+        /// </summary>
+        public List<string> ByteToString(byte[] ByteData, int nLen, string RemoteEndPoint, string StartWord, string EndWord)
+        {
+            List<string> StrAry = new List<string>();
+            string tmpReadMessage = ByteToHex(ByteData, nLen);
+            int tmpStartPos = tmpReadMessage.IndexOf(StartWord);
+            while (tmpStartPos > -1 && tmpStartPos % 2 == 0)
+            {
+                int tmpEndPos = tmpReadMessage.IndexOf(EndWord, tmpStartPos + StartWord.Length);
+                while (tmpEndPos > -1 && tmpEndPos % 2 != 0)
+                    tmpEndPos = tmpReadMessage.IndexOf(EndWord, tmpEndPos + 1);
+                if (tmpEndPos < 0)
+                    break;
+                tmpEndPos += EndWord.Length;
+                StrAry.Add(tmpReadMessage.Substring(tmpStartPos, tmpEndPos - tmpStartPos));
+                tmpStartPos = tmpReadMessage.IndexOf(StartWord, tmpEndPos);
+            }
+            return StrAry;
+        }
+
         public string ByteToHex(byte[] ByteData, int Len)
         {
             StringBuilder HexString = new StringBuilder();
