@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using PortSetting;
 using System.IO;
 using System.Drawing;
-using NetworkInfo;
 using System.Drawing.Drawing2D;
 using System.Management;
-using Shortcut;
 
 namespace TelleRo
 {
@@ -254,4 +251,17 @@ namespace RFID
         Type_UInt,
         Type_Int
     };
+}
+
+namespace TelleRo
+{
+    /// <summary>
+    /// Settings shared by every program of the suite. Each program sets them at its start (007 reads
+    /// them from CustomizeUI.ini); the members 013 and 006 use are added by their issues.
+    /// </summary>
+    public static partial class TelleRo
+    {
+        public static string CompanyName = "";
+        public static string ProgramName = "";
+    }
 }

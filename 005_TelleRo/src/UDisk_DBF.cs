@@ -28,7 +28,7 @@ namespace TelleRo
                 // 指定檔案
                 m_UDisk = new UDisk(DownloadFile);
                 // 指定暫存檔的資料類型
-                m_UDisk.SetFileType(TelleRo.__FILETYPE.DBASE);
+                m_UDisk.SetFileType(__FILETYPE.DBASE);
                 // 指定暫存檔檔名
                 m_UDisk.SetFileName(ObjectName);
                 // 寫入標記
@@ -62,7 +62,7 @@ namespace TelleRo
                 // 指定檔案
                 m_UDisk = new UDisk(DownloadFile);
                 // 指定暫存檔的資料類型
-                m_UDisk.SetFileType(TelleRo.__FILETYPE.DBASE);
+                m_UDisk.SetFileType(__FILETYPE.DBASE);
                 // 指定暫存檔檔名
                 m_UDisk.SetFileName(ObjectName);
                 // 寫入標記
@@ -199,7 +199,7 @@ namespace TelleRo
                 // 指定暫存檔實際長度
                 m_UDisk.SetRealSize((uint)(m_nDataLen));
                 // 指定暫存檔的資料類型
-                m_UDisk.SetFileType(TelleRo.__FILETYPE.DBASE);
+                m_UDisk.SetFileType(__FILETYPE.DBASE);
                 // 指定暫存檔的特殊識別序號
                 m_UDisk.SetSpecialID(0);
                 // 指定資料全長

@@ -14,4 +14,6 @@ namespace TelleRo
         /// </summary>
         public string data { get; set; }
     }
+    public class ScaleChangeEventArgs : EventArgs { }
+    public class ObjectDataChangeEventArgs : EventArgs { }
 }

@@ -566,6 +566,19 @@ namespace RFID
                return ssGetTagData.ToUpper();
           }
 
+          /// <summary>
+          /// The blocks in use as one hex string, the form the printer reads and writes.
+          /// </summary>
+          public string GetUseHexData()
+          {
+               return GetUseBlockData();
+          }
+
+          public bool SetUseHexData(string mData)
+          {
+               return SetUseBlockData(mData);
+          }
+
           public bool SetUseBlockData(string mData)
           {
                // Hex digit count of the use range, both ends included. The default blocks 3 to 29

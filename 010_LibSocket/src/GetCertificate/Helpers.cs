@@ -42,9 +42,13 @@ namespace GetCertificate
                 count = (rd.ReadByte() << 8) | rd.ReadByte();
             else
                 count = bt;
-            while (count > 1 && rd.PeekChar() == 0x00)
+            while (count > 1)
             {
-                rd.ReadByte();
+                if (rd.ReadByte() != 0x00)
+                {
+                    rd.BaseStream.Seek(-1, SeekOrigin.Current);
+                    break;
+                }
                 count--;
             }
             return count;

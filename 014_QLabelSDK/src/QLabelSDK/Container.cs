@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using Neodynamic.SDK.Barcode;
-using QLabelSDK.DevComponentUIControl;
 
 
 namespace QLabelSDK 

@@ -1,0 +1,1 @@
+namespace DevComponents.DotNetBar { class Placeholder {} }

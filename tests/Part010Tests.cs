@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using AsyncSocket;
+using LibSocket;
+using StringParser;
+using Xunit;
+
+public class Part010Tests
+{
+    static int FreePort()
+    {
+        var l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        return port;
+    }
+
+    [Fact]
+    public void Client_SendsToAndReadsFromALoopbackListener()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        string received = null;
+        // Each call of the client opens its own connection: every connection is served.
+        var server = new Thread(() =>
+        {
+            try
+            {
+                while (true)
+                {
+                    TcpClient c = listener.AcceptTcpClient();
+                    new Thread(() =>
+                    {
+                        var buf = new byte[256];
+                        int n = c.GetStream().Read(buf, 0, buf.Length);
+                        if (n == 0) return;
+                        received = Encoding.UTF8.GetString(buf, 0, n);
+                        c.GetStream().Write(Encoding.UTF8.GetBytes("PONG"), 0, 4);
+                    }) { IsBackground = true }.Start();
+                }
+            }
+            catch (SocketException) { }
+        }) { IsBackground = true };
+        server.Start();
+
+        var client = new BaseSocketClient("127.0.0.1", port, false, "test", 5, true);
+        SyncSocket.SocketData reply = client.SendAndRead(Encoding.UTF8.GetBytes("PING"));
+        listener.Stop();
+
+        Assert.Equal("PING", received);
+        Assert.Equal("PONG", Encoding.UTF8.GetString(reply.ReadBuffer, 0, reply.Len));
+    }
+
+    [Fact]
+    public void Server_HandsEachReadToItsCallbackAndSendsTheReply()
+    {
+        int port = FreePort();
+        var server = new clsSocketServer();
+        server.ServerReadCallBack = req =>
+        {
+            string text = Encoding.UTF8.GetString(req.ByteData, 0, req.Len);
+            byte[] back = Encoding.UTF8.GetBytes("echo:" + text);
+            return new ReadCallBack_Resp { ByteData = back, Len = back.Length };
+        };
+        server.StartListen(port);
+        try
+        {
+            string reply = null;
+            for (int i = 0; i < 50 && reply == null; i++)
+            {
+                try
+                {
+                    using (var c = new TcpClient("127.0.0.1", port))
+                    {
+                        c.GetStream().Write(Encoding.UTF8.GetBytes("<Req/>"), 0, 6);
+                        var buf = new byte[64];
+                        c.ReceiveTimeout = 3000;
+                        int n = c.GetStream().Read(buf, 0, buf.Length);
+                        reply = Encoding.UTF8.GetString(buf, 0, n);
+                    }
+                }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            Assert.Equal("echo:<Req/>", reply);
+        }
+        finally { server.StopListen(); }
+    }
+
+    [Fact]
+    public void UdpServer_RepliesWithWhatItsReplyFuncGives()
+    {
+        var udp = new UDP_Server_Sync(0 + FreeUdpPort());
+        int port = lastUdpPort;
+        udp.ReplyFunc = (data, ep) => data.Length == 0 ? null : Encoding.ASCII.GetBytes("got " + data.Length);
+        Assert.True(udp.Start());
+        try
+        {
+            using (var c = new UdpClient())
+            {
+                c.Client.ReceiveTimeout = 3000;
+                c.Send(new byte[] { 1, 2, 3 }, 3, "127.0.0.1", port);
+                var from = new IPEndPoint(IPAddress.Any, 0);
+                Assert.Equal("got 3", Encoding.ASCII.GetString(c.Receive(ref from)));
+            }
+        }
+        finally { udp.Stop(); }
+    }
+
+    static int lastUdpPort;
+    static int FreeUdpPort()
+    {
+        using (var u = new UdpClient(0)) { lastUdpPort = ((IPEndPoint)u.Client.LocalEndPoint).Port; }
+        return lastUdpPort;
+    }
+
+    [Fact]
+    public void Parsers_CutMessagesBetweenStartAndEndWords()
+    {
+        byte[] data = Encoding.UTF8.GetBytes("xx<Req>a</Req>\r\n<Req>b</Req>");
+        List<string> text = new StringParser_Encoding(Encoding.UTF8).ByteToString(data, data.Length, "", "<Req>", "</Req>");
+        Assert.Equal(new[] { "<Req>a</Req>", "<Req>b</Req>" }, text);
+
+        var hex = new StringParser_Hex();
+        byte[] raw = hex.StringToByte("00AA0102BB0A0BAA03BB");
+        Assert.Equal(new[] { "AA0102BB", "AA03BB" }, hex.ByteToString(raw, raw.Length, "", "AA", "BB"));
+        // A match that straddles two bytes ("0A0B" holds "A0") is not a start word.
+        Assert.Empty(hex.ByteToString(hex.StringToByte("0A0B"), 2, "", "A0", "B0"));
+    }
+
+    [Fact]
+    public void ServerKey_DecodesToTheKeyOfTheServerCertificate()
+    {
+        // Mono cannot attach a private key to an X509Certificate2 (its PrivateKey setter is not
+        // supported), so the key and the certificate are checked side by side.
+        var rm = new System.Resources.ResourceManager("LibSocket.Resource_SSL", typeof(UDP_Server_Sync).Assembly);
+        string pemCert = Encoding.ASCII.GetString((byte[])rm.GetObject("ServerCert"));
+        string pemKey = Encoding.ASCII.GetString((byte[])rm.GetObject("ServerRsaKey"));
+
+        var cert = GetCertificate.Certificate.GetCertificateFromPEMstring(pemCert);
+        var key = GetCertificate.Crypto.DecodeRsaPrivateKey(
+            GetCertificate.Helpers.GetBytesFromPEM(pemKey, GetCertificate.PemStringType.RsaPrivateKey));
+        Assert.Contains("CN=localhost", cert.Subject);
+        var pub = (System.Security.Cryptography.RSA)cert.PublicKey.Key;
+        Assert.Equal(pub.ExportParameters(false).Modulus, key.ExportParameters(false).Modulus);
+        byte[] sig = key.SignData(new byte[] { 1, 2, 3 }, "SHA256");
+        Assert.True(pub.VerifyData(new byte[] { 1, 2, 3 }, sig, System.Security.Cryptography.HashAlgorithmName.SHA256, System.Security.Cryptography.RSASignaturePadding.Pkcs1));
+        Assert.Null(GetCertificate.Helpers.GetBytesFromPEM(pemCert, GetCertificate.PemStringType.RsaPrivateKey));
+    }
+}
