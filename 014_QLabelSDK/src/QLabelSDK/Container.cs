@@ -160,7 +160,11 @@ namespace QLabelSDK
         /// Numbered 0 and 1; keep this order if the value is saved or sent as a number.
         /// </summary>
         EZPL,
-        EPL
+        EPL,
+        /// <summary>TSC printers' language (inclusive-corner line commands).</summary>
+        Tsc,
+        /// <summary>The name some callers give EZPL (its tables in PDF417_FW say GZPL).</summary>
+        ZPL = EZPL,
     }
     /// <summary>
     /// This internal list is separate from the public PrinterLanguage, and the names differ (EZPL

@@ -1,4 +1,4 @@
-using QLabelSDK.LibLog;
+using LogLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;

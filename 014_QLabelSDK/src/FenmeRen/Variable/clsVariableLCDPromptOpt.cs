@@ -1,3 +1,5 @@
+using QLabelSDK.Variable;
+
 namespace FenmeRen.Variable
 {
 	public class clsVariableLCDPromptOpt

@@ -1,3 +1,5 @@
+using FenmeRen.Variable;
+
 namespace QLabelSDK.Variable
 {
     public class clsVariable

@@ -1,0 +1,363 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Resources;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using RFID;
+using TelleRo;
+using Xunit;
+
+public class Part005Tests
+{
+    static string TempFile(string ext) => Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ext);
+
+    // The 512-byte storage header the UDisk writer puts in front of the data.
+    static string HeaderName(byte[] f) => Encoding.ASCII.GetString(f, 0, Array.IndexOf(f, (byte)0));
+    static string HeaderMark(byte[] f) => Encoding.ASCII.GetString(f, 256, 5);
+    static uint FileSize(byte[] f) => BitConverter.ToUInt32(f, 268);
+    static uint RealSize(byte[] f) => BitConverter.ToUInt32(f, 272);
+    static __FILETYPE FileType(byte[] f) => (__FILETYPE)BitConverter.ToUInt16(f, 276);
+    static ushort SpecialID(byte[] f) => BitConverter.ToUInt16(f, 278);
+    static ushort EffectFlag(byte[] f) => BitConverter.ToUInt16(f, 510);
+    static byte[] Data(byte[] f) => Sub(f, 512, f.Length - 512);
+
+    static void AssertStorageFile(byte[] f, string name, __FILETYPE type, int dataLen)
+    {
+        Assert.Equal(name, HeaderName(f));
+        Assert.Equal("LABEL", HeaderMark(f));
+        Assert.Equal(type, FileType(f));
+        Assert.Equal((uint)(512 + dataLen), FileSize(f));
+        Assert.Equal((uint)dataLen, RealSize(f));
+        Assert.Equal(0x55AA, EffectFlag(f));
+        Assert.Equal(512 + dataLen, f.Length);
+    }
+
+    // ---- Job 1: USB-disk converters ----
+
+    [Fact]
+    public void UDiskLabel_CutsAtLastEAndWritesHeaderAndData()
+    {
+        string dst = TempFile(".USB");
+        byte[] src = Encoding.ASCII.GetBytes("^Q25,3\r\n^W50\r\nAT,10,10,E\r\nE\r\n");
+        new UDisk_Label(src, dst, "SHIP");
+
+        byte[] f = File.ReadAllBytes(dst);
+        AssertStorageFile(f, "SHIP", __FILETYPE.FORM, src.Length - 3);
+        Assert.Equal("^Q25,3\r\n^W50\r\nAT,10,10,E\r\n", Encoding.ASCII.GetString(Data(f)));
+    }
+
+    [Fact]
+    public void UDiskDBF_ConvertsCsvToHeaderDataAndIndex()
+    {
+        string csv = TempFile(".csv");
+        File.WriteAllText(csv, "# comment\r\nab,\"c,d\"\r\ne,f\r\n");
+        string dst = TempFile(".USB");
+        new UDisk_DBF(csv, dst, "PARTS", ",");
+
+        byte[] f = File.ReadAllBytes(dst);
+        byte[] d = Data(f);
+        AssertStorageFile(f, "PARTS", __FILETYPE.DBASE, d.Length);
+        Assert.Equal("CSV", Encoding.ASCII.GetString(d, 0, 3));
+        Assert.Equal(2, BitConverter.ToInt32(d, 8));                  // fields
+        Assert.Equal(2, BitConverter.ToInt32(d, 12));                 // records
+        Assert.Equal(96 + 16, BitConverter.ToInt32(d, 16));           // header + data padded to 16
+        Assert.Equal("abc,def", Encoding.ASCII.GetString(d, 96, 7));
+        int[] index = new int[5];
+        for (int i = 0; i < 5; i++) index[i] = BitConverter.ToInt32(d, 112 + 4 * i);
+        Assert.Equal(new[] { 96, 98, 101, 102, 103 }, index);
+        Assert.Equal(112 + 20, d.Length);
+    }
+
+    [Fact]
+    public void UDiskFontTTF_TakesNameAndSizeFromTheHeaderLine()
+    {
+        string src = TempFile(".cmd");
+        File.WriteAllBytes(src, Encoding.ASCII.GetBytes("~HFA01,ARIAL,5\r12345TAIL"));
+        string dst = TempFile(".USB");
+        string saveName = "";
+        __FILETYPE type = __FILETYPE.TXT;
+        new UDisk_Font_TTF(src, dst, ref saveName, ref type);
+
+        Assert.Equal("ARIAL.TTF", saveName);
+        Assert.Equal(__FILETYPE.TTF, type);
+        byte[] f = File.ReadAllBytes(dst);
+        AssertStorageFile(f, "ARIAL", __FILETYPE.TTF, 5);
+        Assert.Equal('A', SpecialID(f));
+        Assert.Equal("12345", Encoding.ASCII.GetString(Data(f)));
+    }
+
+    [Fact]
+    public void UDiskFontAsia_WritesFontHeaderAndXorsEachBlock()
+    {
+        string src = TempFile(".cmd");
+        byte[] head = Encoding.ASCII.GetBytes("~C 1,MING,24,22,258,4\r");
+        File.WriteAllBytes(src, Concat(head, new byte[] { 1, 2, 3, 4 }));
+        string dst = TempFile(".USB");
+        string saveName = "";
+        new UDisk_Font_Asia(src, dst, ref saveName);
+
+        Assert.Equal("AAMING.AFNT", saveName);
+        byte[] f = File.ReadAllBytes(dst);
+        AssertStorageFile(f, "AAMING", __FILETYPE.ASIA_FONT, 12);
+        Assert.Equal(1, SpecialID(f));
+        // zero, BIG5, width, height, single-byte offset low byte first, then data XOR (1^2^3^4).
+        Assert.Equal(new byte[] { 0, 1, 24, 22, 2, 1, 0, 0, 5, 6, 7, 0 }, Data(f));
+    }
+
+    [Fact]
+    public void UDiskFontBitMap_WritesGlyphRecordsAndIndexTables()
+    {
+        var src = new MemoryStream();
+        Action<string> text = s => { byte[] b = Encoding.ASCII.GetBytes(s); src.Write(b, 0, b.Length); };
+        text("~J)s64W");
+        byte[] desc = new byte[64];
+        desc[6] = 0; desc[7] = 20;     // baseline 20 (high byte first)
+        desc[16] = 0; desc[17] = 64;   // width 64: pitch 16
+        src.Write(desc, 0, desc.Length);
+        text("\x1b*c65E\x1b(s20W");
+        src.Write(new byte[] { 4, 0, 14, 1, 0, 0, 0, 1, 0, 16, 0, 8, 0, 2, 0, 40 }, 0, 16);
+        src.Write(new byte[] { 0xFF, 0x81, 0, 0 }, 0, 4);
+        string file = TempFile(".sfp");
+        File.WriteAllBytes(file, src.ToArray());
+        string dst = TempFile(".USB");
+        new UDisk_Font_BitMap(file, dst, "F1");
+
+        byte[] f = File.ReadAllBytes(dst);
+        byte[] d = Data(f);
+        AssertStorageFile(f, "F1", __FILETYPE.FONT, 512 + 2048);
+        Assert.Equal(new byte[] { 0, 16 }, Sub(d, 0, 2));
+        // width 8, height 2, x offset 1, baseline - top 4, advance 40 / 4, then rows padded to even.
+        Assert.Equal(new byte[] { 8, 0, 2, 0, 1, 0, 4, 0, 10, 0, 0xFF, 0, 0x81, 0, 0xFF }, Sub(d, 2, 15));
+        Assert.Equal(0, BitConverter.ToUInt16(d, 512 + 65 * 2));           // sector of 'A'
+        Assert.Equal(2, BitConverter.ToUInt16(d, 512 + 1024 + 65 * 2));    // offset of 'A'
+        Assert.Equal(0xFFFF, BitConverter.ToUInt16(d, 512 + 66 * 2));
+    }
+
+    [Fact]
+    public void UDiskConverters_WithoutTheirMarkerWriteNothing()
+    {
+        string src = TempFile(".cmd");
+        File.WriteAllText(src, "no font here\r\n");
+        string dst = TempFile(".USB");
+        string saveName = "keep";
+        new UDisk_Font_Asia(src, dst, ref saveName);
+        new UDisk_Font_BitMap(src, dst, "F1");
+        Assert.Equal("keep", saveName);
+        Assert.False(File.Exists(dst));
+    }
+
+    // ---- Job 2: RFID tag memory ----
+
+    [Fact]
+    public void ClsRFID_BuildsTagMemoryReadsItBackAndPrintsInfo()
+    {
+        var rfid = new ClsRFID { Enable = true, PrintInfo = true, TagType = RFID_TAG_TYPE.MEDIA_TAG, TotalLen = 300 };
+        rfid.RFID.MediaTag.GetTagField("TagType").Value = "M";
+        rfid.RFID.MediaTag.GetTagField("PartNo").Value = "LB-4060-2";
+        rfid.RFID.MediaTag.GetTagField("InitQty").Value = "500";
+        rfid.RFID.MediaTag.GetTagField("GapValue").Value = "30";
+        rfid.RFID.MediaTag.FieldSaveToBlock();
+        string hex = rfid.RFID.MediaTag.GetUseHexData();
+        Assert.Equal(27 * 8, hex.Length);
+        Assert.StartsWith("4D000000" + "4C422D343036302D32", hex);
+
+        var read = new ClsRFID { Enable = true, PrintInfo = true, TotalLen = 300 };
+        read.RFID.MediaTag.SetUseHexData(hex);
+        Assert.Equal("M", read.RFID.MediaTag.GetTagField("TagType").Value);
+        Assert.Equal("LB-4060-2", read.RFID.MediaTag.GetTagField("PartNo").Value);
+        Assert.Equal("500", read.RFID.MediaTag.GetTagField("InitQty").Value);
+
+        read.InfoString = "Part No,Total Length,Nothing,Gap Value";
+        Assert.Equal("Part No = LB-4060-2\r\nTotal Length = 300 pcs\r\nGap Value = 30", read.RFID_GetOutputData());
+    }
+
+    [Fact]
+    public void ClsRFID_OutputUsesUnitByGapAndRibbonAndIsEmptyWhenOff()
+    {
+        var rfid = new ClsRFID { Enable = true, PrintInfo = true, TotalLen = 80, InfoString = "Total Length" };
+        Assert.Equal("Total Length = 80 mm", rfid.RFID_GetOutputData());   // gap 0: continuous media
+        rfid.TagType = RFID_TAG_TYPE.RIBBON_TAG;
+        Assert.Equal("Total Length = 80 m", rfid.RFID_GetOutputData());
+        rfid.PrintInfo = false;
+        Assert.Equal("", rfid.RFID_GetOutputData());
+        rfid.InfoString = null;
+        rfid.PrintInfo = true;
+        Assert.Equal("", rfid.RFID_GetOutputData());
+    }
+
+    [Fact]
+    public void RFIDDefine_FieldsOffNibbleBoundsRoundTripBitByBit()
+    {
+        var tag = new RFID_Define();
+        tag.AddField("Flag", "Flag", 3, 2, 3, TagFieldType.Type_UInt);
+        tag.AddField("Count", "Count", 3, 9, 12, TagFieldType.Type_UInt);
+        tag.AddField("Hidden", "Hidden", 4, 1, 8, TagFieldType.Type_UInt, false);
+        tag.SetBlockData(3, "B0000000");
+        tag.GetTagField("Flag").Value = "5";
+        tag.GetTagField("Count").Value = "300";
+        tag.FieldSaveToBlock();
+        Assert.Equal("D012C000", tag.GetBlockData(3).ToUpper());
+        Assert.Equal(new[] { "Flag", "Count" }, tag.GetFieldNameList());
+
+        var back = new RFID_Define();
+        back.AddField("Flag", "Flag", 3, 2, 3, TagFieldType.Type_UInt);
+        back.AddField("Count", "Count", 3, 9, 12, TagFieldType.Type_UInt);
+        back.SetUseHexData(tag.GetUseHexData() + "FFFF");   // longer input is cut to the use range
+        Assert.Equal("5", back.GetValue("Flag"));
+        Assert.Equal("300", back.GetValue("Count"));
+        Assert.Contains("003 : D0 12 C0 00 \r\n", back.GetAllBlockData());
+    }
+
+    [Fact]
+    public void TagField_ValueAndHexConvertByType()
+    {
+        var s = new TagField_Define("P", "P", 1, 1, 32, TagFieldType.Type_String);
+        s.Value = "ABCDE";
+        Assert.Equal("41424344", s.HexValue);
+        var n = new TagField_Define("N", "N", 1, 1, 8, TagFieldType.Type_Int);
+        n.Value = "-1";
+        Assert.Equal("ff", n.HexValue);
+        n.HexValue = "ff";
+        Assert.Equal("255", n.Value);
+        var u = new TagField_Define("U", "U", 1, 1, 12, TagFieldType.Type_UInt);
+        u.Value = "300";
+        Assert.Equal("12c", u.HexValue);
+    }
+
+    // ---- Job 3: radix add and subtract ----
+
+    static object Calc(int radix, int len) =>
+        Activator.CreateInstance(typeof(IniFile).Assembly.GetType("TelleRo.clsDataCalculate"), radix, len);
+    static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
+
+    [Fact]
+    public void DataCalculate_AddsAndSubtractsInItsRadix()
+    {
+        Assert.Equal("0100", Call(Calc(16, 4), "Add", "FF", "1"));
+        Assert.Equal("01Z0", Call(Calc(36, 4), "Add", "ZZ", "Z1"));
+        Assert.Equal("0999", Call(Calc(10, 4), "Minus", "1000", "1"));
+    }
+
+    [Fact]
+    public void DataCalculate_WrapsAroundAndKeepsOnlyDataLenDigits()
+    {
+        Assert.Equal("9999", Call(Calc(10, 4), "Minus", "0", "1"));
+        Assert.Equal("000", Call(Calc(10, 3), "Add", "12999", "1"));
+        Assert.Equal("0005", Call(Calc(10, 4), "Add", null, "5"));
+    }
+
+    [Fact]
+    public void DataCalculate_RemovesDigitsOutsideItsRadixFromATextBox()
+    {
+        var box = new TextBox { Text = "1g2a" };
+        Call(Calc(16, 4), "RemoveInvalidData", box);
+        Assert.Equal("12A", box.Text);
+        box.Text = "x";
+        Call(Calc(10, 4), "RemoveInvalidData", box);
+        Assert.Equal("0", box.Text);
+    }
+
+    // ---- Job 4: switching a form's language ----
+
+    [Fact]
+    public void RuntimeLocalizer_SwitchesFormControlAndMenuTexts()
+    {
+        CultureInfo ui = Thread.CurrentThread.CurrentUICulture;
+        try
+        {
+            using (var form = (Form)Activator.CreateInstance(LocalizedFormType()))
+            {
+                var btn = new Button { Name = "Btn", Text = "Print" };
+                var strip = new MenuStrip { Name = "Strip" };
+                var file = new ToolStripMenuItem("File") { Name = "MnuFile" };
+                file.DropDownItems.Add(new ToolStripMenuItem("Open") { Name = "MnuOpen" });
+                strip.Items.Add(file);
+                form.Controls.Add(btn);
+                form.Controls.Add(strip);
+
+                RuntimeLocalizer.ChangeCulture(form, "de-DE");
+                Assert.Equal("Fenster", form.Text);
+                Assert.Equal("Drucken", btn.Text);
+                Assert.Equal("Datei", file.Text);
+                Assert.Equal("Öffnen", file.DropDownItems[0].Text);
+                Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
+                RuntimeLocalizer.ChangeCulture(form, "en-US");
+                Assert.Equal("Print", btn.Text);
+            }
+        }
+        finally { Thread.CurrentThread.CurrentUICulture = ui; }
+    }
+
+    // A localizable form as a build makes it: the form class with its English texts in the
+    // assembly, and the German ones in de/<assembly>.resources.dll beside it.
+    static Type LocalizedFormType()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Directory.CreateDirectory(Path.Combine(dir, "de"));
+        SaveAssembly(new AssemblyName("Part005Forms"), dir, "LocalizedForm.resources",
+            new[] { "Window", "Print", "File", "Open" }, mb =>
+        {
+            TypeBuilder tb = mb.DefineType("LocalizedForm", TypeAttributes.Public, typeof(Form));
+            tb.DefineDefaultConstructor(MethodAttributes.Public);
+            tb.CreateType();
+        });
+        SaveAssembly(new AssemblyName("Part005Forms.resources") { CultureInfo = new CultureInfo("de") }, Path.Combine(dir, "de"),
+            "LocalizedForm.de.resources", new[] { "Fenster", "Drucken", "Datei", "Öffnen" }, null);
+        return Assembly.LoadFrom(Path.Combine(dir, "Part005Forms.dll")).GetType("LocalizedForm");
+    }
+
+    static void SaveAssembly(AssemblyName name, string dir, string resources, string[] texts, Action<ModuleBuilder> types)
+    {
+        string file = name.Name + ".dll";
+        AssemblyBuilder ab = AppDomain.CurrentDomain.DefineDynamicAssembly(name, AssemblyBuilderAccess.Save, dir);
+        ModuleBuilder mb = ab.DefineDynamicModule(file, file);
+        IResourceWriter rw = mb.DefineResource(resources, "", ResourceAttributes.Public);
+        string[] keys = { "$this.Text", "Btn.Text", "MnuFile.Text", "MnuOpen.Text" };
+        for (int i = 0; i < keys.Length; i++) rw.AddResource(keys[i], texts[i]);
+        types?.Invoke(mb);
+        ab.Save(file);
+    }
+
+    // ---- Job 5: timer and preview ----
+
+    [Fact]
+    public void CpuTimer_MeasuresAnIntervalAndBusyWaits()
+    {
+        var timer = new CpuTimer();
+        timer.Start();
+        Thread.Sleep(60);
+        timer.Stop();
+        Assert.InRange(timer.PeriodTime, 0.05, 2.0);
+
+        var watch = System.Diagnostics.Stopwatch.StartNew();
+        CpuTimer.Sleep(40);
+        Assert.InRange(watch.ElapsedMilliseconds, 40, 2000);
+    }
+
+    [Fact]
+    public void FrmPreview_OpensAndShowsTheImage()
+    {
+        using (var image = new Bitmap(60, 40))
+        using (var form = new FrmPreview())
+        {
+            using (Graphics g = Graphics.FromImage(image)) g.Clear(Color.Red);
+            form.Pic.Image = image;
+            form.Show();
+            Application.DoEvents();
+            Assert.True(form.Visible);
+            using (var shot = new Bitmap(form.Pic.Width, form.Pic.Height))
+            {
+                form.Pic.DrawToBitmap(shot, new Rectangle(0, 0, shot.Width, shot.Height));
+                Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(10, 10).ToArgb());
+            }
+        }
+    }
+
+    static byte[] Concat(byte[] a, byte[] b) { var r = new byte[a.Length + b.Length]; a.CopyTo(r, 0); b.CopyTo(r, a.Length); return r; }
+    static byte[] Sub(byte[] a, int start, int len) { var r = new byte[len]; Array.Copy(a, start, r, 0, len); return r; }
+}
