@@ -1,1 +1,0 @@
-namespace DevComponents.DotNetBar { class Placeholder {} }
