@@ -74,6 +74,8 @@ namespace BriveNorService
                         RespData.RespCode = "2";
                         RespData.RespMessage = "Invalid XML Data";
                         LibLog.Log.Txn("<= C ==" + sLog + GoSrvConvert.FormatXML(GoSrvConvert.ToXML(RespData)) + "\r\n");
+                        ResqInfo.ByteData = StringParser.StringToByte(GoSrvConvert.FormatXML(GoSrvConvert.ToXML(RespData)));
+                        ResqInfo.Len = ResqInfo.ByteData.Length;
                         return ResqInfo;
                     }
                 }

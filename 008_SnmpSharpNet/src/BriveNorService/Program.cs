@@ -59,6 +59,7 @@ namespace BriveNorService
             }
             else
             {
+                BriveNorService.EndBaseDirectoryWithSeparator();
                 LibLog.Log.Init();
                 LibLog.Log.SysInfo("Service Start");
 

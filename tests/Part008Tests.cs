@@ -1,0 +1,319 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Numerics;
+using System.Text;
+using System.Threading;
+using LibFunc;
+using SnmpSharpNet;
+using Xunit;
+
+// The trap test listens on UDP 6666, the manager's port; other tests that bind it belong in this collection.
+[Collection("UDP 6666")]
+public class Part008Tests
+{
+    #region helpers
+
+    static int FreePort()
+    {
+        var l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        return port;
+    }
+
+    /// <summary>Starts the service the way OnStart does, on free ports written to its INI.</summary>
+    static BriveNorService.BriveNorService StartService(out int listenPort, out int snmpPort)
+    {
+        listenPort = FreePort();
+        using (var u = new UdpClient(0)) { snmpPort = ((IPEndPoint)u.Client.LocalEndPoint).Port; }
+        var ini = new clsIniFile(AppDomain.CurrentDomain.BaseDirectory + GoInfo.Info.ServiceName + ".ini");
+        ini.WriteString("PrintService", "ListenPort", listenPort.ToString());
+        ini.WriteString("PrintService", "SnmpPort", snmpPort.ToString());
+        var service = new BriveNorService.BriveNorService();
+        service.StartService(new string[0]);
+        return service;
+    }
+
+    static string SendToService(int port, string text, string until)
+    {
+        using (var c = new TcpClient())
+        {
+            c.Connect(IPAddress.Loopback, port);
+            c.Client.Send(Encoding.UTF8.GetBytes(text));
+            if (until == null) { Thread.Sleep(200); return null; }
+            c.ReceiveTimeout = 5000;
+            var reply = new StringBuilder();
+            var buf = new byte[8192];
+            while (!reply.ToString().Contains(until))
+            {
+                int n = c.Client.Receive(buf);
+                if (n == 0) break;
+                reply.Append(Encoding.UTF8.GetString(buf, 0, n));
+            }
+            return reply.ToString();
+        }
+    }
+
+    static void WaitFor(Func<bool> done, int seconds = 15)
+    {
+        DateTime end = DateTime.Now.AddSeconds(seconds);
+        while (!done() && DateTime.Now < end) Thread.Sleep(100);
+        Assert.True(done());
+    }
+
+    // BER building blocks for the test packets.
+    static byte[] Tlv(int tag, params byte[][] parts)
+    {
+        byte[] c = parts.SelectMany(p => p).ToArray();
+        byte[] len = c.Length < 128 ? new[] { (byte)c.Length } : new byte[] { 0x82, (byte)(c.Length >> 8), (byte)c.Length };
+        return new[] { (byte)tag }.Concat(len).Concat(c).ToArray();
+    }
+    static byte[] Int(BigInteger v, int tag = 2) => Tlv(tag, Enumerable.Reverse(v.ToByteArray()).ToArray());
+    static byte[] Str(string s) => Tlv(4, Encoding.UTF8.GetBytes(s));
+    static byte[] Oid(string oid)
+    {
+        long[] a = oid.Split('.').Select(long.Parse).ToArray();
+        var body = new List<byte>();
+        foreach (long x in new[] { a[0] * 40 + a[1] }.Concat(a.Skip(2)))
+        {
+            var sub = new List<byte> { (byte)(x & 0x7F) };
+            for (long y = x >> 7; y > 0; y >>= 7) sub.Insert(0, (byte)(0x80 | (y & 0x7F)));
+            body.AddRange(sub);
+        }
+        return Tlv(6, body.ToArray());
+    }
+    static byte[] Vbs(params byte[][] vbs) => Tlv(0x30, vbs);
+    static byte[] Vb(string oid, byte[] value) => Tlv(0x30, Oid(oid), value);
+    static byte[] V1Trap(string community, byte[] agent, byte[] vbs) =>
+        Tlv(0x30, Int(0), Str(community), Tlv(0xA4, Oid("1.3.6.1.4.1.12345"), Tlv(0x40, agent), Int(6), Int(1), Int(4242, 0x43), vbs));
+    static byte[] V2Packet(int version, string community, int pduType, byte[] vbs) =>
+        Tlv(0x30, Int(version), Str(community), Tlv(pduType, Int(77), Int(0), Int(0), vbs));
+
+    #endregion helpers
+
+    [Fact]
+    public void Service_ListensOnItsPortAndAnswersAReqWithItsResp()
+    {
+        var service = StartService(out int listenPort, out int snmpPort);
+        try
+        {
+            string resp = SendToService(listenPort, "<Req><ActionType>None</ActionType><FileName>a.lbl</FileName><Customize><TxnID>7</TxnID></Customize></Req>", "</Resp>");
+            Assert.Contains("<RespCode>0</RespCode>", resp);
+            Assert.Contains("<FileName>a.lbl</FileName>", resp);
+            Assert.Contains("<TxnID>7</TxnID>", resp);
+            Assert.Contains("<ActionDate>" + DateTime.Now.ToString("yyyy/MM/dd") + "</ActionDate>", resp);
+        }
+        finally { service.StopService(); }
+    }
+
+    [Fact]
+    public void ServerReadCallBack_AnswersBadXmlWith2AndAFailedActionWith1()
+    {
+        var host = new BriveNorService.HostControl();
+        host.DataParsing(Encoding.UTF8);
+        AsyncSocket.ReadCallBack_Resp Call(string text)
+        {
+            byte[] data = Encoding.UTF8.GetBytes(text);
+            AsyncSocket.ReadCallBack_Resp r = host.ServerReadCallBack(new AsyncSocket.ReadCallBack_Req(data, data.Length, 1, "test", false, null));
+            return r;
+        }
+
+        string both = Encoding.UTF8.GetString(Call("<Req><ActionType>Print</ActionType></Req>\r\n<Req><Nope>").ByteData);
+        Assert.Contains("<RespCode>1</RespCode>", both);
+        Assert.Contains("not supported", both);
+        Assert.Contains("<RespCode>2</RespCode>", both);
+
+        AsyncSocket.ReadCallBack_Resp noXml = Call("hello");
+        Assert.Contains("<RespCode>2</RespCode>", Encoding.UTF8.GetString(noXml.ByteData, 0, noXml.Len));
+    }
+
+    [Fact]
+    public void RefreshJobList_ReloadsTheJobsFromJobDb()
+    {
+        var service = StartService(out int listenPort, out int snmpPort);
+        var db = new DbCtrl_Job();
+        string name = "Refresh " + Guid.NewGuid();
+        try
+        {
+            var job = new clsData_Job { JobName = name, JobType = "Daily", JobDate = "NA", JobTime = "23:59", Enable = "Y" };
+            job.IP_List.Add(new clsData_Job_IP { IP = "127.0.0.1", Port = "1" });
+            job.File_List.Add(new clsData_Job_File { FileName = "none", FileSize = "0", FullFileName = "/nonexistent" });
+            db.AddData(job);
+            Assert.DoesNotContain(service.Host.JobList, j => j.JobInfo.JobName == name);
+
+            SendToService(listenPort, "<RefreshJobList>1</RefreshJobList>", null);
+            WaitFor(() => service.Host.JobList.Any(j => j.JobInfo.JobName == name), 5);
+        }
+        finally
+        {
+            service.StopService();
+            db.UpdateJob_Delete(true, db.QueryJobList(true, true, true).Single(j => j.JobName == name).ID.ToString());
+            db.CloseDB();
+        }
+    }
+
+    [Fact]
+    public void DueJob_SendsEachFileToEachPrinterOnceAndRecordsTheRun()
+    {
+        // Two printers: each connection's bytes are kept.
+        var received = new List<byte[]>[] { new List<byte[]>(), new List<byte[]>() };
+        var printers = new[] { new TcpListener(IPAddress.Loopback, 0), new TcpListener(IPAddress.Loopback, 0) };
+        for (int i = 0; i < 2; i++)
+        {
+            int n = i;
+            printers[n].Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        using (TcpClient c = printers[n].AcceptTcpClient())
+                        using (var ms = new MemoryStream())
+                        {
+                            c.GetStream().CopyTo(ms);
+                            lock (received[n]) received[n].Add(ms.ToArray());
+                        }
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+        }
+        string file1 = Path.GetTempFileName(), file2 = Path.GetTempFileName();
+        File.WriteAllText(file1, "^Q25,3\r\nE\r\n");
+        File.WriteAllBytes(file2, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
+
+        // Saved as 007 CommonAction.AddJob saves a "Once" job.
+        string name = "Due " + Guid.NewGuid();
+        var job = new clsData_Job { JobName = name, JobType = "Once", JobDate = DateTime.Now.ToString("yyyy/MM/dd"), JobTime = DateTime.Now.ToString("HH:mm"), Enable = "Y" };
+        foreach (TcpListener p in printers)
+            job.IP_List.Add(new clsData_Job_IP { IP = "127.0.0.1", Port = ((IPEndPoint)p.LocalEndpoint).Port.ToString() });
+        foreach (string f in new[] { file1, file2 })
+            job.File_List.Add(new clsData_Job_File { FileName = Path.GetFileName(f), FileSize = new FileInfo(f).Length.ToString(), FullFileName = f });
+        var db = new DbCtrl_Job();
+        db.AddData(job);
+
+        var service = StartService(out int listenPort, out int snmpPort);
+        try
+        {
+            // Its time of day has passed since the list was loaded; as on the first check of a new
+            // day, that makes it due.
+            service.Host.JobList.Single(j => j.JobInfo.JobName == name).Config.LastTime = DateTime.Now.AddDays(-1);
+
+            byte[] expected = File.ReadAllBytes(file1).Concat(File.ReadAllBytes(file2)).ToArray();
+            string id = db.QueryJobList(true, true, true).Single(j => j.JobName == name).ID.ToString();
+            WaitFor(() => db.QueryList_FinalRunResult(id).Count == 2 && !db.QueryJobList(false, false, false).Any(j => j.JobName == name));
+            Assert.All(db.QueryList_FinalRunResult(id), r => Assert.Equal("Y", r.Result));
+            Thread.Sleep(2500);
+            for (int i = 0; i < 2; i++)
+                lock (received[i]) Assert.Equal(expected, Assert.Single(received[i]));
+        }
+        finally
+        {
+            service.StopService();
+            db.CloseDB();
+            foreach (TcpListener p in printers) p.Stop();
+        }
+    }
+
+    [Fact]
+    public void V1AndV2cTraps_AreStoredAndPassedOnToPort6666()
+    {
+        string community = "c" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        var service = StartService(out int listenPort, out int snmpPort);
+        using (var manager = new UdpClient(new IPEndPoint(IPAddress.Any, 6666)))
+        using (var sender = new UdpClient())
+        {
+            try
+            {
+                manager.Client.ReceiveTimeout = 5000;
+                byte[] v1 = V1Trap(community + "v1", new byte[] { 127, 0, 0, 1 }, Vbs(Vb("1.3.6.1.4.1.12345.1.1.0", Str("Paper Out"))));
+                byte[] v2 = V2Packet(1, community + "v2", 0xA7, Vbs(Vb("1.3.6.1.2.1.1.3.0", Int(4242, 0x43)), Vb("1.3.6.1.4.1.12345.1.2.0", Int(-3))));
+                sender.Send(v1, v1.Length, new IPEndPoint(IPAddress.Loopback, snmpPort));
+                sender.Send(v2, v2.Length, new IPEndPoint(IPAddress.Loopback, snmpPort));
+
+                var messages = new List<string>();
+                IPEndPoint from = null;
+                for (int i = 0; i < 3; i++) messages.Add(Encoding.UTF8.GetString(manager.Receive(ref from)));
+                Assert.Contains("S127.0.0.1," + community + "v1,1.3.6.1.4.1.12345.1.1.0,Paper Out", messages);
+                Assert.Contains("S127.0.0.1," + community + "v2,1.3.6.1.2.1.1.3.0,4242", messages);
+                Assert.Contains("S127.0.0.1," + community + "v2,1.3.6.1.4.1.12345.1.2.0,-3", messages);
+
+                var snmpDb = new DbCtrl_SNMP();
+                Assert.Equal("Paper Out", Assert.Single(snmpDb.Query(DateTime.Today, DateTime.Today, "", community + "v1", "")).Desc);
+                Assert.Equal(2, snmpDb.Query(DateTime.Today, DateTime.Today, "127.0.0.1", community + "v2", "").Count);
+                snmpDb.CloseDB();
+            }
+            finally { service.StopService(); }
+        }
+    }
+
+    [Fact]
+    public void V1Trap_DecodesAgentAddressCommunityAndEachValueType()
+    {
+        string longText = new string('x', 300);
+        byte[] packet = V1Trap("public", new byte[] { 10, 1, 2, 3 }, Vbs(
+            Vb("1.3.6.1.4.1.12345.1", Str(longText)),
+            Vb("1.3.6.1.4.1.12345.2", Tlv(4, new byte[] { 0xde, 0xad, 0x00, 0x01 })),
+            Vb("1.3.6.1.4.1.12345.3", Int(-129)),
+            Vb("1.3.6.1.4.1.12345.4", Int(4000000000, 0x41)),
+            Vb("1.3.6.1.4.1.12345.5", Int(ulong.MaxValue, 0x46)),
+            Vb("1.3.6.1.4.1.12345.6", Tlv(0x40, new byte[] { 192, 168, 0, 9 })),
+            Vb("1.3.6.1.4.1.12345.7", Oid("2.999.3")),
+            Vb("1.3.6.1.4.1.12345.8", Tlv(5)),
+            Vb("1.3.6.1.4.1.12345.9", Tlv(0x81))));
+
+        Assert.Equal((int)SnmpVersion.Ver1, SnmpPacket.GetProtocolVersion(packet, packet.Length));
+        var trap = new SnmpV1TrapPacket();
+        trap.decode(packet, packet.Length);
+        Assert.Equal("public", trap.Community.ToString());
+        Assert.Equal("10.1.2.3", trap.Pdu.AgentAddress.ToString());
+        Assert.Equal(Enumerable.Range(1, 9).Select(i => "1.3.6.1.4.1.12345." + i), trap.Pdu.VbList.Select(v => v.Oid.ToString()));
+        Assert.Equal(new[] { longText, "de ad 00 01", "-129", "4000000000", "18446744073709551615", "192.168.0.9", "2.999.3", "Null", "noSuchInstance" },
+                     trap.Pdu.VbList.Select(v => v.Value.ToString()));
+    }
+
+    [Fact]
+    public void BadPackets_AreRejected()
+    {
+        byte[] v2 = V2Packet(1, "public", 0xA7, Vbs(Vb("1.3.6.1.2.1.1.5.0", Str("name"))));
+
+        // Cut short, or a length running past the end.
+        Assert.Throws<SnmpDecodingException>(() => new SnmpV2Packet().decode(v2, v2.Length - 1));
+        byte[] longer = (byte[])v2.Clone();
+        longer[1] += 5;
+        Assert.Throws<SnmpDecodingException>(() => SnmpPacket.GetProtocolVersion(longer, longer.Length));
+        // Not a message SEQUENCE at all.
+        Assert.Throws<SnmpDecodingException>(() => SnmpPacket.GetProtocolVersion(Encoding.ASCII.GetBytes("hello"), 5));
+        // A v2c message is no v1 trap, and a v1 Trap-PDU inside a v2c message is no v2 PDU.
+        Assert.Throws<SnmpDecodingException>(() => new SnmpV1TrapPacket().decode(v2, v2.Length));
+        byte[] v2WithV1Pdu = V2Packet(1, "public", 0xA4, Vbs());
+        Assert.Throws<SnmpDecodingException>(() => new SnmpV2Packet().decode(v2WithV1Pdu, v2WithV1Pdu.Length));
+        // An IpAddress must have four bytes.
+        byte[] badAgent = V1Trap("public", new byte[] { 10, 1, 2 }, Vbs());
+        Assert.Throws<SnmpDecodingException>(() => new SnmpV1TrapPacket().decode(badAgent, badAgent.Length));
+    }
+
+    [Fact]
+    public void SnmpCallBack_IgnoresUnknownVersionsAndBadPackets()
+    {
+        string community = "c" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        var host = new BriveNorService.HostControl();
+        var from = new IPEndPoint(IPAddress.Loopback, 5000);
+        byte[] v3 = V2Packet(3, community, 0xA7, Vbs(Vb("1.3.6.1.2.1.1.5.0", Str("v3"))));
+        byte[] cut = V2Packet(1, community, 0xA7, Vbs(Vb("1.3.6.1.2.1.1.5.0", Str("cut")))).Take(30).ToArray();
+
+        Assert.Null(host.SNMP_CallBack(v3, from));
+        Assert.Null(host.SNMP_CallBack(cut, from));
+        Assert.Null(host.SNMP_CallBack(new byte[] { 0x30, 0x03, 0x02, 0x01 }, from));
+
+        var snmpDb = new DbCtrl_SNMP();
+        Assert.Empty(snmpDb.Query(DateTime.Today, DateTime.Today, "", community, ""));
+        snmpDb.CloseDB();
+    }
+}
