@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace FenmeRen
+namespace QLabelSDK
 {
     [Serializable]
     public class TableForm : QRectangle

@@ -1,15 +1,236 @@
 using System;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using System.Xml.Serialization;
 
 namespace QLabelSDK
 {
     /// <summary>
-    /// Base of every object placed on a label.
+    /// Base of every object placed on a label. Positions and sizes are kept in the label's unit
+    /// (UnitType) and turned into printer dots with ConvertFactor; hit tests and handles work in
+    /// the unit, drawing and printer commands in dots.
     /// </summary>
     [Serializable]
     public abstract class GraphicShape
     {
+        /// <summary>
+        /// Sizes of the last object of each kind, which a new object of that kind starts with.
+        /// </summary>
+        protected static float qwidthStatic = 160;
+        protected static float qheightStatic = 120;
+        protected static float hStrokeStatic = 4;
+        protected static float vStrokeStatic = 4;
+        public static float strokeStatic = 4;
+
+        protected float qwidth;
+        protected float qheight;
+        protected Color qColor = Color.Black;
+        /// <summary>Colour of what an exclusive-or object draws.</summary>
+        protected Color inv_color = Color.Gray;
+
+        /// <summary>The printer command name of the object, e.g. "L" for a line.</summary>
+        [XmlAttribute]
         public string Name { get; set; }
         /// <summary>The object's own name on the label, which linked variables refer to.</summary>
+        [XmlAttribute]
         public string ItemLabel { get; set; }
+        [XmlAttribute]
+        public float X { get; set; }
+        [XmlAttribute]
+        public float Y { get; set; }
+        [XmlAttribute]
+        public Unit UnitType { get; set; } = Unit.Dot;
+        /// <summary>Resolution of the printer the label is made for.</summary>
+        [XmlIgnore]
+        public int Dpi
+        {
+            get { return PrintJob.Dpi; }
+        }
+        [XmlIgnore]
+        public bool Selected { get; set; }
+        [XmlAttribute]
+        public bool Locked { get; set; }
+
+        /// <summary>
+        /// Printer dots in one unit at the given resolution, e.g. 8 for millimetres at 203 DPI.
+        /// </summary>
+        public static float ConvertFactor(Unit unit, int dpi)
+        {
+            switch (unit)
+            {
+                case Unit.Cm:
+                    return dpi / 2.54f;
+                case Unit.Inch:
+                    return dpi;
+                case Unit.Mm:
+                    return dpi / 25.4f;
+                case Unit.Point:
+                    return dpi / 72f;
+                default:
+                    return 1;
+            }
+        }
+
+        /// <summary>
+        /// Reads a number written with either a dot or a comma as decimal separator; anything else
+        /// gives 0.
+        /// </summary>
+        public static float StringToFloat(string s)
+        {
+            float f;
+            if (float.TryParse(s.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out f))
+                return f;
+            return 0;
+        }
+
+        internal int _XInPixel
+        {
+            get { return (int)Math.Round(ConvertFactor(this.UnitType, this.Dpi) * X); }
+        }
+        internal int _YInPixel
+        {
+            get { return (int)Math.Round(ConvertFactor(this.UnitType, this.Dpi) * Y); }
+        }
+
+        public abstract void Draw(Graphics g);
+
+        /// <summary>
+        /// Draws the handles of a selected object, in dots like Draw.
+        /// </summary>
+        public virtual void DrawTracker(Graphics g)
+        {
+            if (!Selected)
+                return;
+            float f = ConvertFactor(this.UnitType, this.Dpi);
+            for (int i = 1; i <= HandleCount; i++)
+            {
+                RectangleF rect = GetHandleRectangle(i);
+                g.FillRectangle(Brushes.Black, rect.X * f, rect.Y * f, rect.Width * f, rect.Height * f);
+            }
+        }
+
+        public virtual int HandleCount
+        {
+            get { return 0; }
+        }
+
+        public virtual PointF GetHandle(int handleNumber)
+        {
+            return new PointF(X, Y);
+        }
+
+        /// <summary>
+        /// The square grabbed for a handle: 7 dots wide, centred on the handle's point.
+        /// </summary>
+        public virtual RectangleF GetHandleRectangle(int handleNumber)
+        {
+            PointF point = GetHandle(handleNumber);
+            float size = 7 / ConvertFactor(this.UnitType, this.Dpi);
+            return new RectangleF(point.X - size / 2, point.Y - size / 2, size, size);
+        }
+
+        /// <summary>
+        /// -1 for no hit, 0 for a hit on the object, a handle number for a hit on a handle of a
+        /// selected object.
+        /// </summary>
+        public virtual int HitTest(PointF point)
+        {
+            if (Selected)
+            {
+                for (int i = 1; i <= HandleCount; i++)
+                {
+                    if (GetHandleRectangle(i).Contains(point))
+                        return i;
+                }
+            }
+            return PointInObject(point) ? 0 : -1;
+        }
+
+        protected virtual bool PointInObject(PointF point)
+        {
+            return false;
+        }
+
+        public virtual bool IntersectsWith(RectangleF rectangle)
+        {
+            return false;
+        }
+
+        public virtual Cursor GetHandleCursor(int handleNumber)
+        {
+            return Cursors.Default;
+        }
+
+        public virtual void MoveHandleTo(PointF point, int handleNumber)
+        {
+        }
+
+        public virtual void Move(float deltaX, float deltaY)
+        {
+            if (Locked) return;
+            X += deltaX;
+            Y += deltaY;
+        }
+
+        public virtual void Normalize()
+        {
+        }
+
+        internal virtual void Display()
+        {
+            Console.WriteLine(GetType().Name + " " + Name + " X=" + X + " Y=" + Y);
+        }
+
+        /// <summary>
+        /// The object's printer command in the current printer language.
+        /// </summary>
+        internal virtual string MyToString()
+        {
+            return MyToString(0, 0);
+        }
+
+        /// <summary>
+        /// The printer command with the object shifted by (x, y) dots.
+        /// </summary>
+        internal virtual string MyToString(float x, float y)
+        {
+            return "";
+        }
+
+        /// <summary>
+        /// The printer command with the label's data fields taken from the row.
+        /// </summary>
+        internal virtual string ToStringDBase(DataRow row)
+        {
+            QLabel.DataRow = row;
+            return MyToString();
+        }
+
+        internal virtual bool PrintMyToString()
+        {
+            return PrintMyToString(0, 0);
+        }
+
+        internal virtual bool PrintMyToString(float x, float y)
+        {
+            string command = MyToString(x, y);
+            if (command.Length == 0)
+                return true;
+            return PrintJob.SendStringToPrinter(command + "\r\n");
+        }
+
+        internal virtual bool PrintToStringDBase(DataRow row)
+        {
+            QLabel.DataRow = row;
+            return PrintMyToString();
+        }
+
+        internal virtual bool PrintToStringDBase(DataRow row, float x, float y)
+        {
+            QLabel.DataRow = row;
+            return PrintMyToString(x, y);
+        }
     }
 }

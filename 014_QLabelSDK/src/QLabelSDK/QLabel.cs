@@ -4,7 +4,8 @@ using System.Data;
 namespace QLabelSDK
 {
     /// <summary>
-    /// One label: its objects in drawing order and the formats of its variables and serials.
+    /// One label: its objects in drawing order and the formats of its variables and serial
+    /// counters.
     /// </summary>
     public class QLabel
     {
@@ -17,7 +18,12 @@ namespace QLabelSDK
         public static DataRow DataRow;
 
         public List<GraphicShape> qlabel = new List<GraphicShape>();
+        /// <summary>
+        /// Variable nn (^Vnn) as "MaxChar,Prompt,Alignment,Value[,PromptMode]", e.g.
+        /// "5,LotNo,jl5,A1234,0".
+        /// </summary>
         public string[] VariableFormat = new string[MaxVariable];
+        /// <summary>Serial counter nn (^Cnn) as "Value,Step,Prompt", e.g. "0001,+1,Serial".</summary>
         public string[] SerialFormat = new string[MaxSerial];
 
         public int Count
@@ -25,9 +31,29 @@ namespace QLabelSDK
             get { return qlabel.Count; }
         }
 
-        public void Add(GraphicShape obj)
+        /// <summary>
+        /// The current value of variable nn: field 3 of its format, cut to its MaxChar.
+        /// </summary>
+        public string VariableValue(int index)
         {
-            qlabel.Add(obj);
+            if (index < 0 || index >= MaxVariable || string.IsNullOrEmpty(VariableFormat[index]))
+                return "";
+            string[] fields = VariableFormat[index].Split(',');
+            if (fields.Length < 4)
+                return "";
+            string value = fields[3];
+            int maxChar;
+            if (int.TryParse(fields[0], out maxChar) && maxChar > 0 && value.Length > maxChar)
+                value = value.Substring(0, maxChar);
+            return value;
+        }
+
+        /// <summary>The current value of serial counter nn: field 0 of its format.</summary>
+        public string SerialValue(int index)
+        {
+            if (index < 0 || index >= MaxSerial || string.IsNullOrEmpty(SerialFormat[index]))
+                return "";
+            return SerialFormat[index].Split(',')[0];
         }
     }
 }

@@ -240,6 +240,9 @@ namespace SocketSDK
 			}
 			finally
 			{
+				// As after an asynchronous connect, a timed-out connect queries the printer's state.
+				if (LastError == SocketErrorDefine.TimeoutReach)
+					CheckPrinterStatus();
 				commandEnd.Set();
 			}
 		}
@@ -325,6 +328,13 @@ namespace SocketSDK
 					{
 						clientSocket.Close();
 						LastError = SocketSDK.SocketErrorDefine.TimeoutReach;
+						return false;
+					}
+					// Off Windows a refused connect also leaves the socket writable; its error tells.
+					if ((int)clientSocket.GetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Error) != 0)
+					{
+						clientSocket.Close();
+						LastError = SocketSDK.SocketErrorDefine.SocketConnectFail;
 						return false;
 					}
 					// Later Send and Receive calls rely on blocking mode.

@@ -23,7 +23,7 @@ namespace LibController.Variable
         /// <param name="OriData">original data</param>
         /// <param name="CarryMode">carry mode</param>
         /// <param name="DecimalPlace">decimal place</param>
-        public string Run_CarryMode(string OriData, LibModel.Variable.eVariableCarryMode CarryMode, int DecimalPlace)
+        public string Run_CarryMode(string OriData, QLabelSDK.Variable.eVariableCarryMode CarryMode, int DecimalPlace)
         {
             // Takes the first signed number found in the text, e.g. "ab-12.5kg" gives "-12.5". It
             // stops at a second '.', at a '-' after digits, or at the first non-number character
@@ -62,7 +62,7 @@ namespace LibController.Variable
             string Float2 = "";
             // E.g. DecimalPlace 2 gives "#0.00", so 1.5 prints as "1.50".
             if (DecimalPlace != 0) Float2 = "#0." + "".PadRight(DecimalPlace, '0');
-            if (CarryMode == LibModel.Variable.eVariableCarryMode.N)
+            if (CarryMode == QLabelSDK.Variable.eVariableCarryMode.N)
             {
                 if (string.IsNullOrEmpty(Float2))
                 {
@@ -75,7 +75,7 @@ namespace LibController.Variable
                     return Math.Round(Value, DecimalPlace).ToString(Float2);
                 }
             }
-            else if (CarryMode == LibModel.Variable.eVariableCarryMode.U)
+            else if (CarryMode == QLabelSDK.Variable.eVariableCarryMode.U)
             {
                 // Rounding up by scaling, e.g. 1.231 with two places gives 123.1, then 124, then
                 // 1.24.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using LibModel.VariableCal;
 using QLabelSDK;
+using QLabelSDK.Variable;
 
 namespace LibModel.Variable {
     /// <summary>

@@ -1,0 +1,8 @@
+namespace MyWordArt.Enums
+{
+    public enum DistortionDirection
+    {
+        Up,
+        Down,
+    }
+}
