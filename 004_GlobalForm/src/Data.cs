@@ -12,6 +12,7 @@ using QLabelSDK;
 namespace GlobalForm
 {
     #region QLabel
+#if GLOBALFORM_OWN_ENUMS // Second copy, left out: PromptType and NumericBase are built once, in 014 QLabelSDK GlobalEnum.cs (namespace GlobalForm).
     public enum NumericBase
     {
         Base_10,
@@ -23,6 +24,7 @@ namespace GlobalForm
         Serial,
         Variable
     }
+#endif
 	public class LinkedVar
 	{
         #region LinkVariable Data

@@ -376,6 +376,7 @@ namespace GlobalForm
             this.Btn_ImportRFID.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
             this.Btn_ImportRFID.Name = "Btn_ImportRFID";
             this.Btn_ImportRFID.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.Btn_ImportRFID.Click += new System.EventHandler(this.Btn_ImportRFID_Click);
             // 
             // Chk_RFID
             // 
@@ -520,6 +521,7 @@ namespace GlobalForm
             this.chk_DefaultPrinter.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.chk_DefaultPrinter.Name = "chk_DefaultPrinter";
             this.chk_DefaultPrinter.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.chk_DefaultPrinter.CheckedChanged += new System.EventHandler(this.chk_DefaultPrinter_CheckedChanged);
             // 
             // Chk_AutoBufferCtrl
             // 

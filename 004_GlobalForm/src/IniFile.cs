@@ -11,7 +11,7 @@ namespace GlobalForm
 	/// Thin wrapper over the Win32 profile functions. Every call goes straight to the file path
 	/// given to the constructor, and nothing is cached.
 	/// </summary>
-	class IniFile
+	public class IniFile
 	{
 		public IniFile(string strFileName)
 		{
