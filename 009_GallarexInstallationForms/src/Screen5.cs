@@ -324,11 +324,11 @@ namespace Gallarex.InstallationForms
             // install the INF with pnputil.
             if (Common.Common.iswindowxporlessversion())
             {
-                Process_InstallDriver.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe ", "/C \"" + Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\DriverWizard.exe\" install /autodetect");
+                Process_InstallDriver.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe", "/C \"" + Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\DriverWizard.exe\" install /autodetect");
             }
             else
             {
-                Process_InstallDriver.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe ", " /C \" pnputil -i -a \"" + Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\EVDANIA.inf\" ");
+                Process_InstallDriver.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe", " /C pnputil -i -a \"" + Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\EVDANIA.inf\" ");
             }
 
             // Assigning a new ProcessStartInfo discarded the settings made above, so the window

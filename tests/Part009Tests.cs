@@ -1,0 +1,307 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using Gallarex.InstallationForms;
+using Gallarex.MasterPage;
+using Xunit;
+
+[CollectionDefinition("Part009", DisableParallelization = true)]
+public class Part009Collection { }
+
+/// <summary>
+/// The installation wizard under Xvfb: its screens in MDIMainForm as Program.Main opens it, with the
+/// stand-ins of stubs/windows-programs (cmd.exe, pnputil, the disc's installers and documents)
+/// recording what they were asked to do in a log.
+/// </summary>
+[Collection("Part009")]
+public class Part009Tests : IDisposable
+{
+    static readonly string Log = Path.Combine(Path.GetTempPath(), "part009-" + Guid.NewGuid().ToString("N") + ".log");
+
+    static Part009Tests()
+    {
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(dir, "stubs", "windows-programs")))
+            dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+        Environment.SetEnvironmentVariable("PATH", Path.Combine(dir, "stubs", "windows-programs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+        Environment.SetEnvironmentVariable("WINDOWS_PROGRAMS_LOG", Log);
+    }
+
+    [DllImport("__Internal")]
+    static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+    readonly string[] testHostArgs = Environment.GetCommandLineArgs();
+    readonly MDIMainForm host;
+
+    public Part009Tests()
+    {
+        // The wizard finds its disc in its start folder (Application.StartupPath, from the command
+        // line's first word): here it starts from this folder, where the build put Gallarex.exe and
+        // its Download folder, instead of the test host's.
+        mono_runtime_set_main_args(1, new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gallarex.exe") });
+        File.Delete(Log);
+        Gallarex.Common.Common.PrinterName = null;
+        host = new MDIMainForm();
+        host.LoadMainForm(new Screen1());
+        host.Show();
+    }
+
+    public void Dispose()
+    {
+        foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Assembly == typeof(MDIMainForm).Assembly).ToList())
+            frm.Close();
+        mono_runtime_set_main_args(testHostArgs.Length, testHostArgs);
+    }
+
+    static string[] LogLines() => File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];
+
+    static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+    static void Click(Control parent, string name)
+    {
+        Find<Button>(parent, name).PerformClick();
+        Application.DoEvents();
+    }
+
+    /// <summary>
+    /// Puts an executable at a Windows path built on this host, under both names the wizard uses:
+    /// File.Exists and Directory.GetFiles take the backslashes as part of the name, while starting the
+    /// program turns them into folders.
+    /// </summary>
+    static void PlaceProgram(string windowsPath, string text)
+    {
+        foreach (string path in new[] { windowsPath, windowsPath.Replace('\\', '/') })
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, text);
+            System.Diagnostics.Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
+        }
+    }
+
+    static void PumpUntil(Func<bool> done, int seconds = 20)
+    {
+        DateTime end = DateTime.Now.AddSeconds(seconds);
+        while (!done() && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            Thread.Sleep(20);
+        }
+        Assert.True(done());
+    }
+
+    void Next() { host.btnNext.PerformClick(); Application.DoEvents(); }
+
+    void Back() { host.btnBack.PerformClick(); Application.DoEvents(); }
+
+    string Screen => host.CurrentScreen.Name;
+
+    [Fact]
+    public void StandardInstallation_InstallsForTheChosenPrinterAndWalksToTheLastPageAndBack()
+    {
+        Next();
+        Assert.Equal("Screen2", Screen);
+        Find<ListBox>(host.CurrentScreen, "lstPrinters").SelectedItem = "EZ1105/1305";
+        Next();
+        Assert.Equal("Screenwithflash", Screen);
+        Assert.False(host.btnNext.Enabled);
+        PumpUntil(() => host.btnNext.Enabled);
+        string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+        Assert.Equal(new[]
+        {
+            "pnputil -i -a " + bin + "/Download/Drivers/Driver-Other/MEVA.inf",
+            "WindowsInstaller-KB893803-v2-x86.exe /quiet /norestart",
+            "vcredist_x86.exe /q",
+            "dotNetFx35setup.exe /q /lang:ENU",
+            "Setup.exe /q",
+        }, LogLines());
+
+        Next();
+        Assert.Equal("Screen7", Screen);
+        Click(host.CurrentScreen, "btnWatchVideo");
+        Assert.Equal("Screen8", Screen);
+        Next();
+        Assert.Equal("Screen6", Screen);
+        Click(host.CurrentScreen, "btnNo");
+        Assert.Equal("Screen12", Screen);
+        Back();
+        Assert.Equal("Screen6", Screen);
+        Click(host.CurrentScreen, "btnYes");
+        Assert.Equal("Screen10", Screen);
+        Next();
+        Assert.Equal("Screen12", Screen);
+        Back();
+        Assert.Equal("Screen10", Screen);
+        Next();
+        Next();
+        Assert.Equal("Screen15", Screen);
+        Assert.False(host.btnNext.Enabled);
+    }
+
+    [Fact]
+    public void OtherChoices_RunTheDriverAndSoftwareInstallersAndOpenTheGuides()
+    {
+        Click(host.CurrentScreen, "btnOtherChoices");
+        Assert.Equal("Other1", Screen);
+        Click(host.CurrentScreen, "btnPrinterDrivers");
+        Assert.Equal("Other2", Screen);
+        Click(host.CurrentScreen, "btnInstallDriver");
+        Assert.Equal(new[] { "driver.exe " }, LogLines());
+
+        Back();
+        Click(host.CurrentScreen, "btnSoftware");
+        Assert.Equal("Other3", Screen);
+        Click(host.CurrentScreen, "btnInstallGoLabel");
+        Assert.Equal(new[] { "WindowsInstaller-KB893803-v2-x86.exe /quiet /norestart", "vcredist_x86.exe /q", "dotNetFx35setup.exe /q /lang:ENU", "Setup.exe " },
+            LogLines().Skip(1));
+
+        Back();
+        Click(host.CurrentScreen, "btnDocuments");
+        Assert.Equal("Other5", Screen);
+        Click(host.CurrentScreen, "btnQuickStart");
+        Assert.Equal("Other6", Screen);
+        Click(host.CurrentScreen, "btnBP500L");
+        PumpUntil(() => LogLines().Last().EndsWith("/Download/QuickGuides/en-US/MBP_1000_1100P.pdf"));
+        Back();
+        Click(host.CurrentScreen, "btnUsersManuals");
+        Assert.Equal("Other8", Screen);
+        Back();
+        Back();
+        Assert.Equal("Other1", Screen);
+
+        // The order and maintenance pages, whose Other1 buttons the designer hides.
+        host.LoadMainForm(new Other12());
+        Back();
+        Assert.Equal("Other1", Screen);
+        Back();
+        Assert.Equal("Screen1", Screen);
+    }
+
+    [Fact]
+    public void DocumentPopUps_OpenBesideTheModelButtonAndOpenThatModelsFile()
+    {
+        host.LoadMainForm(new Other9());
+        Click(host.CurrentScreen, "btnEZ1100");
+        VideoPopUp video = Application.OpenForms.OfType<VideoPopUp>().Single();
+        Assert.Same(host, video.Owner);
+        Click(video, "btnCalibration");
+        Assert.True(video.IsDisposed);
+        PumpUntil(() => LogLines().Length == 1);
+        Assert.EndsWith("/Download/Video/Calibration/en-US/ez1100__Eng_calibration.wmv", LogLines()[0]);
+
+        host.LoadMainForm(new Other10());
+        Click(host.CurrentScreen, "btnRT700");
+        AccessoriesPopUp2 accessories = Application.OpenForms.OfType<AccessoriesPopUp2>().Single();
+        Assert.False(Find<Button>(accessories, "btnCfCard").Visible);
+        Click(accessories, "btnCutter");
+        PumpUntil(() => LogLines().Length == 2);
+        Assert.EndsWith("/Download/Accessories/Cutter Installation.pdf", LogLines()[1]);
+        Assert.Equal("Other5", MDIMainForm.BackScreenName(host.CurrentScreen));
+    }
+
+    [Fact]
+    public void PrinterChoice_DecidesWhichInstallScreenFollows()
+    {
+        Next();
+        Assert.Equal("Screen5", MDIMainForm.NextScreenName(host.CurrentScreen));
+        Find<ListBox>(host.CurrentScreen, "lstPrinters").SelectedItem = "EZDT4";
+        Assert.Equal("EZDT4", Gallarex.Common.Common.PrinterName);
+        Assert.Equal("Screenwithflash", MDIMainForm.NextScreenName(host.CurrentScreen));
+    }
+
+    /// <summary>
+    /// Runs code with Environment.OSVersion reporting the given system. (Mono starts processes the
+    /// Windows way when the platform is a Windows one, so install screens run with PlatformID.Unix.)
+    /// </summary>
+    static T OnSystem<T>(PlatformID platform, Version version, Func<T> run)
+    {
+        FieldInfo os = typeof(Environment).GetField("os", BindingFlags.NonPublic | BindingFlags.Static);
+        object real = os.GetValue(null);
+        os.SetValue(null, new OperatingSystem(platform, version));
+        try
+        {
+            return run();
+        }
+        finally
+        {
+            os.SetValue(null, real);
+        }
+    }
+
+    [Fact]
+    public void WindowsVersionChecks_TellXpAndOlderFromVistaAndLater()
+    {
+        // The install screens run DriverWizard on XP and older, pnputil on later systems.
+        foreach (var (platform, version, xp, vista) in new[]
+        {
+            (PlatformID.Win32Windows, new Version(4, 10), true, false),
+            (PlatformID.Win32NT, new Version(5, 1), true, false),
+            (PlatformID.Win32NT, new Version(6, 0), false, true),
+            (PlatformID.Win32NT, new Version(10, 0), false, true),
+            (PlatformID.Unix, new Version(5, 10), false, false),
+        })
+        {
+            Assert.Equal(xp, OnSystem(platform, version, Gallarex.Common.Common.iswindowxporlessversion));
+            Assert.Equal(vista, OnSystem(platform, version, Gallarex.Common.Common.iswindowvistaversion));
+        }
+    }
+
+    string[] InstallOn(Version version, Func<Form> screen) => OnSystem(PlatformID.Unix, version, () =>
+    {
+        File.Delete(Log);
+        Gallarex.Common.Common.PrinterName = "EZ1100";
+        host.LoadMainForm(screen());
+        PumpUntil(() => host.btnNext.Enabled);
+        return LogLines();
+    });
+
+    [Fact]
+    public void DriverInstall_FromWindows8On_AlsoRunsPnputilFromWinSxS()
+    {
+        string windir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        string stubs = Environment.GetEnvironmentVariable("PATH").Split(':')[0];
+        PlaceProgram(windir + "\\WinSxS/x86_pnputil/pnputil.exe", File.ReadAllText(Path.Combine(stubs, "pnputil")));
+        Environment.SetEnvironmentVariable("WINDIR", windir);
+        try
+        {
+            Assert.EndsWith("/Download/Drivers/Driver-Other/EVDANIA.inf", InstallOn(new Version(6, 2), () => new Screen5())[0]);
+            Assert.Single(InstallOn(new Version(6, 1), () => new Screenwithflash()), l => l.StartsWith("pnputil"));
+            Assert.Equal(2, InstallOn(new Version(6, 2), () => new Screenwithflash()).Count(l => l.StartsWith("pnputil")));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("WINDIR", null);
+            Directory.Delete(windir + "\\WinSxS", true);
+            Directory.Delete(windir, true);
+        }
+    }
+
+    [Fact]
+    public void StartLabelProgram_FindsItInProgramFilesOrProgramFilesX86()
+    {
+        string drive = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Environment.SetEnvironmentVariable("SystemDrive", drive);
+        try
+        {
+            foreach (string folder in new[] { "Program Files (x86)", "Program Files" })
+            {
+                File.Delete(Log);
+                string exe = drive + "\\" + folder + "\\Norvovel\\EVDANIA GoLabel\\EVDANIA GoLabel.exe";
+                PlaceProgram(exe, "#!/bin/sh\necho \"started $0\" >> \"$WINDOWS_PROGRAMS_LOG\"\n");
+                host.LoadMainForm(new Screen15());
+                Click(host.CurrentScreen, "btnStartQLabel");
+                PumpUntil(() => LogLines().Length == 1, 5);
+                Assert.Equal("started " + exe.Replace('\\', '/'), LogLines()[0]);
+                File.Delete(exe);
+                Directory.Delete(drive, true);
+            }
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("SystemDrive", null);
+        }
+    }
+}
