@@ -1,5 +1,4 @@
 using QLabelSDK;
-using QLabelSDK.Class;
 using System;
 using System.Windows.Forms;
 

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using QLabelSDK.Component;
-using QLabelDlg;
 
 namespace BriveNor.UserControls
 {
