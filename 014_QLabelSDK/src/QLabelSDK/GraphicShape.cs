@@ -122,6 +122,38 @@ namespace QLabelSDK
         }
 
         /// <summary>
+        /// The 8 handles of a rectangular object, clockwise from the top-left corner: 1 to 3 along the top,
+        /// 4 right middle, 5 to 7 along the bottom, 8 left middle.
+        /// </summary>
+        protected static PointF GetRectangleHandle(RectangleF r, int handleNumber)
+        {
+            float xCenter = r.X + r.Width / 2, yCenter = r.Y + r.Height / 2;
+            switch (handleNumber)
+            {
+                case 2: return new PointF(xCenter, r.Top);
+                case 3: return new PointF(r.Right, r.Top);
+                case 4: return new PointF(r.Right, yCenter);
+                case 5: return new PointF(r.Right, r.Bottom);
+                case 6: return new PointF(xCenter, r.Bottom);
+                case 7: return new PointF(r.Left, r.Bottom);
+                case 8: return new PointF(r.Left, yCenter);
+                default: return new PointF(r.Left, r.Top);
+            }
+        }
+
+        protected static Cursor GetRectangleHandleCursor(int handleNumber)
+        {
+            switch (handleNumber)
+            {
+                case 1: case 5: return Cursors.SizeNWSE;
+                case 2: case 6: return Cursors.SizeNS;
+                case 3: case 7: return Cursors.SizeNESW;
+                case 4: case 8: return Cursors.SizeWE;
+                default: return Cursors.Default;
+            }
+        }
+
+        /// <summary>
         /// The square grabbed for a handle: 7 dots wide, centred on the handle's point.
         /// </summary>
         public virtual RectangleF GetHandleRectangle(int handleNumber)

@@ -114,19 +114,7 @@ namespace QLabelSDK
 
         public override PointF GetHandle(int handleNumber)
         {
-            RectangleF r = rectangle;
-            float xCenter = r.X + r.Width / 2, yCenter = r.Y + r.Height / 2;
-            switch (handleNumber)
-            {
-                case 2: return new PointF(xCenter, r.Top);
-                case 3: return new PointF(r.Right, r.Top);
-                case 4: return new PointF(r.Right, yCenter);
-                case 5: return new PointF(r.Right, r.Bottom);
-                case 6: return new PointF(xCenter, r.Bottom);
-                case 7: return new PointF(r.Left, r.Bottom);
-                case 8: return new PointF(r.Left, yCenter);
-                default: return new PointF(r.Left, r.Top);
-            }
+            return GetRectangleHandle(rectangle, handleNumber);
         }
 
         protected override bool PointInObject(PointF point)
@@ -141,14 +129,7 @@ namespace QLabelSDK
 
         public override Cursor GetHandleCursor(int handleNumber)
         {
-            switch (handleNumber)
-            {
-                case 1: case 5: return Cursors.SizeNWSE;
-                case 2: case 6: return Cursors.SizeNS;
-                case 3: case 7: return Cursors.SizeNESW;
-                case 4: case 8: return Cursors.SizeWE;
-                default: return Cursors.Default;
-            }
+            return GetRectangleHandleCursor(handleNumber);
         }
 
         public override void MoveHandleTo(PointF point, int handleNumber)
