@@ -69,6 +69,11 @@ namespace TelleRo
         UNIT_CM = 2,
         UNIT_INCH = 3,
         UNIT_MM = 4,
+        // The same units as the dialogs spell them.
+        Dot = UNIT_DOT, _PIXEL = UNIT_DOT,
+        CM = UNIT_CM, _CM = UNIT_CM,
+        INCH = UNIT_INCH, Inch = UNIT_INCH, _INCH = UNIT_INCH,
+        MM = UNIT_MM, _MM = UNIT_MM, scMM = UNIT_MM,
     };
 
     #endregion
@@ -187,6 +192,7 @@ namespace TelleRo
         FILE_TYPE_SIZE = 0x1234,        
         WILDCARD_FILETYPE = 0x1235,        
         UNNKOW_FILETYPE = 0xFFFF,
+        __FILETYPE_TTF = TTF,
     }
     #endregion
 
@@ -226,7 +232,8 @@ namespace TelleRo
     {
         PromptAlways = 0,
         PromptOnce,
-        Unprompt
+        Unprompt,
+        UnPrompt = Unprompt
     };
     
     public delegate void RFID_Info_ChangeHandler();
@@ -239,7 +246,9 @@ namespace RFID
     public enum RFID_TAG_TYPE
     {
         MEDIA_TAG = 0,
-        RIBBON_TAG
+        RIBBON_TAG,
+        MEDIA = MEDIA_TAG,
+        RIBBON = RIBBON_TAG
     };
 
     /// <summary>
@@ -249,7 +258,9 @@ namespace RFID
     {
         Type_String = 0,
         Type_UInt,
-        Type_Int
+        Type_Int,
+        String = Type_String,
+        Unsigned = Type_UInt
     };
 }
 
