@@ -360,4 +360,143 @@ public class Part005Tests
 
     static byte[] Concat(byte[] a, byte[] b) { var r = new byte[a.Length + b.Length]; a.CopyTo(r, 0); b.CopyTo(r, a.Length); return r; }
     static byte[] Sub(byte[] a, int start, int len) { var r = new byte[len]; Array.Copy(a, start, r, 0, len); return r; }
+
+    // ---- Issue 13: what the designer (006) and its dialogs (013) call ----
+
+    [Fact]
+    public void Func_ConvertsDotsNumberSystemsAndNumbers()
+    {
+        Assert.Equal(8, Func.GetDpiZoom(203));
+        Assert.Equal(8, Func.GetDpiZoom(200));
+        Assert.Equal(12, Func.GetDpiZoom(300));
+        Assert.Equal(24, Func.GetDpiZoom(600));
+        Assert.Equal(2.5f, Func.DotToMm(300, 30));
+
+        Assert.Equal("1010", Func.DecimalToArbitrarySystem(10, "01"));
+        Assert.Equal("FF", Func.DecimalToArbitrarySystem(255, "0123456789ABCDEF"));
+        Assert.Equal("0", Func.DecimalToArbitrarySystem(0, "01234567"));
+        Assert.Equal("-17", Func.DecimalToArbitrarySystem(-15, "01234567"));
+
+        Assert.True(Func.IsNumeric("2.5"));
+        Assert.True(Func.IsNumeric("-3"));
+        Assert.False(Func.IsNumeric("12a"));
+        Assert.False(Func.IsNumeric(""));
+        Assert.False(Func.IsNumeric("1,5"));
+
+        Assert.Equal(SCALE_UNIT.UNIT_INCH, SCALE_UNIT.Inch);
+        Assert.Equal(SCALE_UNIT.UNIT_DOT, SCALE_UNIT._PIXEL);
+        Assert.Equal(RFID_TAG_TYPE.RIBBON_TAG, RFID_TAG_TYPE.RIBBON);
+        Assert.Equal(TagFieldType.Type_UInt, TagFieldType.Unsigned);
+    }
+
+    [Fact]
+    public void PrinterModels_ReadFromTheTableAndByName()
+    {
+        Assert.True(Func.IsMXSeries("mx240"));
+        Assert.False(Func.IsMXSeries("EZ-2200+"));
+        Assert.True(Func.IsC690Printer("Label C690 (copy 1)"));
+        Assert.False(Func.IsC690Printer("EZ-2300+"));
+
+        string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "PrinterModel.xml");
+        PrintModelParameter.Init(file, true);
+        Assert.True(File.Exists(file));
+        Assert.Equal("1", PrintModelParameter.GetPara("EZPI-1300").RFID_PrintAlwaysWriteTag);
+        Assert.Equal("0", PrintModelParameter.GetPara("EZ-2200+").CloudFW);
+        Assert.Equal("", PrintModelParameter.GetPara("NO-SUCH").BuiltInTTF);
+
+        File.WriteAllText(file, "<PrinterModel><Model><ID>EZ-2200+</ID><CloudFW>1</CloudFW></Model></PrinterModel>");
+        PrintModelParameter.Init(file, false);
+        Assert.Equal("0", PrintModelParameter.GetPara("EZ-2200+").CloudFW);
+        PrintModelParameter.Init(file, true);
+        Assert.Equal("1", PrintModelParameter.GetPara("EZ-2200+").CloudFW);
+        PrintModelParameter.Init(PrintModelParameter.DefaultFile, true);
+    }
+
+    [Fact]
+    public void CopiesAndNamesObjectsAndFonts()
+    {
+        var original = new QLabelSDK.BarCode(5, 6) { ItemLabel = "B1", Height = 40 };
+        var edited = new QLabelSDK.BarCode(7, 8) { ItemLabel = "B2", Height = 90, Data = "999" };
+        Func.CloneData(edited, original);
+        Assert.Equal(new object[] { 7f, 8f, "B2", 90f, "999" }, new object[] { original.X, original.Y, original.ItemLabel, original.Height, original.Data });
+
+        var font = new QLabelSDK.GoLabelFONT { lfFaceName = "Courier", size = 9, lfWeight = 700, lfItalic = 1 };
+        var copy = new QLabelSDK.GoLabelFONT();
+        TelleRo.TelleRo.CloneGoLabelFont(copy, font);
+        Assert.Equal("Courier", copy.lfFaceName);
+        Assert.Equal(9f, copy.size);
+        Assert.Equal(FontStyle.Bold | FontStyle.Italic, TelleRo.TelleRo.GetGoLabelFontStyle(copy));
+
+        Assert.Equal("BarCode3", TelleRo.TelleRo.GetType(typeof(QLabelSDK.BarCode).ToString(), "3"));
+        Assert.Equal("^XA\r\nA1\r\n", TelleRo.TelleRo.TrimUtf8FontCmd(TelleRo.TelleRo.Utf8FontCmdOn + "^XA\r\nA1\r\n" + TelleRo.TelleRo.Utf8FontCmdOff));
+    }
+
+    [Fact]
+    public void LinkedObjects_ListNamesDataAndFindTheirSource()
+    {
+        var job = new QLabelSDK.PrintJob();
+        job.Label.qlabel.Add(new QLabelSDK.BarCode { ItemLabel = "B1", Data = "111" });
+        job.Label.qlabel.Add(new QLabelSDK.BarCode { ItemLabel = "B1", Data = "222" });
+        job.Label.qlabel.Add(new QLabelSDK.BarCode { ItemLabel = "B2", Data = "^V95" });
+        job.Label.qlabel.Add(new QLabelSDK.RichTextImage { ItemLabel = "R1" });
+        var names = new System.Collections.ArrayList();
+        var tags = new System.Collections.ArrayList();
+        TelleRo.TelleRo.GetObjectNameList(job, names, tags, "B2", job.Label.VariableFormat, QLabelSDK.eLinkMode.OriginalData);
+        Assert.Equal(new object[] { "B1" }, names.ToArray());
+        Assert.Equal(new object[] { "111" }, tags.ToArray());
+
+        job.Label.VariableFormat[95] = "10,L:B1,0,111";
+        Assert.True(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
+        job.Label.VariableFormat[95] = "10,L:Gone,0,111";
+        Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
+        Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V05", job));
+    }
+
+    [Fact]
+    public void UDisk_MakesTheLabelFoldersAndRemovesTheStorageFiles()
+    {
+        string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Assert.True(UDisk.UDiskFunc_CreateDir(root));
+        foreach (string dir in new[] { "LBL", "IMG", "FNT", "ASIAFONT", "TTF", "TTABLE", "DBF" })
+            Assert.True(Directory.Exists(Path.Combine(root, "LABELDIR", dir)));
+
+        File.WriteAllText(Path.Combine(root, "font.USB"), "x");
+        File.WriteAllText(Path.Combine(root, "font.ttf"), "x");
+        UDisk.UDiskFunc_DelTempFile(root);
+        Assert.Equal(new[] { Path.Combine(root, "font.ttf") }, Directory.GetFiles(root));
+    }
+
+    [Fact]
+    public void RFIDWriteTagPrompt_AsksForEachListedFieldAndKeepsTheAnswer()
+    {
+        TelleRo.TelleRo.DefaultRFID = new ClsRFID { TagType = RFID_TAG_TYPE.MEDIA };
+        TelleRo.TelleRo.RFID_WritePromptList = new[] { "PartNo", " ", "NoSuchField" };
+        int asked = 0, maxLength = 0;
+        string shown = null;
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                var input = f as InputDataForm;
+                if (input == null || !input.Visible) continue;
+                var box = (TextBox)input.Controls["Txt_Data"];
+                asked++;
+                maxLength = input.MaxLength;
+                shown = input.Lbl_FieldName.Text;
+                box.Text = "PN-42";
+                input.AcceptButton.PerformClick();
+                return;
+            }
+        };
+        timer.Start();
+        try { TelleRo.TelleRo.RFID_WriteTagPrompt(); }
+        finally { timer.Dispose(); TelleRo.TelleRo.RFID_WritePromptList = new string[0]; }
+
+        Assert.Equal(1, asked);
+        Assert.Equal(16, maxLength);
+        Assert.Equal("Part No", shown);
+        Assert.Equal("PN-42", TelleRo.TelleRo.DefaultRFID.RFID.MediaTag.GetTagField("PartNo").Value);
+        Assert.Contains("504E2D3432", TelleRo.TelleRo.DefaultRFID.RFID.MediaTag.GetUseHexData());
+    }
 }
