@@ -142,6 +142,17 @@ namespace TelleRo
         }
 
         /// <summary>
+        /// Whether the label's prompts were asked in one window rather than in one dialog each
+        /// (bPrompt: there are prompts to ask). The suite has no such window, and the global
+        /// setup's "single prompt" box is kept nowhere, so the prompts are always asked one by
+        /// one: false.
+        /// </summary>
+        public static bool ShowSingleWindowPrompt(bool bPrompt)
+        {
+            return false;
+        }
+
+        /// <summary>
         /// The objects of the job another object can take its data from, in two lists sharing an
         /// index: Names gets each object's name (the first object of a name; rich text objects and
         /// the object named ExcludeName left out), Tags its data, as printed (eLinkMode.DisplayData)
