@@ -222,4 +222,159 @@ public class Part014Tests
         Assert.Equal("1250", variable.Run_Truncate());
         Assert.Equal("1250", variable.Clone().Run_Truncate());
     }
+
+    static bool AnyBlack(Bitmap bmp, int x, int y, int size)
+    {
+        for (int i = x; i < x + size; i++)
+            for (int j = y; j < y + size; j++)
+                if (IsBlack(bmp, i, j)) return true;
+        return false;
+    }
+
+    [Fact]
+    public void GraphicShapes_DrawThemselves_AndPrintAsPictures()
+    {
+        PrintJob.printerLanguage = PrinterLanguage.EZPL;
+        PrintJob.Dpi = 203;
+        var ellipse = new QLabelSDK.Ellipse(10, 10) { Width = 100, Height = 60, Stroke = 4 };
+        var filled = new QLabelSDK.Ellipse(10, 200) { Width = 100, Height = 60, bStroke = false, bFill = true };
+        var round = new RoundRect(10, 100) { Width = 100, Height = 60, Stroke = 4, ArcRadius = 20 };
+        var triangle = new VarShape(150, 10) { ShapeType = ShapeType.TRIANGLE, Width = 100, Height = 100, Stroke = 4 };
+        var diamond = new VarShape(150, 120) { ShapeType = ShapeType.Diamond, Width = 100, Height = 100, Stroke = 4 };
+        var oblique = new ObliqueLine(150, 250, 100, 50) { Stroke = 4 };
+        string file = Path.Combine(Path.GetTempPath(), "part014_image.png");
+        using (var picture = new Bitmap(20, 10))
+        {
+            using (var g = Graphics.FromImage(picture))
+            {
+                g.Clear(Color.White);
+                g.FillRectangle(Brushes.DimGray, 0, 0, 10, 10);
+            }
+            picture.Save(file);
+        }
+        var image = new QLabelSDK.Image(300, 10) { FileName = file, DitherType = DitherType.DT_THRESHOLD };
+
+        using (var bmp = new Bitmap(400, 320))
+        {
+            using (var g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                foreach (GraphicShape shape in new GraphicShape[] { ellipse, filled, round, triangle, diamond, oblique, image })
+                    shape.Draw(g);
+            }
+            Assert.True(IsBlack(bmp, 10, 40));       // the ellipse's left side
+            Assert.False(IsBlack(bmp, 60, 40));      // its inside
+            Assert.False(IsBlack(bmp, 12, 12));      // the box corner it rounds off
+            Assert.True(AnyBlack(bmp, 58, 228, 4));  // the hatched ellipse
+            Assert.True(IsBlack(bmp, 60, 101));      // the round rectangle's top
+            Assert.False(IsBlack(bmp, 11, 101));     // its rounded corner
+            Assert.True(IsBlack(bmp, 200, 12));      // the triangle's apex
+            Assert.False(IsBlack(bmp, 153, 13));     // no triangle in the box corner
+            Assert.True(IsBlack(bmp, 152, 108));     // its base
+            Assert.True(IsBlack(bmp, 200, 121));     // the diamond's top
+            Assert.False(IsBlack(bmp, 153, 123));
+            Assert.True(IsBlack(bmp, 200, 275));     // along the oblique line
+            Assert.False(IsBlack(bmp, 200, 260));
+            Assert.True(IsBlack(bmp, 305, 15));      // the dark half of the picture
+            Assert.False(IsBlack(bmp, 315, 15));
+        }
+        Assert.Equal(20f, image.BoundRectWidth);
+
+        // The printer gets each shape as a 1-bit picture at its place, its border included.
+        var job = new PrintJob();
+        job.openport();
+        Assert.True(ellipse.PrintMyToString());
+        job.closeport();
+        Assert.StartsWith("Q8,8,13,64\r\n", PrintJob.TempPrintBuf);
+        job.openport();
+        Assert.True(image.PrintMyToString(5, 0));
+        job.closeport();
+        Assert.StartsWith("Q305,10,3,10\r\n", PrintJob.TempPrintBuf);
+    }
+
+    [Fact]
+    public void GraphicShapes_HitTestMoveAndResizeByTheirHandles()
+    {
+        PrintJob.Dpi = 203;
+        var shape = new VarShape(0, 0) { Width = 100, Height = 100, Selected = true };
+        Assert.Equal(LD_HANDLE_Point.BottomRight, shape.HitTest(new PointF(100, 100)));
+        Assert.Equal(0, shape.HitTest(new PointF(50, 50)));
+        Assert.Equal(-1, shape.HitTest(new PointF(150, 50)));
+        shape.MoveHandleTo(new PointF(-20, 130), LD_HANDLE_Point.BottomLeft);
+        Assert.Equal(new RectangleF(-20, 0, 120, 130), new RectangleF(shape.X, shape.Y, shape.Width, shape.Height));
+        // Dragged past the opposite corner, the box turns round, and Normalize makes it positive.
+        shape.MoveHandleTo(new PointF(160, 150), LD_HANDLE_Point.TopLeft);
+        shape.Normalize();
+        Assert.Equal(new RectangleF(100, 130, 60, 20), new RectangleF(shape.X, shape.Y, shape.Width, shape.Height));
+        shape.Locked = true;
+        shape.Move(10, 10);
+        Assert.Equal(100f, shape.X);
+
+        // A line is hit on itself, not anywhere in its box; handle 1 moves its start, any other
+        // handle its end.
+        var line = new ObliqueLine(0, 0, 100, 100) { Stroke = 4 };
+        Assert.Equal(0, line.HitTest(new PointF(50, 50)));
+        Assert.Equal(-1, line.HitTest(new PointF(80, 20)));
+        line.MoveHandleTo(new PointF(30, 60), 5);
+        line.MoveHandleTo(new PointF(10, 10), 1);
+        Assert.Equal(new RectangleF(10, 10, 20, 50), new RectangleF(line.X, line.Y, line.Width, line.Height));
+        line.Move(5, 5);
+        Assert.Equal(new PointF(35, 65), line.GetHandle(2));
+    }
+
+    [Fact]
+    public void Table_MovesADividerWithinItsNeighbours_AndKeepsTheBorderOffIt()
+    {
+        PrintJob.Dpi = 203;
+        PrintJob.printerLanguage = PrinterLanguage.EZPL;
+        var table = new TableForm(0, 0, 3, 3) { Width = 300, Height = 300, Selected = true };
+        table.MoveHandleTo(new PointF(300, 300), LD_HANDLE_Point.BottomRight);
+        Assert.Equal(98f, table.Horizontal_line[0].Y);
+        Assert.Equal(100, table.HitTest(new PointF(150, 99)));
+        Assert.Equal(201, table.HitTest(new PointF(199, 150)));
+
+        table.MoveHandleTo(new PointF(150, 130), 100);
+        Assert.Equal(130f, table.Horizontal_line[0].Y);
+        table.MoveHandleTo(new PointF(150, 250), 100);   // past the next divider less 20
+        Assert.Equal(130f, table.Horizontal_line[0].Y);
+        table.MoveHandleTo(new PointF(150, 120), LD_HANDLE_Point.TopMiddle);   // into the moved line's range
+        Assert.Equal(0f, table.Y);
+        Assert.Equal(new RectangleF(78, 110, 140, 108), table.RangeBorder);
+        table.MoveHandleTo(new PointF(400, 150), LD_HANDLE_Point.MiddleRight);
+        Assert.Equal(400f, table.Horizontal_line[0].Width);
+        Assert.Contains("LO0,130,400,4\r\n", table.MyToString());
+
+        // A copy's dividers are its own.
+        var copy = (TableForm)table.Clone();
+        copy.Move(10, 10);
+        Assert.Equal(130f, table.Horizontal_line[0].Y);
+        Assert.Equal(140f, copy.Horizontal_line[0].Y);
+    }
+
+    [Fact]
+    public void UndoRedo_ObjectChangedAndMoved_RoundTrip()
+    {
+        var shape = new RoundRect(0, 0) { Width = 100 };
+        var other = new QLabelSDK.Ellipse(50, 50);
+        var list = new List<GraphicShape> { shape, other };
+        var batch = new BatchObjectChangedCommand();
+
+        var before = (GraphicShape)shape.Clone();
+        shape.Width = 200;
+        batch.AddCommand(new ObjectChangedCommand(list, shape, before));
+        var move = new MoveCommand(new List<GraphicShape> { other }, new PointF(5, 5));
+        move.Execute();
+        batch.AddCommand(move);
+
+        batch.UnExecute();
+        Assert.Same(before, list[0]);
+        Assert.Equal(100f, ((RoundRect)list[0]).Width);
+        Assert.Equal(50f, other.X);
+        Assert.Equal(shape.Id, list[0].Id);
+
+        batch.Execute();
+        Assert.Same(shape, list[0]);
+        Assert.Equal(200f, ((RoundRect)list[0]).Width);
+        Assert.Equal(55f, other.X);
+    }
 }

@@ -45,7 +45,7 @@ namespace QLabelSDK
             get { return this.rectangle; }
         }
 
-        public RectangleF RangeBorlder
+        public RectangleF RangeBorder
         {
             get { return this.rangeRect; }
         }
@@ -699,6 +699,15 @@ namespace QLabelSDK
             foreach (Line l in this.Vertical_line)
                 sb.Append(l.MyToString(x, y) + "\r\n");
             return sb.ToString();
+        }
+
+        /// <summary>A copy with its own dividers, so moving the copy's lines leaves this table's alone.</summary>
+        public override object Clone()
+        {
+            TableForm table = (TableForm)base.Clone();
+            table.Horizontal_line = Array.ConvertAll(Horizontal_line, l => (Line)l.Clone());
+            table.Vertical_line = Array.ConvertAll(Vertical_line, l => (Line)l.Clone());
+            return table;
         }
     }
 }

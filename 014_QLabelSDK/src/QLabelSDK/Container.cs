@@ -27,7 +27,13 @@ namespace QLabelSDK
         Portrait     , //0度
         LandScape    , //90度
         Portrait180  , //180度
-        LandScape180   //270度
+        LandScape180,  //270度
+        // Other spellings that callers use for the same values, and members they add.
+        Angle_0 = Portrait,
+        Normal = Portrait,
+        Default = Portrait,
+        Feeding = LandScape,
+        Stripping = Portrait180,
     }
 
     /// <summary>
@@ -74,7 +80,19 @@ namespace QLabelSDK
         /// 垂直文字方向由上到下
         /// </summary>
         Angle270_Vertical,
-
+        // Other spellings that callers use for the same values, and members they add.
+        NONE = Angle0, Orient_0 = Angle0, Normal = Angle0, Degree_0 = Angle0, North = Angle0, Landscape = Angle0, drDefault = Angle0,
+        Clockwise90 = Angle90, Degree_90 = Angle90, Portrait = Angle90, dr90Degree = Angle90,
+        Clockwise180 = Angle180, Degree_180 = Angle180, South = Angle180, ReverseLandscape = Angle180, drUpsideDown = Angle180,
+        Degree_270 = Angle270, ReversePortrait = Angle270, drWithStand = Angle270,
+        // The mirrored spellings are the second set of four directions.
+        ReverseAndUpsideDown = Angle0_Vertical, Degree_0_Mirror = Angle0_Vertical, NorthMirror = Angle0_Vertical, RotateLandscape = Angle0_Vertical,
+        Clockwise270 = Angle90_Vertical, Degree_90_Mirror = Angle90_Vertical, RotatePortrait = Angle90_Vertical,
+        Clockwise360 = Angle180_Vertical, Degree_180_Mirror = Angle180_Vertical, SouthMirror = Angle180_Vertical, ReverseRotateLandscape = Angle180_Vertical,
+        Degree_270_Mirror = Angle270_Vertical, ReverseRotatePortrait = Angle270_Vertical,
+        // The turns of a VarShape (its ShapeType is the Orientation + 1, see ShapeType), and the diamond.
+        Vertical = Angle90, OBLIQUE = Angle180, Horizontal = Angle270,
+        Diamond = 8,
     };
 
     /// <summary>
@@ -114,6 +132,9 @@ namespace QLabelSDK
 
         ///<summary>DownLoad Asia_Font_8字體 (8*16)</summary>
         DownLoad_Asia_Font_8,
+        // Other spellings that callers use for the same values, and members they add.
+        PRINTER = BuiltIn_Bitmap_Font,
+        WIN = TrueType_Font,
     };
 
     /// <summary>
@@ -130,6 +151,14 @@ namespace QLabelSDK
         Mm    ,
         Dot   ,
         Point ,
+        // Other spellings that callers use for the same values, and members they add.
+        Millimeter = Mm,
+        Millimeters = Mm,
+        mm_inch = Mm,
+        DU_INCH = Inch,
+        DOT = Dot,
+        /// <summary>A thousandth of an inch.</summary>
+        Mil = 5,
     };
 
     /// <summary>
@@ -149,6 +178,11 @@ namespace QLabelSDK
         /// Fill Dot
         /// </summary>
         FillRect,
+        // Other spellings that callers use for the same values, and members they add.
+        TopLeftToBottomRight = HLine,
+        VERTICAL = VLine,
+        /// <summary>A filled rectangle, which has no border line of its own.</summary>
+        NoBorderLine = FillRect,
     }
 
     /// <summary>
@@ -165,6 +199,20 @@ namespace QLabelSDK
         Tsc,
         /// <summary>The name some callers give EZPL (its tables in PDF417_FW say GZPL).</summary>
         ZPL = EZPL,
+        // Other spellings that callers use for the same values, and members they add.
+        PL_EZPL = EZPL,
+        Zpl = EZPL,
+        Epl = EPL,
+        PL_EPL = EPL,
+        TSPL = Tsc,
+        CPCL = 3,
+        DPL = 4,
+        UseDPL = DPL,
+        ESCP = 5,
+        ESCPAGE = 6,
+        MT = 7,
+        NPL = 8,
+        PDT = 9,
     }
     /// <summary>
     /// This internal list is separate from the public PrinterLanguage, and the names differ (EZPL
@@ -244,7 +292,12 @@ namespace QLabelSDK
         GS1StackedOmnidir,
         GS1Limited,
         GS1Expanded,
-        GS1ExpandedStacked
+        GS1ExpandedStacked,
+        // Other spellings that callers use for the same values, and members they add.
+        Databar14 = GS1Omnidir,
+        gs1DataBarExpandedStacked = GS1ExpandedStacked,
+        UKPNToken = 7,
+        UKPNSerial = 8,
     }
 
     /// <summary>
@@ -265,7 +318,22 @@ namespace QLabelSDK
         GS1Ean13,
         GS1Ean8,
         GS1128CCA,
-        GS1128CCC
+        GS1128CCC,
+        // Other spellings that callers use for the same values, and members they add.
+        GS1_DataBar_Omnidirectional = GS1Omnidirectional,
+        GS1_DataBar_Truncated = GS1Truncated,
+        GS1_DataBar_Stacked = GS1Stacked,
+        GS1_DataBar_Stacked_Omnidirectional = GS1StackedOmnidirectional,
+        GS1_DataBar_Limited = GS1Limited,
+        GS1_DataBar_Expanded = GS1Expanded,
+        GS1_DataBar_Expanded_Stacked = GS1ExpandedStacked,
+        UPC_A = GS1UpcA,
+        UPC_E = GS1UpcE,
+        EAN_13 = GS1Ean13,
+        EAN_8 = GS1Ean8,
+        GS1_128_CCAB = GS1128CCA,
+        GS1CompositeCCA = GS1128CCA,
+        GS1_128_CCC = GS1128CCC,
     }
 
     /// <summary>
@@ -378,6 +446,16 @@ namespace QLabelSDK
         /// Triangle Right
         /// </summary>
         TriangleRight,
+        // Other spellings that callers use for the same values, and members they add.
+        /// <summary>No shape chosen: the shape has no turns to choose from.</summary>
+        None = -1,
+        TRIANGLE = TriangleUp,
+        Shape_Diamond = Diamond,
+        // A VarShape turned by an Orientation gets the ShapeType of the Orientation + 1: Angle90 (Vertical) 2, Angle180
+        // (OBLIQUE) 3, Angle270 (Horizontal) 4.
+        Vertical = TriangleDown,
+        OBLIQUE = TriangleLeft,
+        Horizontal = TriangleRight,
     }
 
     /// <summary>
@@ -392,6 +470,11 @@ namespace QLabelSDK
         Center,
         Right,
         Distributed,
+        // Other spellings that callers use for the same values, and members they add.
+        LEFT = Left, AlignTextLeft = Left, paraAlignLeft = Left,
+        CENTER = Center, AlignTextCenter = Center, paraAlignCenter = Center,
+        RIGHT = Right, AlignTextRight = Right, paraAlignRight = Right,
+        DISTRIBUTED = Distributed,
     };
 
     /// <summary>
@@ -410,6 +493,14 @@ namespace QLabelSDK
         Exact,
         Multiple,
         UpperCase,
+        // Other spellings that callers use for the same values, and members they add.
+        lsSinle = Single,
+        paraLineSpaceSingle = Single,
+        OnePointFive = SingleHalf,
+        singleAtLeast = ExactSingle,
+        Fixed = Exact,
+        fixedValue = Exact,
+        multiple = Multiple,
     };
 
     /// <summary>
@@ -423,6 +514,9 @@ namespace QLabelSDK
         /// </summary>
         FW = 0,
         SW = 1,
+        // Other spellings that callers use for the same values, and members they add.
+        FixedWidth = FW,
+        ScaleWidth = SW,
     };
 
     /// <summary>
@@ -453,6 +547,9 @@ namespace QLabelSDK
         /// </summary>
         OriginalData = 0,
         DisplayData = 1,
+        // Other spellings that callers use for the same values, and members they add.
+        ORIGINAL_VALUE = OriginalData,
+        DISPLAYED_VALUE = DisplayData,
     };
 
      /// <summary>
@@ -481,7 +578,12 @@ namespace QLabelSDK
         None,
         Top,
         Center,
-        Bottom
+        Bottom,
+        // Other spellings that callers use for the same values, and members they add.
+        TOP = Top,
+        CENTER = Center,
+        Middle = Center,
+        BOTTOM = Bottom,
     }
 
     /// <summary>

@@ -28,6 +28,12 @@ namespace QLabelSDK
         RightAndBottom,
         RightAndCenter,
         RightAndTop,
+        // Other spellings that callers use for the same values, and members they add.
+        NoCaption = None,
+        CenterOfBarcode = BottomAndCenter,
+        Bottom = BottomAndCenter,
+        ShowOnTop = TopAndCenter,
+        Top = TopAndCenter,
     }
     #endregion
 
@@ -36,13 +42,23 @@ namespace QLabelSDK
         Default,
         Clustered,
         Dispersed,
-        Diffusion
+        Diffusion,
+        // Other spellings that callers use for the same values, and members they add.
+        /// <summary>Black where a pixel is darker than the middle grey, white elsewhere.</summary>
+        Threshold = 4,
+        DT_THRESHOLD = Threshold,
     }
 
     public enum FontScript
     {
         Default,
-        Hebrew 
+        Hebrew,
+        // Other spellings that callers use for the same values, and members they add.
+        Western = Default,
+        normal = Default,
+        faLatin = Default,
+        hebrew = Hebrew,
+        faHebrew = Hebrew,
     }
 
     public enum CodePages
@@ -54,6 +70,10 @@ namespace QLabelSDK
         Windows1253,
         Windows1254,
         Windows1255,
+        // Other spellings that callers use for the same values, and members they add.
+        Default = CPdefault,
+        GB2312 = 7,
+        UTF8 = 8,
     }
 
     public enum CommunicationType
@@ -79,7 +99,14 @@ namespace QLabelSDK
         /// <summary>
         /// Bluetooth Low Energy
         /// </summary>
-        BLE
+        BLE,
+        // Other spellings that callers use for the same values, and members they add.
+        LPT = LPT1,
+        USBNAME = USB,
+        NETWORK = Network,
+        Ethernet = Network,
+        PRINTTOFILE = PrintToFile,
+        ToFile = PrintToFile,
     }
     
     #region BarCodeTextAlign enum

@@ -43,7 +43,7 @@ namespace QLabelSDK
         }
 
         [XmlAttribute]
-        public virtual string Data
+        public override string Data
         {
             get { return data; }
             set
@@ -65,7 +65,7 @@ namespace QLabelSDK
         }
 
         [XmlAttribute]
-        public Orientation Direction
+        public override Orientation Direction
         {
             get { return direction; }
             set

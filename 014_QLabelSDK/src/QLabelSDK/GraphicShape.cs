@@ -264,5 +264,37 @@ namespace QLabelSDK
             QLabel.DataRow = row;
             return PrintMyToString(x, y);
         }
+
+        private static int lastId;
+
+        /// <summary>Number of the object, different for each object made; a clone keeps it.</summary>
+        [XmlIgnore]
+        public int Id { get; set; } = System.Threading.Interlocked.Increment(ref lastId);
+
+        /// <summary>False for an object that is shown on the label but not printed.</summary>
+        [XmlAttribute]
+        public bool IsPrint { get; set; } = true;
+
+        /// <summary>The data the object prints; a shape has none.</summary>
+        [XmlIgnore]
+        public virtual string Data
+        {
+            get { return ""; }
+            set { }
+        }
+
+        /// <summary>The object's direction; a shape that cannot turn keeps Angle0.</summary>
+        [XmlIgnore]
+        public virtual Orientation Direction
+        {
+            get { return Orientation.Angle0; }
+            set { }
+        }
+
+        /// <summary>A copy of the object, for the editors and the clipboard.</summary>
+        public virtual object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

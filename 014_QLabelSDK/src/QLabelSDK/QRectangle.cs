@@ -51,7 +51,7 @@ namespace QLabelSDK
         public float VStroke { get; set; }
 
         [XmlAttribute]
-        public Orientation Direction
+        public override Orientation Direction
         {
             get { return direction; }
             set { direction = value; }
