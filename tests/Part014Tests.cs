@@ -290,6 +290,12 @@ public class Part014Tests
         Assert.True(image.PrintMyToString(5, 0));
         job.closeport();
         Assert.StartsWith("Q305,10,3,10\r\n", PrintJob.TempPrintBuf);
+        job.openport();
+        Assert.True(oblique.PrintMyToString());
+        job.closeport();
+        string[] corner = PrintJob.TempPrintBuf.Split('\r')[0].Substring(1).Split(',');
+        Assert.InRange(int.Parse(corner[0]), 147, 150);   // the line's start less half its width
+        Assert.InRange(int.Parse(corner[1]), 246, 249);
     }
 
     [Fact]
