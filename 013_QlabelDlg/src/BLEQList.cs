@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using LibController.Api;
 using LibView.Componet;
 using LibView.ObjectControl;
 using QLabelSDK;
-using QLabelSDK.Printer;
 using LibBLE;
 using static LibBLE.BLE;
-using QLabelSDK.ObjectControl;
 using QLabelSDK.Component;
 using MySqlConnector;
 using LibController;

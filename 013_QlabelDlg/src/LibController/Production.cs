@@ -1,18 +1,11 @@
 using System.Data.Common;
 using System.Windows.Forms;
-using LibController.Api;
 using LibView;
 using LibView.Componet;
 using LibView.ObjectControl;
 using QLabelSDK;
 using QLabelSDK.Component;
-using QLabelSDK.Document;
-using QLabelSDK.ObjectControl;
-using QLabelSDK.Printer;
-using ErrCode = QLabelSDK.GlobalEnum.ErrCode;
-using FormType = QLabelSDK.GlobalEnum.FormType;
 using System.Data.Sql;
-using QLabelSDK_64;
 
 namespace LibController
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using LibController.Api;
 using LibView.ObjectControl;
 using LibBLE;
 

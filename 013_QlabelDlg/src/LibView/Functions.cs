@@ -2,11 +2,8 @@ using QLabelSDK.Component;
 using System.Windows.Forms;
 using MySqlConnector;
 using QLabelSDK;
-using QLabelSDK.ObjectControl;
-using LibController.Api;
 using LibController;
 using LibView.ObjectControl;
-using LibView.Api;
 using LibView.Componet;
 
 namespace LibView

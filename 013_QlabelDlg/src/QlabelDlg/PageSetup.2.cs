@@ -13,11 +13,7 @@ using System.Security.Cryptography;
 using Ionic.Zip;
 using System.Net.Sockets;
 using QLabelSDK;
-using Neo.ApplicationFramework;
-using Neo.ApplicationFramework.Generic;
-using Neo.ApplicationFramework.Language;
 using Neodynamic.SDK.Barcode;
-using MyProject;
 
 namespace QlabelDlg
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DBQuery;
 using LogLib;
 using QLabelSDK;
 using Ionic.Zip;

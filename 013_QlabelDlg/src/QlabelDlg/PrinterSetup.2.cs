@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Data.SqlClient;
 using QLabelSDK;
 using LogLib;
-using DBQuery;
 using Ionic.Zip;
 using DevComponents.DotNetBar;
 using QlabelDlg.Properties;

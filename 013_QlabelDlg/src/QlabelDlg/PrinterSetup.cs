@@ -10,7 +10,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevComponents.Editors;
 using QLabelSDK;
-using QPad.DBaseQuery;
 using TelleRo;
 
 
@@ -411,7 +410,6 @@ namespace QlabelDlg
 
         #endregion
 
-        public dbProperty maindbProperties = new dbProperty();
         public int serialChange = 0;
         public bool bPrinterEnable = true;
 

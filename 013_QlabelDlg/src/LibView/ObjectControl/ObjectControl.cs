@@ -1,10 +1,7 @@
 using System.Windows.Forms;
-using LibController.Api;
 using LibView.Componet;
 using QLabelSDK;
 using QLabelSDK.Component;
-using QLabelSDK.ObjectControl;
-using QLabelSDK_64;
 
 namespace LibView.ObjectControl
 {
