@@ -36,6 +36,7 @@ namespace QlabelDlg
             langsetAutoDetectPrinter.Checked = bAutoDetectPrinter;
             langsetLANPort.Enabled = langsetLANPort.Enabled && m_bEnableNetWork;
             bFormLoad = false;
+            m_bFormLoad = true;
         }
 
         /// <summary>
@@ -82,6 +83,8 @@ namespace QlabelDlg
             langsetDatabaseCopy.Checked = printjob1.Setup.bCopyDataBase;
             langsetDatabaseNumber.Checked = printjob1.Setup.bNumberDataBase;
             RBtn_Cut_Database.Checked = printjob1.Setup.bCutDataBase;
+            if (printjob1.Setup.Stripper >= 0 && printjob1.Setup.Stripper < stripperCombo.Items.Count)
+                stripperCombo.SelectedIndex = printjob1.Setup.Stripper;
             int idx = speedCombo.FindStringExact(printjob1.Setup.Speed.ToString());
             if (idx >= 0) speedCombo.SelectedIndex = idx;
             idx = darknessCombo.FindStringExact(printjob1.Setup.Darkness.ToString());
@@ -260,7 +263,7 @@ namespace QlabelDlg
         {
             decimal total = labelCopyNo.Value * labelPrintNo.Value;
             Lbl_SubLabelQty.Text = total.ToString();
-            if (total >= TotalLabelQty.Minimum && total <= TotalLabelQty.Maximum && !m_bstripperComboChange)
+            if (total >= TotalLabelQty.Minimum && total <= TotalLabelQty.Maximum)
                 TotalLabelQty.Value = total;
         }
 
@@ -358,9 +361,16 @@ namespace QlabelDlg
 
         private void stripperCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            m_bstripperComboChange = true;
-            printjob1.Setup.PrintMode = stripperCombo.SelectedIndex;
-            m_bstripperComboChange = false;
+            if (printjob1 == null) return;
+            printjob1.Setup.Stripper = stripperCombo.SelectedIndex;
+            // A stripper, dispenser or applicator takes the place of cutting every n labels; the count
+            // is cleared and its change event skipped once.
+            if (stripperCombo.SelectedIndex > 0 && labelCutNo.Value != 0)
+            {
+                m_bstripperComboChange = true;
+                SetNumUpDnValue(labelCutNo, 0);
+                printjob1.Setup.LabelsPerCut = 0;
+            }
         }
 
         private void Cbo_Cut_Database_SelectedIndexChanged(object sender, EventArgs e)
