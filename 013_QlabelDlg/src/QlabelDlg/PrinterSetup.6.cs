@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using QLabelSDK;
@@ -37,6 +38,7 @@ namespace QlabelDlg
             langsetLANPort.Enabled = langsetLANPort.Enabled && m_bEnableNetWork;
             bFormLoad = false;
             m_bFormLoad = true;
+            Timer_Status.Enabled = true;
         }
 
         /// <summary>
@@ -159,29 +161,38 @@ namespace QlabelDlg
             t.Start();
             while (!m_RunJobResetEvent.WaitOne(50))
                 Application.DoEvents();
-            return m_bRunJobStatus && !m_bStop;
+            return m_bRunJobStatus;
         }
 
+        /// <summary>Ends the EPL print loop after the user stopped it: the job counts as not finished.</summary>
         private void CancelJob()
         {
-            m_bStop = true;
-            try { printjob1.closeport(); } catch (Exception) { }
-            langPrint.Visible = true;
-            langPrint.Enabled = true;
-            langSave.Enabled = true;
+            m_bThreadStatus = false;
+            m_bStop = false;
         }
 
         private void Btn_Stop_Click(object sender, EventArgs e)
         {
-            CancelJob();
+            m_bStop = true;
         }
 
-        /// <summary>A label wider than the printer is printed in parts: the job keeps the full width while dividing.</summary>
+        /// <summary>
+        /// Around a print run: true keeps the label's size, false puts it back, so what the run changes on
+        /// the job for the printer (the EPL session narrows the width) does not stay in the label.
+        /// </summary>
         private void SetDivideLayout(bool bEnable)
         {
             m_bLayoutSetting = !bEnable;
-            m_PrintW = printjob1.Setup.LabelWidth;
-            m_PrintH = printjob1.Setup.LabelLength;
+            if (bEnable)
+            {
+                m_PrintW = printjob1.Setup.LabelWidth;
+                m_PrintH = printjob1.Setup.LabelLength;
+            }
+            else
+            {
+                printjob1.Setup.LabelWidth = m_PrintW;
+                printjob1.Setup.LabelLength = m_PrintH;
+            }
         }
 
         private void OnPrint_Network_Print_Divide()
@@ -313,12 +324,24 @@ namespace QlabelDlg
             SetNumUpDnValue(labelCutNo, (float)labelCutNo.Value * 2);
         }
 
+        /// <summary>
+        /// Sends the miscellaneous settings the printer's EPL commands carry: the reference point (R x,y
+        /// from the offsets), the 8-bit code page (I8 with the code page's EPL number) and top of form
+        /// backup (JF on, JB off).
+        /// </summary>
         private void Btn_Set_Click(object sender, EventArgs e)
         {
-            string cmd = "^XSET,IMMEDIATE," + Cbo_Buzzer.SelectedIndex + "\r\n";
+            string[] eplCodePages = { "437", "850", "852", "860", "863", "865", "857", "861", "862", "855", "866", "737" };
+            StringBuilder cmd = new StringBuilder();
+            cmd.Append("R" + (int)Num_Offset_X.Value + "," + (int)Num_Offset_Y.Value + "\r\n");
+            ComboItem page = Cbo_CodePage.SelectedItem as ComboItem;
+            int pageNo = page == null ? -1 : Array.IndexOf(eplCodePages, page.Text);
+            if (pageNo >= 0) cmd.Append("I8," + pageNo + "\r\n");
+            if (Cbo_TopOfForm.SelectedIndex >= 0) cmd.Append(Cbo_TopOfForm.SelectedIndex == 0 ? "JB\r\n" : "JF\r\n");
             TestInterface dlg = new TestInterface();
             dlg.printjob1 = printjob1;
-            dlg.SendCommand(cmd);
+            dlg.ReplyTimeout = 0;
+            dlg.SendCommand(cmd.ToString());
             dlg.Dispose();
         }
 
@@ -338,9 +361,10 @@ namespace QlabelDlg
             Lbl_BLE.Text = found.Count == 0 ? "No printer found" : found[0].Name;
         }
 
+        /// <summary>While the EPL session prints (the Print button hidden), the status line says so.</summary>
         private void Timer_Status_Tick(object sender, EventArgs e)
         {
-            Lbl_Status.Visible = !langPrint.Visible;
+            Lbl_Status.Text = langPrint.Visible ? "" : "Printing...";
         }
 
         private void TotalLabelQty_ValueChanged(object sender, EventArgs e)

@@ -25,7 +25,7 @@ namespace QlabelDlg
                 SocketSDK.SocketSDK.NetworkIP = new SocketBasicForm().LongToIP(printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = printjob1.NetworkPort;
                 if (!SocketSDK.SocketSDK.OpenPort()) return;
-                if (SocketSDK.SocketSDK.SendStringToPrinter(text) && SocketSDK.SocketSDK.ReadString())
+                if (SocketSDK.SocketSDK.SendStringToPrinter(text) && ReplyTimeout > 0 && SocketSDK.SocketSDK.ReadString())
                     m_Reply = SocketSDK.SocketSDK.GetReceiveString();
                 SocketSDK.SocketSDK.ClosePort();
                 return;
