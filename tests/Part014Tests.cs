@@ -222,4 +222,126 @@ public class Part014Tests
         Assert.Equal("1250", variable.Run_Truncate());
         Assert.Equal("1250", variable.Clone().Run_Truncate());
     }
+
+    static Rectangle InkBounds(Bitmap bmp)
+    {
+        int left = bmp.Width, top = bmp.Height, right = -1, bottom = -1;
+        for (int y = 0; y < bmp.Height; y++)
+            for (int x = 0; x < bmp.Width; x++)
+                if (IsBlack(bmp, x, y))
+                {
+                    left = Math.Min(left, x); right = Math.Max(right, x);
+                    top = Math.Min(top, y); bottom = Math.Max(bottom, y);
+                }
+        return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
+    }
+
+    static Rectangle DrawAlone(GraphicShape obj)
+    {
+        using (var bmp = new Bitmap(700, 700))
+        {
+            using (var g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                obj.Draw(g);
+            }
+            return InkBounds(bmp);
+        }
+    }
+
+    [Fact]
+    public void TextObjects_DrawThemselves_AndGiveTheirPrinterCommands()
+    {
+        PrintJob.printerLanguage = PrinterLanguage.EZPL;
+        PrintJob.Dpi = 203;
+        var text = new Text(20, 30) { Data = "AB^V01", FontWidth = 2, FontHeight = 3 };
+        Assert.Equal("AA,20,30,2,3,0,0,AB^V01", text.MyToString());
+        PrintJob.printerLanguage = PrinterLanguage.EPL;
+        Assert.Equal("A20,30,0,1,2,3,N,\"AB^V01\"", text.MyToString());
+        PrintJob.printerLanguage = PrinterLanguage.EZPL;
+        Rectangle ink = DrawAlone(text);
+        Assert.False(ink.IsEmpty);
+        Assert.True(new RectangleF(20, 30, 6 * 16, 48).Contains(ink), ink.ToString());
+
+        var objects = new GraphicShape[]
+        {
+            new Text(20, 30) { Data = "Windows", FontType = FontSource.TrueType_Font },
+            new WindowText(20, 30) { Data = "Windows" },
+            new WindowTextBox(20, 30) { Data = "a text box that wraps" },
+            new GdiWindowTextBox(20, 30) { Data = "GDI text box", BTrueType = false },
+            new GdiWindowTextBoxID(20, 30) { Data = "ID box", TopLineWidth = 3 },
+            new RichTextImageID(20, 30) { Data = "rich text" },
+            new CurvedText(20, 30),
+            new WinWordArt(20, 30) { Data = "Art" },
+        };
+        var job = new PrintJob();
+        foreach (GraphicShape obj in objects)
+        {
+            Assert.False(DrawAlone(obj).IsEmpty, obj.GetType().Name);
+            Assert.Equal("", obj.MyToString());
+            // Windows fonts are not in the printer: the object prints as a picture at its place.
+            job.openport();
+            Assert.True(obj.PrintMyToString());
+            job.closeport();
+            Assert.StartsWith("Q", PrintJob.TempPrintBuf);
+            Assert.Contains("\r\n", PrintJob.TempPrintBuf);
+        }
+    }
+
+    [Fact]
+    public void TextRules_AlignTurnFormatTruncateAndFilterTheShownText()
+    {
+        PrintJob.Dpi = 203;
+        // Alignment in a 300-dot box, and a quarter turn that keeps the text right and below its corner.
+        var left = new WindowTextBox(10, 10) { Data = "AB", BoundRectWidth = 300 };
+        var right = new WindowTextBox(10, 10) { Data = "AB", BoundRectWidth = 300, Alignment = TextAlignment.Right };
+        Rectangle l = DrawAlone(left), r = DrawAlone(right);
+        Assert.True(l.Left < 20 && r.Right > 290 && r.Left > 200, l + " " + r);
+        var flat = new WindowText(100, 100) { Data = "Turned text" };
+        var turned = new WindowText(100, 100) { Data = "Turned text", Direction = QLabelSDK.Orientation.Angle90 };
+        Rectangle f = DrawAlone(flat), t = DrawAlone(turned);
+        Assert.True(f.Width > 2 * f.Height && t.Height > 2 * t.Width, f + " " + t);
+        Assert.True(t.Left >= 100 && t.Top >= 100 && RectangleF.Inflate(turned.BoundRect, 2, 2).Contains(t), t + " " + turned.BoundRect);
+
+        var numeric = new WindowText { Data = "1234.5", FormatType = eFormatType.NumericData, P1 = "1", P3 = "2", P4 = "$", Culture = "en-US" };
+        Assert.Equal("$1,234.50", numeric.DisplayText());
+        var insert = new WindowText { Data = "123456789", FormatType = eFormatType.InsertStr, P1 = "-", P2 = "0,0", P3 = "3", P4 = "5,0" };
+        Assert.Equal("123-456-789", insert.DisplayText());
+        insert.P2 = "1,0";
+        insert.Data = "1234567";
+        Assert.Equal("1-234-567", insert.DisplayText());
+        var date = new WindowText { Data = "2024-03-05", FormatType = eFormatType.Date, P1 = "yyyy/MM/dd", Culture = "en-US" };
+        Assert.Equal("2024/03/05", date.DisplayText());
+
+        var cut = new WindowText { Data = "  AB-12.500" };
+        cut.ReplaceInfoItems.Add(new ReplaceInfo { FindText = "-", ReplaceText = "" });
+        cut.CharTruncateRule.TrimLeft = true;
+        cut.CharTruncateRule.RemoveCharLeft = true;
+        cut.CharTruncateRule.RemoveCharLeftNo = 2;
+        cut.CharTruncateRule.RemoveDotZero = true;
+        Assert.Equal("12.5", cut.DisplayText());
+        // The filter comes before the truncation: "12500" less its first two characters.
+        cut.CharFilterRule = eCharFilterRule.NumericOnly;
+        Assert.Equal("500", cut.DisplayText());
+        var copy = (WindowText)cut.Clone();
+        copy.CharTruncateRule.RemoveCharLeftNo = 0;
+        Assert.Equal("500", cut.DisplayText());
+
+        // The font lists of this machine, and a LOGFONT face drawn in a font dialog's list.
+        List<GDITextDraw.FontInfo> faces = GDITextDraw.GetFontsInfo("", true);
+        Assert.Contains(faces, x => x.lf.lfFaceName == "DejaVu Sans" && x.FullName == "DejaVu Sans Bold" && x.lf.lfWeight == 700);
+        Assert.Contains(FontCtrl.Get_FontFile_Info(), x => x.ValueNameList.Contains("DejaVu Sans") && x.FileInfo.Exists);
+        using (var bmp = new Bitmap(200, 40))
+        {
+            using (var g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                var lf = faces.Find(x => x.FullName == "DejaVu Sans").lf;
+                lf.lfHeight = -24;
+                GDITextDraw.DrawText(g, "AaBb", lf, new Rectangle(0, 0, 200, 40), GDITextDraw.GDITextAlignment.Left | GDITextDraw.GDITextAlignment.VCenter, false);
+            }
+            Rectangle ink = InkBounds(bmp);
+            Assert.True(ink.Top > 2 && ink.Bottom < 38 && ink.Left < 5, ink.ToString());
+        }
+    }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Text;
 using MyWordArt;
 using System.Runtime.InteropServices;
 namespace QLabelSDK
@@ -301,6 +303,74 @@ namespace QLabelSDK
                 hdc.ReleaseHdc();
             }
             return s;
+        }
+
+        /// <summary>Where DrawText puts the text in its rectangle (the DT_ values of user32 DrawText).</summary>
+        [Flags]
+        public enum GDITextAlignment
+        {
+            Left = 0,
+            VCenter = 4,
+        }
+
+        /// <summary>
+        /// One face of an installed font family: its LOGFONT, its full name, e.g. "Arial Bold", and
+        /// the kind of its file.
+        /// </summary>
+        public class FontInfo
+        {
+            public LOGFONT lf;
+            public string FullName;
+            public FontType FontType;
+        }
+
+        private static readonly FontStyle[] FaceStyles = { FontStyle.Regular, FontStyle.Bold, FontStyle.Italic, FontStyle.Bold | FontStyle.Italic };
+
+        /// <summary>
+        /// The faces of the installed family (every family for ""), one for each style the family
+        /// has. The flag tells whether the system lists OpenType faces too; the families installed
+        /// here are listed whatever their kind.
+        /// </summary>
+        public static List<FontInfo> GetFontsInfo(string familyName, bool bWithOpenType)
+        {
+            List<FontInfo> list = new List<FontInfo>();
+            using (InstalledFontCollection fonts = new InstalledFontCollection())
+            {
+                foreach (FontFamily family in fonts.Families)
+                {
+                    if (familyName != "" && family.Name != familyName)
+                        continue;
+                    foreach (FontStyle style in FaceStyles)
+                    {
+                        if (!family.IsStyleAvailable(style))
+                            continue;
+                        GoLabelFONT glf = new GoLabelFONT(family.Name, 12, style, true);
+                        string suffix = style == FontStyle.Regular ? "" : " " + style.ToString().Replace(",", "");
+                        list.Add(new FontInfo { lf = glf.ConvertToLOGFONT(96), FullName = family.Name + suffix });
+                    }
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Draws the text in the LOGFONT's face inside the rectangle: lfHeight is the character
+        /// height in pixels (negative) or the cell height (positive). On one line unless
+        /// bWordBreak.
+        /// </summary>
+        public static void DrawText(Graphics g, string text, LOGFONT lf, Rectangle rect, GDITextAlignment alignment, bool bWordBreak)
+        {
+            GoLabelFONT glf = new GoLabelFONT(lf, true, 0);
+            float height = Math.Max(1, Math.Abs(lf.lfHeight));
+            using (Font font = new Font(lf.lfFaceName ?? "Arial", height, glf.Style, GraphicsUnit.Pixel))
+            using (StringFormat format = new StringFormat())
+            {
+                if (!bWordBreak)
+                    format.FormatFlags = StringFormatFlags.NoWrap;
+                if ((alignment & GDITextAlignment.VCenter) != 0)
+                    format.LineAlignment = StringAlignment.Center;
+                g.DrawString(text, font, Brushes.Black, rect, format);
+            }
         }
     }
 }

@@ -210,6 +210,9 @@ namespace QLabelSDK
         {
             if (MyToString(x, y).Length > 0)
                 return base.PrintMyToString(x, y);
+            // Objects measure themselves as they draw: a first drawing sets the bound rectangle.
+            using (Graphics scratch = Graphics.FromImage(new Bitmap(1, 1)))
+                Draw(scratch);
             RectangleF r = BoundRect;
             int width = Math.Max(1, (int)Math.Ceiling(r.Width));
             int height = Math.Max(1, (int)Math.Ceiling(r.Height));
@@ -254,5 +257,9 @@ namespace QLabelSDK
                 }
             });
         }
+
+        /// <summary>Leading zeros are taken off the data, and a line that is left empty is dropped.</summary>
+        [XmlAttribute]
+        public bool bRemovePreZeroAndEmpty { get; set; }
     }
 }

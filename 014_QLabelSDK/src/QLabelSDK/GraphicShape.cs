@@ -264,5 +264,24 @@ namespace QLabelSDK
             QLabel.DataRow = row;
             return PrintMyToString(x, y);
         }
+
+        /// <summary>Numbers the objects as they are made; a clone keeps the number of its original.</summary>
+        private static int lastId;
+
+        /// <summary>The object's number on the label (its default ItemLabel is built from it).</summary>
+        [XmlAttribute]
+        public int Id { get; set; } = ++lastId;
+
+        /// <summary>False for an object shown in the designer but left out of the printout.</summary>
+        [XmlAttribute]
+        public bool IsPrint { get; set; } = true;
+
+        /// <summary>
+        /// A copy of the object, e.g. the state kept for undo or the copy a dialog edits.
+        /// </summary>
+        public virtual GraphicShape Clone()
+        {
+            return (GraphicShape)MemberwiseClone();
+        }
     }
 }

@@ -47,9 +47,26 @@ namespace QLabelSDK
             }
         }
 
+        /// <summary>Turn of the text in degrees, clockwise about the middle of its rectangle.</summary>
+        [XmlAttribute]
+        public float Angle { get; set; }
+
+        /// <summary>
+        /// The keyword rules of the RTF editor: whether they are on, whether a keyword's font size
+        /// and font name are applied to its matches, and whether keywords match case.
+        /// </summary>
+        [XmlAttribute] public bool bEnable { get; set; }
+        [XmlAttribute] public bool bChangeFontSize { get; set; }
+        [XmlAttribute] public bool bChangeFontName { get; set; }
+        [XmlAttribute] public bool bCaseSensitive { get; set; }
+
         public override void Draw(Graphics g)
         {
             RectangleF r = BoundRect;
+            System.Drawing.Drawing2D.GraphicsState state = g.Save();
+            g.TranslateTransform(r.X + r.Width / 2, r.Y + r.Height / 2);
+            g.RotateTransform(Angle);
+            g.TranslateTransform(-r.X - r.Width / 2, -r.Y - r.Height / 2);
             using (Font font = new Font(FontFamily.GenericSansSerif, 10f))
             using (SolidBrush brush = new SolidBrush(qColor))
             {
@@ -58,6 +75,7 @@ namespace QLabelSDK
                     format.FormatFlags = StringFormatFlags.NoWrap;
                 g.DrawString(PlainText(), font, brush, r, format);
             }
+            g.Restore(state);
         }
     }
 }
