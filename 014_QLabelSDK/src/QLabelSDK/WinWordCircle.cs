@@ -659,6 +659,7 @@ namespace QLabelSDK
         /// Gets or sets the data of this item.
         /// </summary>
         [Description("Gets or sets the data of this item.")]
+        [XmlAttribute()]
         [Category("Data and DataSource")]
         [Editor("System.ComponentModel.Design.MultilineStringEditor, System.Design, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", "System.Drawing.Design.UITypeEditor, System.Drawing, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public override string Data

@@ -279,7 +279,10 @@ namespace QLabelSDK
 
         internal static float TextWidth(string s, Font font)
         {
-            return s.Length == 0 ? 0 : measure.MeasureString(s, font, PointF.Empty, typographic).Width;
+            if (s.Length == 0)
+                return 0;
+            lock (measure)
+                return measure.MeasureString(s, font, PointF.Empty, typographic).Width;
         }
 
         /// <summary>Height in dots of one line of the font.</summary>
@@ -382,7 +385,7 @@ namespace QLabelSDK
                         float gap = (width - line.Width) / (line.Text.Length - 1), left = 0;
                         foreach (char c in line.Text)
                         {
-                            g.DrawString(c.ToString(), font, brush, left, top, typographic);
+                            DrawString(g, c.ToString(), font, brush, left, top);
                             left += TextWidth(c.ToString(), font) + gap;
                         }
                         continue;
@@ -392,10 +395,28 @@ namespace QLabelSDK
                     if (DrawsThroughGdi)
                         GDITextDraw.myRenderText(g, line.Text, gFont, qColor, new Rectangle((int)Math.Round(indent), (int)Math.Round(top), 0, 0), GDITextDraw.TA_LEFT, Dpi);
                     else
-                        g.DrawString(line.Text, font, brush, indent, top, typographic);
+                        DrawString(g, line.Text, font, brush, indent, top);
                 }
             }
             g.Restore(state);
+        }
+
+        /// <summary>
+        /// Draws a line of text at (x, y); stretched text is drawn as the outline of its letters,
+        /// since GDI+ here keeps the unstretched letter spacing when it draws a stretched string.
+        /// </summary>
+        private void DrawString(Graphics g, string text, Font font, Brush brush, float x, float y)
+        {
+            if (StretchX == 1f)
+            {
+                g.DrawString(text, font, brush, x, y, typographic);
+                return;
+            }
+            using (GraphicsPath path = new GraphicsPath())
+            {
+                path.AddString(text, font.FontFamily, (int)font.Style, font.Size, new PointF(x, y), typographic);
+                g.FillPath(brush, path);
+            }
         }
 
         /// <summary>The layout's size turned by the direction, in the object's unit.</summary>
@@ -426,7 +447,9 @@ namespace QLabelSDK
         /// <summary>The object as it prints: a black-on-white picture of its bound rectangle.</summary>
         public Bitmap GetBitmap()
         {
-            Draw(Graphics.FromImage(new Bitmap(1, 1)));
+            using (Bitmap scratch = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(scratch))
+                Draw(g);
             RectangleF r = BoundRect;
             Bitmap bmp = new Bitmap(Math.Max(1, (int)Math.Ceiling(r.Width)), Math.Max(1, (int)Math.Ceiling(r.Height)));
             using (Graphics g = Graphics.FromImage(bmp))
