@@ -302,6 +302,9 @@ public class Part014Tests
         Rectangle f = DrawAlone(flat), t = DrawAlone(turned);
         Assert.True(f.Width > 2 * f.Height && t.Height > 2 * t.Width, f + " " + t);
         Assert.True(t.Left >= 100 && t.Top >= 100 && RectangleF.Inflate(turned.BoundRect, 2, 2).Contains(t), t + " " + turned.BoundRect);
+        // Vertical text: each line a column of letters, the columns side by side.
+        Rectangle v = DrawAlone(new WindowText(100, 100) { Data = "ABCD\nEF", Direction = QLabelSDK.Orientation.Angle0_Vertical });
+        Assert.True(v.Height > 3 * f.Height && v.Width < 3 * f.Height, v.ToString());
 
         var numeric = new WindowText { Data = "1234.5", FormatType = eFormatType.NumericData, P1 = "1", P3 = "2", P4 = "$", Culture = "en-US" };
         Assert.Equal("$1,234.50", numeric.DisplayText());

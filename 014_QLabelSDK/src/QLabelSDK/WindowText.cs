@@ -297,6 +297,8 @@ namespace QLabelSDK
             public string Text;
             public float Top;
             public float Width;
+            /// <summary>Left edge of a letter of vertical text; -1 for a line placed by the alignment.</summary>
+            public float Left;
         }
 
         /// <summary>
@@ -315,8 +317,26 @@ namespace QLabelSDK
                 case LineSpacing.Multiple: pitch = pitch * Multiple / 10f; break;
                 case LineSpacing.UpperCase: pitch = font.Size; break;
             }
-            float wrap = WrapWidth / StretchX;
             List<TextLine> lines = new List<TextLine>();
+            if (Direction >= Orientation.Angle0_Vertical)
+            {
+                // Vertical text: each paragraph is a column, left to right, of letters one under the other.
+                string[] columns = text.Replace("\r", "").Split('\n');
+                float columnWidth = Math.Max(1, columns.SelectMany(c => c).Select(c => TextWidth(c.ToString(), font)).DefaultIfEmpty(0).Max());
+                int rows = 1;
+                for (int c = 0; c < columns.Length; c++)
+                {
+                    for (int k = 0; k < columns[c].Length; k++)
+                    {
+                        float w = TextWidth(columns[c][k].ToString(), font);
+                        lines.Add(new TextLine { Text = columns[c][k].ToString(), Top = k * pitch, Width = w, Left = c * columnWidth + (columnWidth - w) / 2 });
+                    }
+                    rows = Math.Max(rows, columns[c].Length);
+                }
+                size = new SizeF(columns.Length * columnWidth * StretchX, (rows - 1) * pitch + LinePitch(font));
+                return lines;
+            }
+            float wrap = WrapWidth / StretchX;
             float top = 0, width = 0;
             foreach (string paragraph in text.Replace("\r", "").Split('\n'))
             {
@@ -324,7 +344,7 @@ namespace QLabelSDK
                 foreach (string line in Wrap(paragraph, font, wrap))
                 {
                     float w = TextWidth(line, font);
-                    lines.Add(new TextLine { Text = line, Top = top, Width = w });
+                    lines.Add(new TextLine { Text = line, Top = top, Width = w, Left = -1 });
                     width = Math.Max(width, w);
                     top += pitch;
                 }
@@ -380,7 +400,7 @@ namespace QLabelSDK
                 foreach (TextLine line in lines)
                 {
                     float top = line.Top + offsetY;
-                    if (alignment == TextAlignment.Distributed && line.Text.Length > 1)
+                    if (alignment == TextAlignment.Distributed && line.Text.Length > 1 && line.Left < 0)
                     {
                         float gap = (width - line.Width) / (line.Text.Length - 1), left = 0;
                         foreach (char c in line.Text)
@@ -390,7 +410,7 @@ namespace QLabelSDK
                         }
                         continue;
                     }
-                    float indent = alignment == TextAlignment.Center ? (width - line.Width) / 2
+                    float indent = line.Left >= 0 ? line.Left : alignment == TextAlignment.Center ? (width - line.Width) / 2
                         : alignment == TextAlignment.Right ? width - line.Width : 0;
                     if (DrawsThroughGdi)
                         GDITextDraw.myRenderText(g, line.Text, gFont, qColor, new Rectangle((int)Math.Round(indent), (int)Math.Round(top), 0, 0), GDITextDraw.TA_LEFT, Dpi);
