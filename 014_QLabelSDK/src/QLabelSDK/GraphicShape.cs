@@ -268,7 +268,7 @@ namespace QLabelSDK
         private static int lastId;
 
         /// <summary>Number of the object, different for each object made; a clone keeps it.</summary>
-        [XmlIgnore]
+        [XmlAttribute]
         public int Id { get; set; } = System.Threading.Interlocked.Increment(ref lastId);
 
         /// <summary>False for an object that is shown on the label but not printed.</summary>
@@ -292,9 +292,9 @@ namespace QLabelSDK
         }
 
         /// <summary>A copy of the object, for the editors and the clipboard.</summary>
-        public virtual object Clone()
+        public virtual GraphicShape Clone()
         {
-            return MemberwiseClone();
+            return (GraphicShape)MemberwiseClone();
         }
     }
 }

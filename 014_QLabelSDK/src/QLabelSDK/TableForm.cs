@@ -702,7 +702,7 @@ namespace QLabelSDK
         }
 
         /// <summary>A copy with its own dividers, so moving the copy's lines leaves this table's alone.</summary>
-        public override object Clone()
+        public override GraphicShape Clone()
         {
             TableForm table = (TableForm)base.Clone();
             table.Horizontal_line = Array.ConvertAll(Horizontal_line, l => (Line)l.Clone());
