@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Net;
 using System.Net.Sockets;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using QLabelSDK;
@@ -11,6 +12,7 @@ using QLabelSDK.Command;
 using QLabelSDK.Variable;
 using Xunit;
 
+[Collection("QLabelSDK statics")]
 public class Part014Tests
 {
     static bool IsBlack(Bitmap bmp, int x, int y) => bmp.GetPixel(x, y).GetBrightness() < 0.5f;
@@ -50,7 +52,7 @@ public class Part014Tests
         job.openport();
         Assert.True(circle.PrintMyToString());
         job.closeport();
-        Assert.StartsWith("Q", PrintJob.TempPrintBuf);
+        Assert.Equal((byte)'Q', PrintJob.TempPrintBuf[0]);
     }
 
     [Fact]
@@ -221,5 +223,160 @@ public class Part014Tests
         variable.Truncate.RemoveDecPt = true;
         Assert.Equal("1250", variable.Run_Truncate());
         Assert.Equal("1250", variable.Clone().Run_Truncate());
+    }
+}
+
+/// <summary>The print job, its label file and its pictures (issue 13).</summary>
+[Collection("QLabelSDK statics")]
+public class Part014PrintJobTests
+{
+    static PrintJob TwoObjectLabel()
+    {
+        PrintJob.printerLanguage = PrinterLanguage.EZPL;
+        PrintJob.Dpi = 203;
+        var job = new PrintJob();
+        job.Setup.LabelWidth = 60;
+        job.Setup.LabelLength = 30;
+        job.Label.qlabel.Add(new Line(16, 8, 200, 3));
+        job.Label.qlabel.Add(new BarCode(20, 40) { Data = "A1B2C3", Type = BarCodeType.Code128 });
+        return job;
+    }
+
+    static int FreePort()
+    {
+        var l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        return port;
+    }
+
+    [Fact]
+    public void Print_SendsTheLabelToTheNetworkPrinter_PicturesByteForByte_AndReadsItsReply()
+    {
+        string exe = AppDomain.CurrentDomain.BaseDirectory;
+        while (!File.Exists(Path.Combine(exe, "stubs/printer/bin/Debug/PrinterStandIn.exe")))
+            exe = Path.GetDirectoryName(exe);
+        string dir = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
+        int port = FreePort();
+        var printer = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
+            Path.Combine(exe, "stubs/printer/bin/Debug/PrinterStandIn.exe") + " --bind 127.0.0.1 --data-port " + port +
+            " --status-port " + FreePort() + " --udp-port " + FreePort() + " --dir " + dir)
+        { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+        try
+        {
+            Assert.StartsWith("[printer]", printer.StandardOutput.ReadLine());
+            PrintJob job = TwoObjectLabel();
+            job.CommunicationType = CommunicationType.Network;
+            job.NetworkIPAddress = IPAddress.Loopback.Address;
+            job.NetworkPort = port;
+
+            Assert.True(job.Print());
+            byte[] sent = PrintJob.TempPrintBuf;
+            Assert.Equal(sent, Encoding.GetEncoding(28591).GetBytes(job.ToString()));
+            string text = Encoding.GetEncoding(28591).GetString(sent);
+            Assert.StartsWith("^Q30,3\r\n^W60\r\n", text);
+            Assert.Contains("\r\n^L\r\nLO16,8,200,3\r\nQ20,40,", text);
+            Assert.EndsWith("\r\nE\r\n", text);
+            Assert.Contains(sent, b => b >= 0x80);    // the barcode's rows of dots
+
+            string file = Directory.GetFiles(dir, "*_tcp" + port + "_*").Single();
+            for (int i = 0; i < 100 && new FileInfo(file).Length < sent.Length; i++) Thread.Sleep(50);
+            Assert.Equal(sent, File.ReadAllBytes(file));
+
+            Assert.True(job.openport());
+            Assert.True(PrintJob.SendStringToPrinter("~S,CHECK\r\n"));
+            var reply = new byte[64];
+            int n = job.RcvBytes(reply, reply.Length);
+            job.closeport();
+            Assert.Equal("00\r\n", Encoding.ASCII.GetString(reply, 0, n));
+
+            job.CommunicationType = CommunicationType.USB;    // a device this machine has not
+            Assert.False(job.Print());
+        }
+        finally
+        {
+            printer.Kill();
+        }
+    }
+
+    [Fact]
+    public void LabelFile_SavedAndLoaded_GivesAnEqualJob()
+    {
+        PrintJob job = TwoObjectLabel();
+        job.Label.qlabel.Add(new TableForm(100, 100, 2, 2) { Width = 200, Height = 100 });
+        job.Setup.Speed = 5;
+        job.Setup.Description = "Crate <A&B>";
+        job.Setup.Layout.HorAcross = 2;
+        job.Label.VariableFormat[1] = "5,LotNo,jl5,A1234,0";
+        job.Label.VariableOption.Add("V01,1");
+        string file = Path.GetTempFileName(), again = Path.GetTempFileName();
+
+        QLabelTools.XMLSave(job, file);
+        PrintJob loaded = QLabelTools.XMLLoad(file);
+        QLabelTools.XMLSave(loaded, again);
+
+        Assert.Equal(File.ReadAllText(file), File.ReadAllText(again));
+        Assert.Equal(job.ToString(), loaded.ToString());
+        Assert.Equal("Crate <A&B>", loaded.Setup.Description);
+        Assert.Equal(2, loaded.Setup.Layout.HorAcross);
+        Assert.Equal("5,LotNo,jl5,A1234,0", loaded.Label.VariableFormat[1]);
+        Assert.Equal("V01,1", loaded.Label.VariableOption.Single());
+        Assert.Equal("A1B2C3", ((BarCode)loaded.Label.qlabel[1]).Data);
+        Assert.Equal(2, ((TableForm)loaded.Label.qlabel[2]).Row);
+    }
+
+    [Fact]
+    public void ReadCommandString_TakesBackTheSetupAndLines_PassingPicturesOver()
+    {
+        PrintJob job = TwoObjectLabel();
+        job.Setup.Darkness = 14;
+        job.Setup.Number = 3;
+        var read = new PrintJob();
+        read.ReadCommandString(job.ToString());
+        Assert.Equal(new float[] { 60, 30 }, new[] { read.Setup.LabelWidth, read.Setup.LabelLength });
+        Assert.Equal(new[] { 14, 3 }, new[] { read.Setup.Darkness, read.Setup.Number });
+        Line line = (Line)read.Label.qlabel.Single();
+        Assert.Equal(new float[] { 16, 8, 200, 3 }, new[] { line.X, line.Y, line.Width, line.Height });
+    }
+
+    [Fact]
+    public void PrintToImage_DrawsTheLabelInPrinterDots()
+    {
+        PrintJob job = TwoObjectLabel();
+        Bitmap bmp = job.PrintToImage().Single();
+        Assert.Equal(new Size(480, 240), bmp.Size);    // 60 x 30 mm at 203 dpi
+        Assert.True(bmp.GetPixel(100, 9).GetBrightness() < 0.5f);
+        Assert.True(bmp.GetPixel(100, 20).GetBrightness() > 0.5f);
+    }
+
+    [Fact]
+    public void ObjectChanged_IsUndoneAndRedone_ABatchAsOneStep()
+    {
+        var label = new QLabel();
+        var a = new Line(0, 0, 10, 10);
+        var b = new Line(20, 0, 10, 10);
+        label.qlabel.AddRange(new GraphicShape[] { a, b });
+        var oldA = new Line(0, 0, 10, 10);
+        a.Width = 50;
+        label.ObjectChanged(a, oldA);
+        label.BatchObjectChangedStart();
+        var oldB = new Line(20, 0, 10, 10);
+        b.X = 30; b.Height = 40;
+        label.ObjectChanged(b, oldB);
+        var oldA2 = new Line(0, 0, 50, 10);
+        a.Y = 5;
+        label.ObjectChanged(a, oldA2);
+        label.BatchObjectChangedEnd();
+
+        Assert.True(label.Undo());
+        Assert.Equal(new float[] { 20, 10, 0 }, new[] { b.X, b.Height, a.Y });
+        Assert.Equal(50f, a.Width);
+        Assert.True(label.Undo());
+        Assert.Equal(10f, a.Width);
+        Assert.False(label.Undo());
+        Assert.True(label.Redo());
+        Assert.True(label.Redo());
+        Assert.Equal(new float[] { 50, 30, 40, 5 }, new[] { a.Width, b.X, b.Height, a.Y });
     }
 }

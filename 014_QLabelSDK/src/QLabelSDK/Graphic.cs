@@ -210,6 +210,10 @@ namespace QLabelSDK
         {
             if (MyToString(x, y).Length > 0)
                 return base.PrintMyToString(x, y);
+            // Drawing measures the object, which a new or changed one has not done yet.
+            using (Bitmap probe = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(probe))
+                Draw(g);
             RectangleF r = BoundRect;
             int width = Math.Max(1, (int)Math.Ceiling(r.Width));
             int height = Math.Max(1, (int)Math.Ceiling(r.Height));

@@ -1,15 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Net;
 using System.Text;
 using FenmeRen.PrinterControl;
 
 namespace QLabelSDK
 {
     /// <summary>
-    /// A print job: a label and the printer it goes to. The printer's language and resolution
-    /// and the label being edited are shared by the whole program. Between openport and
-    /// closeport everything sent to the printer is gathered; closeport leaves it in TempPrintBuf
-    /// for the connection that carries it (SocketSDK for a network printer).
+    /// A print job: a label, its page setup and the printer it goes to. The printer's language and
+    /// resolution and the label being edited are shared by the whole program. Between openport and
+    /// closeport every byte sent goes to the chosen interface (a network printer through SocketSDK)
+    /// and is gathered too; closeport leaves the bytes in TempPrintBuf, which is all a print to
+    /// file gets. USB, serial, parallel, Bluetooth and driver printers are devices this machine
+    /// does not have: their ports do not open.
     /// </summary>
     public class PrintJob
     {
@@ -17,39 +25,277 @@ namespace QLabelSDK
         public static int Dpi = 203;
         /// <summary>The label being edited.</summary>
         public static QLabel gQLabel = new QLabel();
-        /// <summary>What the last job sent, as text in GlobalData.DefaultEncoding.</summary>
-        public static string TempPrintBuf = "";
+        /// <summary>The bytes the last job sent, unchanged.</summary>
+        public static byte[] TempPrintBuf = new byte[0];
+        /// <summary>Network printers are reached through the job's own port (openport); when false
+        /// the callers talk to SocketSDK themselves.</summary>
+        public static bool bUseNetwork = true;
+        /// <summary>One character a byte: the text form of printer bytes that holds pictures too.</summary>
+        internal static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
+        /// <summary>The bytes sent now also go to the network printer.</summary>
+        private static bool sendToNetwork;
 
+        public PrintSetup Setup = new PrintSetup();
         public QLabel Label = new QLabel();
+        public CommunicationType CommunicationType = CommunicationType.PrintToFile;
+        public string PrinterModel = "";
+        /// <summary>The printer's IPv4 address as IPAddress.Address holds it.</summary>
+        public long NetworkIPAddress;
+        public int NetworkPort = 9100;
+        public string COMName = "COM1";
+        public int BaudRate = 9600;
+        public string USBName = "";
+        /// <summary>USB printers found by the last DiscoverUSBPrinters.</summary>
+        public string[] ValidUSBPrinters = new string[0];
+
+        /// <summary>The printers installed in the system, for the driver interface.</summary>
+        public string[] ValidPrinters
+        {
+            get
+            {
+                List<string> names = new List<string>();
+                try
+                {
+                    foreach (string name in PrinterSettings.InstalledPrinters)
+                        names.Add(name);
+                }
+                catch (Exception)
+                {
+                }
+                return names.ToArray();
+            }
+        }
+
+        /// <summary>No USB printer can be reached on this machine: the list stays empty.</summary>
+        public void DiscoverUSBPrinters()
+        {
+            ValidUSBPrinters = new string[0];
+        }
 
         public bool openport()
         {
+            sendToNetwork = false;
+            switch (CommunicationType)
+            {
+                case CommunicationType.Network:
+                    SocketSDK.SocketSDK.NetworkIP = new IPAddress(NetworkIPAddress).ToString();
+                    SocketSDK.SocketSDK.PortNo = NetworkPort;
+                    if (!SocketSDK.SocketSDK.OpenPort())
+                        return false;
+                    sendToNetwork = true;
+                    break;
+                case CommunicationType.PrintToFile:
+                    break;
+                default:
+                    return false;
+            }
             Printer_ToFile.Open();
             return true;
         }
 
         public void closeport()
         {
+            if (sendToNetwork)
+                SocketSDK.SocketSDK.ClosePort();
+            sendToNetwork = false;
             if (Printer_ToFile.printbuf == null)
                 return;
-            TempPrintBuf = GlobalData.DefaultEncoding.GetString(Printer_ToFile.printbuf.ToArray());
+            TempPrintBuf = Printer_ToFile.printbuf.ToArray();
             Printer_ToFile.Close();
             Printer_ToFile.printbuf = null;
         }
 
         /// <summary>
-        /// The label as printer commands: each object's command on its own line.
+        /// Reads what the printer answered into buffer, at most count bytes; 0 when nothing came.
+        /// </summary>
+        public int RcvBytes(byte[] buffer, int count)
+        {
+            if (!sendToNetwork || !SocketSDK.SocketSDK.ReadString())
+                return 0;
+            List<byte> received = SocketSDK.SocketSDK.GetReceiveByte();
+            int n = Math.Min(count, received.Count);
+            received.CopyTo(0, buffer, 0, n);
+            return n;
+        }
+
+        /// <summary>Sends the label to the printer; false when the port does not open.</summary>
+        public bool Print()
+        {
+            if (!openport())
+                return false;
+            bool sent = SendLabel();
+            closeport();
+            return sent;
+        }
+
+        /// <summary>
+        /// The page setup, then every object's command (a picture for those the printer cannot
+        /// draw itself), then the print command.
+        /// </summary>
+        private bool SendLabel()
+        {
+            bool sent = SendStringToPrinter(Header());
+            foreach (GraphicShape obj in Label.qlabel)
+                sent &= obj.PrintMyToString();
+            return sent & SendStringToPrinter(printerLanguage == PrinterLanguage.EPL
+                ? "P" + Setup.Number + "," + Setup.Copy + "\r\n" : "E\r\n");
+        }
+
+        private string Header()
+        {
+            int width = (int)Math.Round(Setup.ToMm(Setup.LabelWidth));
+            int length = (int)Math.Round(Setup.ToMm(Setup.LabelLength));
+            float mm = Setup.Dpi / 25.4f;
+            if (printerLanguage == PrinterLanguage.EPL)
+                return "\r\nN\r\nq" + (int)(width * mm) + "\r\nQ" + (int)(length * mm) + ",24\r\nS" + Setup.Speed +
+                    "\r\nD" + Setup.Darkness + "\r\n";
+            return "^Q" + length + ",3\r\n^W" + width + "\r\n^H" + Setup.Darkness + "\r\n^P" + Setup.Number +
+                "\r\n^S" + Setup.Speed + "\r\n^A" + (Setup.PrintMode == 0 ? "T" : "D") + "\r\n^C" + Setup.Copy +
+                "\r\n^R" + (int)Math.Round(Setup.ToMm(Setup.LeftMargin) * mm) + "\r\n~Q+" +
+                (int)Math.Round(Setup.ToMm(Setup.TopMargin) * mm) + "\r\n^O0\r\n^D" + Setup.LabelsPerCut +
+                "\r\n^E" + Setup.Stop + "\r\n^L\r\n";
+        }
+
+        /// <summary>
+        /// The label's printer commands as Print sends them, one character a byte (Latin-1), so
+        /// pictures are kept: PrintJob.Latin1.GetBytes of it gives the printer's bytes.
         /// </summary>
         public override string ToString()
         {
-            StringBuilder sb = new StringBuilder();
+            MemoryStream keep = Printer_ToFile.printbuf;
+            bool keepNetwork = sendToNetwork;
+            sendToNetwork = false;
+            Printer_ToFile.Open();
+            try
+            {
+                SendLabel();
+                return Latin1.GetString(Printer_ToFile.printbuf.ToArray());
+            }
+            finally
+            {
+                Printer_ToFile.printbuf = keep;
+                sendToNetwork = keepNetwork;
+            }
+        }
+
+        /// <summary>
+        /// Reads a label's printer commands (as ToString gives them) into this job: the setup
+        /// commands set their fields, and between ^L and E the lines and rectangles become the
+        /// label's objects. Pictures and commands of other objects are passed over.
+        /// </summary>
+        public void ReadCommandString(string commands)
+        {
+            float mm = Setup.Dpi / 25.4f;
+            Setup.UnitType = Unit.Mm;
+            int pos = 0;
+            bool inLabel = false;
+            while (pos < commands.Length)
+            {
+                int end = commands.IndexOf('\n', pos);
+                if (end < 0) end = commands.Length;
+                string line = commands.Substring(pos, end - pos).Trim('\r', ' ');
+                pos = end + 1;
+                string[] f = line.Length > 2 ? line.Substring(2).Split(',') : new string[] { "" };
+                int v;
+                int.TryParse(f[0].TrimStart('+'), out v);
+                if (line.StartsWith("^Q")) Setup.LabelLength = v;
+                else if (line.StartsWith("^W")) Setup.LabelWidth = v;
+                else if (line.StartsWith("^H")) Setup.Darkness = v;
+                else if (line.StartsWith("^P")) Setup.Number = v;
+                else if (line.StartsWith("^S")) Setup.Speed = v;
+                else if (line.StartsWith("^A")) Setup.PrintMode = f[0] == "T" ? 0 : 1;
+                else if (line.StartsWith("^C")) Setup.Copy = v;
+                else if (line.StartsWith("^R")) Setup.LeftMargin = v / mm;
+                else if (line.StartsWith("~Q")) Setup.TopMargin = v / mm;
+                else if (line.StartsWith("^D")) Setup.LabelsPerCut = v;
+                else if (line.StartsWith("^E")) Setup.Stop = v;
+                else if (line == "^L") { inLabel = true; Label.qlabel.Clear(); }
+                else if (line == "E") inLabel = false;
+                else if (inLabel && (line.StartsWith("LO") || line.StartsWith("LE")) && f.Length == 4)
+                    Label.qlabel.Add(new Line(v, Int(f[1]), Int(f[2]), Int(f[3])) { Operation = line[1] == 'O' ? 'o' : 'e' });
+                else if (inLabel && line.StartsWith("R") && line.Split(',').Length == 6)
+                {
+                    string[] r = line.Substring(1).Split(',');
+                    Label.qlabel.Add(new QRectangle(Int(r[0]), Int(r[1]))
+                    {
+                        Width = Int(r[2]) - Int(r[0]) + 1, Height = Int(r[3]) - Int(r[1]) + 1, VStroke = Int(r[4]), HStroke = Int(r[5]),
+                    });
+                }
+                else if (inLabel && line.StartsWith("Q") && line.Substring(1).Split(',').Length == 4)
+                {
+                    // A picture: its rows of bytes follow the header line.
+                    string[] q = line.Substring(1).Split(',');
+                    pos = Math.Min(commands.Length, pos + Int(q[2]) * Int(q[3]));
+                }
+            }
+        }
+
+        private static int Int(string s)
+        {
+            int v;
+            int.TryParse(s.Trim(), out v);
+            return v;
+        }
+
+        /// <summary>Whether the job prints from a database: a field (^Fnn) in an object's data, or
+        /// the number, copies or cuts taken from a column.</summary>
+        public bool IsUseDatabase()
+        {
+            if (Setup.bNumberDataBase || Setup.bCopyDataBase || Setup.bCutDataBase)
+                return true;
             foreach (GraphicShape obj in Label.qlabel)
             {
-                string command = obj.MyToString();
-                if (command.Length > 0)
-                    sb.Append(command.TrimEnd('\r', '\n') + "\r\n");
+                Graphic g = obj as Graphic;
+                if (g != null && g.Data != null && System.Text.RegularExpressions.Regex.IsMatch(g.Data, @"\^F\d\d"))
+                    return true;
             }
-            return sb.ToString();
+            return false;
+        }
+
+        /// <summary>The label drawn as the printer prints it, white with black, in printer dots.</summary>
+        public Bitmap[] PrintToImage()
+        {
+            return new Bitmap[] { DrawLabel() };
+        }
+
+        /// <summary>
+        /// One picture a database record, for records given as "0,3-5" (0-based, ranges
+        /// inclusive) of Label.DataSource (else QLabel.sDataSource); with bCopies each record's
+        /// picture is repeated for its Copy count.
+        /// </summary>
+        public Bitmap[] PrintToImage(string records, bool bCopies)
+        {
+            DataTable table = Label.DataSource ?? QLabel.sDataSource;
+            if (table == null)
+                return PrintToImage();
+            List<Bitmap> images = new List<Bitmap>();
+            DataRow keep = QLabel.DataRow;
+            foreach (string part in records.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] range = part.Split('-');
+                int first = Int(range[0]), last = Int(range[range.Length - 1]);
+                for (int i = first; i <= last && i < table.Rows.Count; i++)
+                {
+                    QLabel.DataRow = table.Rows[i];
+                    for (int c = 0; c < (bCopies ? Math.Max(1, Setup.Copy) : 1); c++)
+                        images.Add(DrawLabel());
+                }
+            }
+            QLabel.DataRow = keep;
+            return images.ToArray();
+        }
+
+        private Bitmap DrawLabel()
+        {
+            float mm = Setup.Dpi / 25.4f;
+            Bitmap bmp = new Bitmap(Math.Max(1, (int)Math.Round(Setup.ToMm(Setup.LabelWidth) * mm)),
+                Math.Max(1, (int)Math.Round(Setup.ToMm(Setup.LabelLength) * mm)));
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                Label.Draw(g);
+            }
+            return bmp;
         }
 
         public static bool SendStringToPrinter(string data)
@@ -71,7 +317,11 @@ namespace QLabelSDK
             if (Printer_ToFile.printbuf == null)
                 return false;
             Printer_ToFile.Write(data, count);
-            return true;
+            if (!sendToNetwork)
+                return true;
+            byte[] bytes = new byte[count];
+            Array.Copy(data, bytes, count);
+            return SocketSDK.SocketSDK.SendStringToPrinter(bytes);
         }
 
         /// <summary>

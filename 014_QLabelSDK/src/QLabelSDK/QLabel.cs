@@ -1,5 +1,10 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using QLabelSDK.Command;
 
 namespace QLabelSDK
 {
@@ -30,6 +35,162 @@ namespace QLabelSDK
         {
             get { return qlabel.Count; }
         }
+
+        /// <summary>Calculated variables (their operations) a label may hold.</summary>
+        public const int MaxVariableOp = 100;
+        /// <summary>The data source of the label being printed and the record it is at.</summary>
+        public static DataTable sDataSource;
+        public static int sRowIndex;
+        /// <summary>Windows printing draws the objects straight onto the page.</summary>
+        public static bool PrintDoc_DirectDrawing;
+        /// <summary>Printing to file packs the commands and a picture of the label for the app
+        /// (SaveForAppBitmap).</summary>
+        public static bool SaveForApp;
+        public static Bitmap SaveForAppBitmap;
+
+        /// <summary>Operations of calculated variables, one a line.</summary>
+        public List<string> VariableOpFormat = new List<string>();
+        /// <summary>Options of variables as "Vnn,..." lines.</summary>
+        public List<string> VariableOption = new List<string>();
+        /// <summary>The characters a serial counter counts with, when not the digits.</summary>
+        public string[] SerialCustomSequence = new string[MaxSerial];
+        /// <summary>A serial counter carries into its leading characters too.</summary>
+        public bool[] bSerialSpecialCarry = new bool[MaxSerial];
+        public string SerialLeadingCode = "";
+        public string DateFormat = "";
+        public string TimeFormat = "";
+        /// <summary>The records the label prints, and the one it is at.</summary>
+        public DataTable DataSource;
+        public int RowIndex;
+
+        public GraphicShape this[int index]
+        {
+            get { return qlabel[index]; }
+            set { qlabel[index] = value; }
+        }
+
+        public void Draw(Graphics g)
+        {
+            foreach (GraphicShape obj in qlabel)
+                obj.Draw(g);
+        }
+
+        public List<GraphicShape> GetAllSelected()
+        {
+            return qlabel.Where(obj => obj.Selected).ToList();
+        }
+
+        #region Undo and redo
+        private readonly Stack<ICommand> undoCommands = new Stack<ICommand>();
+        private readonly Stack<ICommand> redoCommands = new Stack<ICommand>();
+        private BatchObjectChangedCommand batch;
+
+        /// <summary>
+        /// Records that obj changed from old (a clone taken before the change): Undo gives obj
+        /// back the properties that differ. Between BatchObjectChangedStart and End the changes
+        /// are one step.
+        /// </summary>
+        public void ObjectChanged(GraphicShape obj, GraphicShape old)
+        {
+            ArrayList names = new ArrayList(), oldValues = new ArrayList();
+            foreach (PropertyInfo p in obj.GetType().GetProperties())
+            {
+                if (!p.CanRead || !p.CanWrite || p.GetIndexParameters().Length > 0 || p.GetSetMethod() == null)
+                    continue;
+                object before = p.GetValue(old, null);
+                if (!Equals(before, p.GetValue(obj, null)))
+                {
+                    names.Add(p.Name);
+                    oldValues.Add(before);
+                }
+            }
+            if (names.Count == 0)
+                return;
+            StateChangedCommand command = new StateChangedCommand(obj, names, oldValues);
+            if (batch != null)
+                batch.AddCommand(command);
+            else
+                AddCommand(command);
+        }
+
+        public void BatchObjectChangedStart()
+        {
+            batch = new BatchObjectChangedCommand();
+        }
+
+        public void BatchObjectChangedEnd()
+        {
+            if (batch != null && batch.getCountOfCmd() > 0)
+                AddCommand(batch);
+            batch = null;
+        }
+
+        private void AddCommand(ICommand command)
+        {
+            undoCommands.Push(command);
+            redoCommands.Clear();
+        }
+
+        /// <summary>Takes back the last recorded change; false when there is none.</summary>
+        public bool Undo()
+        {
+            if (undoCommands.Count == 0)
+                return false;
+            ICommand command = undoCommands.Pop();
+            command.UnExecute();
+            redoCommands.Push(command);
+            return true;
+        }
+
+        public bool Redo()
+        {
+            if (redoCommands.Count == 0)
+                return false;
+            ICommand command = redoCommands.Pop();
+            command.Execute();
+            undoCommands.Push(command);
+            return true;
+        }
+        #endregion
+
+        #region Numbering orders
+        /// <summary>Rows from the top, each from left to right.</summary>
+        public void SortWithXY()
+        {
+            Sort(qlabel.OrderBy(o => o.Y).ThenBy(o => o.X));
+        }
+
+        /// <summary>Columns from the left, each from top to bottom.</summary>
+        public void SortWithXY2()
+        {
+            Sort(qlabel.OrderBy(o => o.X).ThenBy(o => o.Y));
+        }
+
+        /// <summary>Rows from the top, each from right to left.</summary>
+        public void SortWithXY3()
+        {
+            Sort(qlabel.OrderBy(o => o.Y).ThenByDescending(o => o.X));
+        }
+
+        /// <summary>Columns from the right, each from top to bottom.</summary>
+        public void SortWithXY4()
+        {
+            Sort(qlabel.OrderByDescending(o => o.X).ThenBy(o => o.Y));
+        }
+
+        /// <summary>The TMP-002 prints one row of markers: from left to right.</summary>
+        public void SortTMP002()
+        {
+            Sort(qlabel.OrderBy(o => o.X));
+        }
+
+        private void Sort(IEnumerable<GraphicShape> order)
+        {
+            List<GraphicShape> sorted = order.ToList();
+            qlabel.Clear();
+            qlabel.AddRange(sorted);
+        }
+        #endregion
 
         /// <summary>
         /// The current value of variable nn: field 3 of its format, cut to its MaxChar.
