@@ -118,11 +118,14 @@ namespace QLabelSDK
             return n;
         }
 
-        /// <summary>Sends the label to the printer; false when the port does not open.</summary>
+        /// <summary>Sends the label to the printer; false when the port does not open. A print to file
+        /// for the app also keeps a picture of the label in QLabel.SaveForAppBitmap.</summary>
         public bool Print()
         {
             if (!openport())
                 return false;
+            if (QLabel.SaveForApp && CommunicationType == CommunicationType.PrintToFile)
+                QLabel.SaveForAppBitmap = DrawLabel();
             bool sent = SendLabel();
             closeport();
             return sent;
@@ -158,7 +161,7 @@ namespace QLabelSDK
 
         /// <summary>
         /// The label's printer commands as Print sends them, one character a byte (Latin-1), so
-        /// pictures are kept: PrintJob.Latin1.GetBytes of it gives the printer's bytes.
+        /// pictures are kept: its Latin-1 (code page 28591) bytes are the printer's bytes.
         /// </summary>
         public override string ToString()
         {
