@@ -341,13 +341,23 @@ public class Part014PrintJobTests
     }
 
     [Fact]
-    public void PrintToImage_DrawsTheLabelInPrinterDots()
+    public void PrintToImage_DrawsEachLabelInPrinterDots_SerialsStepping()
     {
         PrintJob job = TwoObjectLabel();
-        Bitmap bmp = job.PrintToImage().Single();
+        var serial = new GdiWindowTextBoxID(20, 150) { Data = "No ^C05" };
+        job.Label.qlabel.Add(serial);
+        PrintJob.gQLabel.SerialFormat[5] = "A0009,+1,Serial";
+        job.Setup.Number = 3;
+        job.Setup.Copy = 2;
+
+        Bitmap[] images = job.PrintToImage();
+        Assert.Equal(6, images.Length);
+        Assert.Equal("No A0011", serial.DispData);    // the third label
+        Bitmap bmp = images[0];
         Assert.Equal(new Size(480, 240), bmp.Size);    // 60 x 30 mm at 203 dpi
         Assert.True(bmp.GetPixel(100, 9).GetBrightness() < 0.5f);
         Assert.True(bmp.GetPixel(100, 20).GetBrightness() > 0.5f);
+        Assert.Equal("No A0009", serial.FillPrintingData(false));
     }
 
     [Fact]

@@ -255,10 +255,28 @@ namespace QLabelSDK
             return false;
         }
 
-        /// <summary>The label drawn as the printer prints it, white with black, in printer dots.</summary>
+        /// <summary>
+        /// Each label of the job drawn as the printer prints it, white with black, in printer dots:
+        /// Number labels, their serial counters stepping, each Copy times.
+        /// </summary>
         public Bitmap[] PrintToImage()
         {
-            return new Bitmap[] { DrawLabel() };
+            List<Bitmap> images = new List<Bitmap>();
+            try
+            {
+                for (int n = 0; n < Math.Max(1, Setup.Number); n++)
+                {
+                    QLabel.LabelsBefore = n;
+                    Bitmap label = DrawLabel();
+                    for (int c = 0; c < Math.Max(1, Setup.Copy); c++)
+                        images.Add(c == 0 ? label : (Bitmap)label.Clone());
+                }
+            }
+            finally
+            {
+                QLabel.LabelsBefore = 0;
+            }
+            return images.ToArray();
         }
 
         /// <summary>
@@ -270,7 +288,7 @@ namespace QLabelSDK
         {
             DataTable table = Label.DataSource ?? QLabel.sDataSource;
             if (table == null)
-                return PrintToImage();
+                return new Bitmap[] { DrawLabel() };
             List<Bitmap> images = new List<Bitmap>();
             DataRow keep = QLabel.DataRow;
             foreach (string part in records.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
@@ -288,7 +306,7 @@ namespace QLabelSDK
             return images.ToArray();
         }
 
-        private Bitmap DrawLabel()
+        internal Bitmap DrawLabel()
         {
             float mm = Setup.Dpi / 25.4f;
             Bitmap bmp = new Bitmap(Math.Max(1, (int)Math.Round(Setup.ToMm(Setup.LabelWidth) * mm)),

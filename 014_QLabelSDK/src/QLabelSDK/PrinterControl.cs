@@ -94,7 +94,7 @@ namespace QLabelSDK
             label.ReadCommandString(commands);
             label.Setup.LabelWidth = width;
             label.Setup.LabelLength = height;
-            return label.PrintToImage()[0];
+            return label.DrawLabel();
         }
     }
 }

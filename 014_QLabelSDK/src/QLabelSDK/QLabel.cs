@@ -209,12 +209,30 @@ namespace QLabelSDK
             return value;
         }
 
-        /// <summary>The current value of serial counter nn: field 0 of its format.</summary>
+        /// <summary>Labels of the job drawn before the one being drawn now, by which the serial
+        /// counters have stepped.</summary>
+        internal static int LabelsBefore;
+
+        /// <summary>
+        /// The current value of serial counter nn: field 0 of its format, its trailing digits
+        /// stepped (field 1, e.g. +1) once for each label drawn before, e.g. "A0009,+1" gives A0011
+        /// on the third label.
+        /// </summary>
         public string SerialValue(int index)
         {
             if (index < 0 || index >= MaxSerial || string.IsNullOrEmpty(SerialFormat[index]))
                 return "";
-            return SerialFormat[index].Split(',')[0];
+            string[] fields = SerialFormat[index].Split(',');
+            string value = fields[0];
+            int step, digits = value.Length;
+            while (digits > 0 && char.IsDigit(value[digits - 1]))
+                digits--;
+            long number;
+            if (LabelsBefore == 0 || fields.Length < 2 || !int.TryParse(fields[1], out step) ||
+                !long.TryParse(value.Substring(digits), out number))
+                return value;
+            number = System.Math.Max(0, number + (long)step * LabelsBefore);
+            return value.Substring(0, digits) + number.ToString().PadLeft(value.Length - digits, '0');
         }
     }
 }
