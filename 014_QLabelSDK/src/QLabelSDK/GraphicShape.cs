@@ -46,7 +46,7 @@ namespace QLabelSDK
         [XmlIgnore]
         public int Dpi
         {
-            get { return PrintJob.Dpi; }
+            get { return (int)PrintJob.Dpi; }
         }
         [XmlIgnore]
         public bool Selected { get; set; }

@@ -22,7 +22,7 @@ namespace QLabelSDK
     public class PrintJob
     {
         public static PrinterLanguage printerLanguage = PrinterLanguage.EZPL;
-        public static int Dpi = 203;
+        public static float Dpi = 203;
         /// <summary>The label being edited.</summary>
         public static QLabel gQLabel = new QLabel();
         /// <summary>The bytes the last job sent, unchanged.</summary>
@@ -154,8 +154,7 @@ namespace QLabelSDK
                     "\r\nD" + Setup.Darkness + "\r\n";
             return "^Q" + length + ",3\r\n^W" + width + "\r\n^H" + Setup.Darkness + "\r\n^P" + Setup.Number +
                 "\r\n^S" + Setup.Speed + "\r\n^A" + (Setup.PrintMode == 0 ? "T" : "D") + "\r\n^C" + Setup.Copy +
-                "\r\n^R" + (int)Math.Round(Setup.ToMm(Setup.LeftMargin) * mm) + "\r\n~Q+" +
-                (int)Math.Round(Setup.ToMm(Setup.TopMargin) * mm) + "\r\n^O0\r\n^D" + Setup.LabelsPerCut +
+                "\r\n^R" + Setup.LeftMargin + "\r\n~Q+" + Setup.TopMargin + "\r\n^O0\r\n^D" + Setup.LabelsPerCut +
                 "\r\n^E" + Setup.Stop + "\r\n^L\r\n";
         }
 
@@ -188,7 +187,6 @@ namespace QLabelSDK
         /// </summary>
         public void ReadCommandString(string commands)
         {
-            float mm = Setup.Dpi / 25.4f;
             Setup.UnitType = Unit.Mm;
             int pos = 0;
             bool inLabel = false;
@@ -208,8 +206,8 @@ namespace QLabelSDK
                 else if (line.StartsWith("^S")) Setup.Speed = v;
                 else if (line.StartsWith("^A")) Setup.PrintMode = f[0] == "T" ? 0 : 1;
                 else if (line.StartsWith("^C")) Setup.Copy = v;
-                else if (line.StartsWith("^R")) Setup.LeftMargin = v / mm;
-                else if (line.StartsWith("~Q")) Setup.TopMargin = v / mm;
+                else if (line.StartsWith("^R")) Setup.LeftMargin = v;
+                else if (line.StartsWith("~Q")) Setup.TopMargin = v;
                 else if (line.StartsWith("^D")) Setup.LabelsPerCut = v;
                 else if (line.StartsWith("^E")) Setup.Stop = v;
                 else if (line == "^L") { inLabel = true; Label.qlabel.Clear(); }

@@ -16,12 +16,13 @@ namespace QLabelSDK
     {
         public int HorAcross { get; set; } = 1;
         public int VerAcross { get; set; } = 1;
-        public float RightMargin { get; set; }
-        public float BottomMargin { get; set; }
+        /// <summary>In printer dots.</summary>
+        public int RightMargin { get; set; }
+        public int BottomMargin { get; set; }
     }
 
     /// <summary>
-    /// The page and print settings of a job: label size and margins in UnitType, the printer's
+    /// The page and print settings of a job: label size in UnitType, margins in printer dots, the printer's
     /// resolution, speed and darkness, how many labels (Number) and copies of each (Copy), where
     /// it stops and cuts, and which database columns give the number and copies of each record.
     /// </summary>
@@ -29,10 +30,11 @@ namespace QLabelSDK
     {
         public float LabelWidth { get; set; } = 100;
         public float LabelLength { get; set; } = 50;
-        public int Dpi { get; set; } = 203;
+        public float Dpi { get; set; } = 203;
         public Unit UnitType { get; set; } = Unit.Mm;
-        public float LeftMargin { get; set; }
-        public float TopMargin { get; set; }
+        /// <summary>In printer dots (^R, ~Q).</summary>
+        public int LeftMargin { get; set; }
+        public int TopMargin { get; set; }
         public PrintLayout Layout { get; set; } = new PrintLayout();
         /// <summary>Labels to print (^P).</summary>
         public int Number { get; set; } = 1;
@@ -64,7 +66,7 @@ namespace QLabelSDK
         /// <summary>Millimetres in one UnitType at this resolution.</summary>
         internal float ToMm(float value)
         {
-            return value * GraphicShape.ConvertFactor(UnitType, Dpi) / GraphicShape.ConvertFactor(Unit.Mm, Dpi);
+            return value * GraphicShape.ConvertFactor(UnitType, (int)Dpi) / GraphicShape.ConvertFactor(Unit.Mm, (int)Dpi);
         }
     }
 }
