@@ -223,3 +223,144 @@ public class Part014Tests
         Assert.Equal("1250", variable.Clone().Run_Truncate());
     }
 }
+
+public class Part014BarcodeTests
+{
+    static int BlackPixels(Bitmap bmp)
+    {
+        int n = 0;
+        for (int y = 0; y < bmp.Height; y++)
+            for (int x = 0; x < bmp.Width; x++)
+                if (bmp.GetPixel(x, y).GetBrightness() < 0.5f) n++;
+        return n;
+    }
+
+    /// <summary>Draws the object on a white label with the object at (30, 30) and returns the label.</summary>
+    static Bitmap DrawOnLabel(GraphicShape obj)
+    {
+        obj.X = 30;
+        obj.Y = 30;
+        var bmp = new Bitmap(1200, 900);
+        using (var g = Graphics.FromImage(bmp))
+        {
+            g.Clear(Color.White);
+            obj.Draw(g);
+        }
+        return bmp;
+    }
+
+    /// <summary>The text of the symbol read from the label around the object's bound rectangle.</summary>
+    static string Decode(Bitmap label, Graphic obj, ZXing.BarcodeFormat format)
+    {
+        var reader = new ZXing.BarcodeReader();
+        reader.Options.TryHarder = true;
+        reader.Options.AssumeGS1 = true;
+        reader.Options.PossibleFormats = new List<ZXing.BarcodeFormat> { format };
+        Rectangle around = Rectangle.Round(obj.BoundRect);
+        around.Inflate(20, 20);
+        using (Bitmap symbol = label.Clone(around, label.PixelFormat))
+            return reader.Decode(symbol)?.Text;
+    }
+
+    [Fact]
+    public void Barcodes_DrawSymbolsThatDecodeToTheirData_AndPrintAsPictures()
+    {
+        PrintJob.Dpi = 203;
+        var readable = new (GraphicShape obj, ZXing.BarcodeFormat format, string text)[]
+        {
+            (new BarCode { Symbology = BarCodeType.Code128_Auto, Data = "ABC123456" }, ZXing.BarcodeFormat.CODE_128, "ABC123456"),
+            (new BarCode { Symbology = BarCodeType.Code39, Data = "ABC123", CheckDigitType = eCheckDigitType.MOD_43 }, ZXing.BarcodeFormat.CODE_39, "ABC123$"),
+            (new BarCode { Symbology = BarCodeType.EAN13, Data = "590123412345", BearerBarStyle = 2, QuietZoneWidth = 10 }, ZXing.BarcodeFormat.EAN_13, "5901234123457"),
+            (new BarCode { Symbology = BarCodeType.GS1_128, Data = "(01)12345678901231(10)AB1(21)7" }, ZXing.BarcodeFormat.CODE_128, "]C1011234567890123110AB1\u001d217"),
+            (new QRCode { Data = "QR data 1" }, ZXing.BarcodeFormat.QR_CODE, "QR data 1"),
+            (new DataMatrix { Data = "DM data 2", CaptionAlignment = CaptionType.BottomAndCenter }, ZXing.BarcodeFormat.DATA_MATRIX, "DM data 2"),
+            (new Aztec { Data = "Aztec data 3", ErrorCorrectionLevel = 203 }, ZXing.BarcodeFormat.AZTEC, "Aztec data 3"),
+            (new Pdf417 { Data = "PDF417 data 4", Columns = 4 }, ZXing.BarcodeFormat.PDF_417, "PDF417 data 4"),
+        };
+        foreach (var (obj, format, text) in readable)
+            using (Bitmap label = DrawOnLabel(obj))
+                Assert.Equal(text, Decode(label, (Graphic)obj, format));
+
+        var others = new GraphicShape[]
+        {
+            new MaxiCode(), new HanXin(), new MicroPdf417(), new GS1DataBar(), new GS1Composite(),
+            new CodaBlockF(), new TLC39(), new DotCode(),
+        };
+        var all = new List<GraphicShape>(others);
+        foreach (var r in readable)
+            all.Add(r.obj);
+        var job = new PrintJob();
+        foreach (GraphicShape obj in all)
+        {
+            using (Bitmap label = DrawOnLabel(obj))
+                Assert.True(BlackPixels(label) > 100, obj.GetType().Name);
+            Assert.True(((BarcodeShape)obj).BoundRect.Width > 20, obj.GetType().Name);
+            job.openport();
+            Assert.True(obj.PrintMyToString());
+            job.closeport();
+            Assert.StartsWith("Q30,30,", PrintJob.TempPrintBuf);
+        }
+    }
+
+    [Fact]
+    public void Barcode_TurnsHitsResizesByItsHandleAndClones()
+    {
+        var code = new BarCode { Symbology = BarCodeType.Code128_Auto, Data = "12345678", Narrow = 2, Height = 40 };
+        DrawOnLabel(code).Dispose();
+        float width = code.BoundRectWidth;
+        Assert.Equal(0, code.HitTest(new PointF(31, 31)));
+        Assert.Equal(-1, code.HitTest(new PointF(10, 10)));
+
+        code.Selected = true;
+        PointF right = code.GetHandle(4);
+        Assert.Equal(4, code.HitTest(right));
+        code.MoveHandleTo(new PointF(30 + 2 * width, right.Y), 4);
+        Assert.Equal(4f, code.Narrow);
+        DrawOnLabel(code).Dispose();
+        Assert.InRange(code.BoundRectWidth, 2 * width - 4, 2 * width + 4);
+
+        code.Direction = QLabelSDK.Orientation.Angle90;
+        DrawOnLabel(code).Dispose();
+        Assert.True(code.BoundRectHeight > code.BoundRectWidth);
+
+        var matrix = new DataMatrix { Data = "A" };
+        var copy = (DataMatrix)matrix.Clone();
+        copy.Data = "B";
+        copy.MultiLineCaption.SplitDataByAI = true;
+        Assert.Equal("A", matrix.Data);
+        Assert.False(matrix.MultiLineCaption.SplitDataByAI);
+        Assert.False(copy.Selected);
+    }
+
+    [Fact]
+    public void BarcodeRules_CheckDigitsGS1DataSpecialCharactersAndValidity()
+    {
+        Assert.Equal("$", BarCode.CheckDigit("ABC123", eCheckDigitType.MOD_43));
+        Assert.Equal("0", BarCode.CheckDigit("1234567", eCheckDigitType.UCC_MOD_10));
+        Assert.Equal("4", BarCode.CheckDigit("1234", eCheckDigitType.MSI_MOD_10));
+        Assert.Equal("", BarCode.CheckDigit("12A4", eCheckDigitType.UCC_MOD_10));
+
+        Assert.Equal("0112345678901231" + "10AB1\u00f1" + "21X", BarcodeGlobal.GS1ToEncoded("(01)12345678901231(10)AB1(21)X"));
+        Assert.Null(BarcodeGlobal.GS1ToEncoded("(1)5"));
+        Assert.Null(BarcodeGlobal.GS1ToEncoded("(10)"));
+
+        var qr = new QRCode();
+        Assert.Equal("A<CR><LF>B<FNC1> C", BarcodeGlobal.GetDataWithSpecialChar(qr, "A\r\nB\u00f1 C"));
+        Assert.Equal("A\r\nB\u00f1 C", BarcodeGlobal.GetDataWithASCII(qr, "A<CR><LF>B<FNC1><SPACE>C"));
+        Assert.Equal("A<CR>", BarcodeGlobal.GetDataWithASCII(new Line(0, 0, 1, 1), "A<CR>"));
+        foreach (BarCodeType type in Enum.GetValues(typeof(BarCodeType)))
+            Assert.True(new BarCode { Symbology = type, Data = BarcodeGlobal.BarCodeDefault[type] }.IsCodeValid(), type.ToString());
+
+        Assert.True(new GS1DataBar { Data = "09501101530003" }.IsCodeValid());
+        Assert.False(new GS1DataBar { Data = "09501101530004" }.IsCodeValid());
+        Assert.False(new GS1DataBar { Data = "2950110153000", Symbology = GS1DataBarType.GS1Limited }.IsCodeValid());
+        var maxi = new MaxiCode { Mode = 2, PostalCode = "068107317", CountryCode = "840", Class = "666" };
+        Assert.True(maxi.IsCodeValid());
+        maxi.PostalCode = "ABC";
+        Assert.False(maxi.IsCodeValid());
+        maxi.Mode = 3;
+        Assert.True(maxi.IsCodeValid());
+        maxi.SymbolIndex = 2;
+        Assert.False(maxi.IsCodeValid());
+    }
+}

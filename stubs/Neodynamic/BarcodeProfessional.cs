@@ -22,6 +22,44 @@ namespace Neodynamic.SDK.Barcode
         GS1DataBar,
         GS1Composite,
         CodablockF,
+        Code93,
+        Ean13,
+        Ean8,
+        UpcA,
+        UpcE,
+        Interleaved2of5,
+        Codabar,
+        Msi,
+        Plessey,
+        /// <summary>Code 128 with a leading FNC1: GS1 data, each AI written without its brackets.</summary>
+        GS1_128,
+        MacroMicroPdf417,
+        DotCode,
+    }
+
+    /// <summary>The character set a Code 128 symbol is held to.</summary>
+    public enum Code128
+    {
+        A,
+        B,
+        C,
+    }
+
+    /// <summary>Han Xin symbol size: Auto, or version 1 (23 x 23 modules) to 84.</summary>
+    public enum HanXinCodeVersion
+    {
+        Auto, V1, V2, V3, V4, V5, V6, V7, V8, V9, V10, V11, V12, V13, V14, V15, V16, V17, V18, V19, V20, V21,
+        V22, V23, V24, V25, V26, V27, V28, V29, V30, V31, V32, V33, V34, V35, V36, V37, V38, V39, V40, V41, V42,
+        V43, V44, V45, V46, V47, V48, V49, V50, V51, V52, V53, V54, V55, V56, V57, V58, V59, V60, V61, V62, V63,
+        V64, V65, V66, V67, V68, V69, V70, V71, V72, V73, V74, V75, V76, V77, V78, V79, V80, V81, V82, V83, V84,
+    }
+
+    public enum HanXinCodeErrorCorrectionLevel
+    {
+        L1,
+        L2,
+        L3,
+        L4,
     }
 
     public class BarcodeProfessional
@@ -34,6 +72,19 @@ namespace Neodynamic.SDK.Barcode
         public int BarHeight { get; set; } = 80;
         /// <summary>Font of the text under a linear symbol; null leaves the text out.</summary>
         public Font TextFont { get; set; }
+        /// <summary>The set a Code 128 symbol is held to; null lets the encoder choose.</summary>
+        public Code128? Code128CharSet { get; set; }
+        /// <summary>
+        /// Error correction of a 2D symbol: a PDF417 level (0 to 8), an Aztec percentage, a QR
+        /// Code level name (L, M, Q, H); null for the symbology's default.
+        /// </summary>
+        public object ErrorCorrection { get; set; }
+        /// <summary>Data columns (PDF417) or layers (Aztec, negative for a compact symbol); 0 for automatic.</summary>
+        public int Columns { get; set; }
+        /// <summary>Rows of a PDF417 symbol; 0 for automatic.</summary>
+        public int Rows { get; set; }
+        /// <summary>Height in pixels of one row of a PDF417 symbol; 0 for BarWidth * 3.</summary>
+        public int RowHeight { get; set; }
 
         private BarcodeFormat? Format
         {
@@ -42,8 +93,19 @@ namespace Neodynamic.SDK.Barcode
                 switch (Symbology)
                 {
                     case Symbology.Code39: return BarcodeFormat.CODE_39;
-                    case Symbology.Code128: return BarcodeFormat.CODE_128;
-                    case Symbology.Pdf417: return BarcodeFormat.PDF_417;
+                    case Symbology.Code128:
+                    case Symbology.GS1_128: return BarcodeFormat.CODE_128;
+                    case Symbology.Code93: return BarcodeFormat.CODE_93;
+                    case Symbology.Ean13: return BarcodeFormat.EAN_13;
+                    case Symbology.Ean8: return BarcodeFormat.EAN_8;
+                    case Symbology.UpcA: return BarcodeFormat.UPC_A;
+                    case Symbology.UpcE: return BarcodeFormat.UPC_E;
+                    case Symbology.Interleaved2of5: return BarcodeFormat.ITF;
+                    case Symbology.Codabar: return BarcodeFormat.CODABAR;
+                    case Symbology.Msi: return BarcodeFormat.MSI;
+                    case Symbology.Plessey: return BarcodeFormat.PLESSEY;
+                    case Symbology.Pdf417:
+                    case Symbology.MacroMicroPdf417: return BarcodeFormat.PDF_417;
                     case Symbology.QRCode: return BarcodeFormat.QR_CODE;
                     case Symbology.DataMatrix: return BarcodeFormat.DATA_MATRIX;
                     case Symbology.Aztec: return BarcodeFormat.AZTEC;
@@ -54,7 +116,11 @@ namespace Neodynamic.SDK.Barcode
 
         private bool Linear
         {
-            get { return Symbology == Symbology.Code39 || Symbology == Symbology.Code128; }
+            get
+            {
+                const BarcodeFormat TwoD = BarcodeFormat.AZTEC | BarcodeFormat.DATA_MATRIX | BarcodeFormat.PDF_417 | BarcodeFormat.QR_CODE;
+                return Format != null && (Format.Value & TwoD) == 0;
+            }
         }
 
         /// <summary>
@@ -85,7 +151,51 @@ namespace Neodynamic.SDK.Barcode
         {
             EncodingOptions options = new EncodingOptions { Margin = 0, PureBarcode = true };
             options.Hints[EncodeHintType.CHARACTER_SET] = "UTF-8";
-            return new MultiFormatWriter().encode(Code, Format.Value, 1, 1, options.Hints);
+            if (Code128CharSet != null)
+                options.Hints[EncodeHintType.FORCE_CODE_SET] = Code128CharSet.Value.ToString();
+            if (ErrorCorrection != null)
+                options.Hints[EncodeHintType.ERROR_CORRECTION] = Format == BarcodeFormat.QR_CODE
+                    ? ZXing.QrCode.Internal.ErrorCorrectionLevel.forBits("MLHQ".IndexOf(ErrorCorrection.ToString()))
+                    : ErrorCorrection;
+            if (Format == BarcodeFormat.DATA_MATRIX)
+                options.Hints[EncodeHintType.DATA_MATRIX_SHAPE] = ZXing.Datamatrix.Encoder.SymbolShapeHint.FORCE_SQUARE;
+            if (Format == BarcodeFormat.AZTEC && Columns != 0)
+                options.Hints[EncodeHintType.AZTEC_LAYERS] = Columns;
+            if (Format == BarcodeFormat.PDF_417)
+            {
+                int cols = Columns > 0 ? Columns : 1, rows = Rows > 0 ? Rows : 3;
+                options.Hints[EncodeHintType.PDF417_DIMENSIONS] = new ZXing.PDF417.Internal.Dimensions(cols, Columns > 0 ? Columns : 30, rows, Rows > 0 ? Rows : 90);
+                // Wide enough that the writer keeps the symbol upright and at one pixel a module.
+                return StackedRows(new MultiFormatWriter().encode(Code, Format.Value, 100000, 1, options.Hints));
+            }
+            // A GS1-128 symbol starts with FNC1, which the writer takes as the character 0xF1.
+            string code = Symbology == Symbology.GS1_128 ? "\u00f1" + Code : Code;
+            return new MultiFormatWriter().encode(code, Format.Value, 1, 1, options.Hints);
+        }
+
+        /// <summary>
+        /// A PDF417 matrix with each row once: the writer repeats every row for its aspect ratio.
+        /// </summary>
+        private static BitMatrix StackedRows(BitMatrix matrix)
+        {
+            var rows = new System.Collections.Generic.List<int>();
+            for (int y = 0; y < matrix.Height; y++)
+                if (y == 0 || !SameRow(matrix, y, y - 1))
+                    rows.Add(y);
+            BitMatrix result = new BitMatrix(matrix.Width, rows.Count);
+            for (int r = 0; r < rows.Count; r++)
+                for (int x = 0; x < matrix.Width; x++)
+                    if (matrix[x, rows[r]])
+                        result[x, r] = true;
+            return result;
+        }
+
+        private static bool SameRow(BitMatrix matrix, int a, int b)
+        {
+            for (int x = 0; x < matrix.Width; x++)
+                if (matrix[x, a] != matrix[x, b])
+                    return false;
+            return true;
         }
 
         /// <summary>
@@ -99,7 +209,7 @@ namespace Neodynamic.SDK.Barcode
             BitMatrix matrix = Encode();
             int module = Math.Max(1, BarWidth);
             int rows = Linear ? 1 : matrix.Height;
-            int rowHeight = Linear ? Math.Max(1, BarHeight) : module;
+            int rowHeight = Linear ? Math.Max(1, BarHeight) : Format == BarcodeFormat.PDF_417 ? (RowHeight > 0 ? RowHeight : module * 3) : module;
             int textHeight = Linear && TextFont != null ? TextFont.Height : 0;
             Bitmap bmp = new Bitmap(matrix.Width * module, rows * rowHeight + textHeight);
             using (Graphics g = Graphics.FromImage(bmp))

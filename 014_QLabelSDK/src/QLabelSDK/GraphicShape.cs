@@ -264,5 +264,13 @@ namespace QLabelSDK
             QLabel.DataRow = row;
             return PrintMyToString(x, y);
         }
+
+        /// <summary>A copy of the object, not selected.</summary>
+        public virtual GraphicShape Clone()
+        {
+            GraphicShape copy = (GraphicShape)MemberwiseClone();
+            copy.Selected = false;
+            return copy;
+        }
     }
 }
