@@ -274,7 +274,7 @@ public class Part014BarcodeTests
             (new BarCode { Symbology = BarCodeType.GS1_128, Data = "(01)12345678901231(10)AB1(21)7" }, ZXing.BarcodeFormat.CODE_128, "]C1011234567890123110AB1\u001d217"),
             (new QRCode { Data = "QR data 1" }, ZXing.BarcodeFormat.QR_CODE, "QR data 1"),
             (new DataMatrix { Data = "DM data 2", CaptionAlignment = CaptionType.BottomAndCenter }, ZXing.BarcodeFormat.DATA_MATRIX, "DM data 2"),
-            (new Aztec { Data = "Aztec data 3", ErrorCorrectionLevel = 203 }, ZXing.BarcodeFormat.AZTEC, "Aztec data 3"),
+            (new Aztec { Data = "Aztec \u00e9 3", ErrorCorrectionLevel = 203, CodePage = (int)CodePages.Windows1252 }, ZXing.BarcodeFormat.AZTEC, "Aztec \u00e9 3"),
             (new Pdf417 { Data = "PDF417 data 4", Columns = 4 }, ZXing.BarcodeFormat.PDF_417, "PDF417 data 4"),
         };
         foreach (var (obj, format, text) in readable)
@@ -354,6 +354,18 @@ public class Part014BarcodeTests
         Assert.True(new GS1DataBar { Data = "09501101530003" }.IsCodeValid());
         Assert.False(new GS1DataBar { Data = "09501101530004" }.IsCodeValid());
         Assert.False(new GS1DataBar { Data = "2950110153000", Symbology = GS1DataBarType.GS1Limited }.IsCodeValid());
+        var macro = new Pdf417 { Data = new string('7', 500) + new string('A', 300), Columns = 10, Rows = 20, ErrorCorrectionLevel = 2, MacroOffsetY = 200 };
+        macro.Symbology = Neodynamic.SDK.Barcode.Symbology.MacroMicroPdf417;
+        DrawOnLabel(macro).Dispose();
+        Assert.Equal(2 * 200 + 20 * 9, macro.BoundRectHeight); // three symbols of 20 rows 9 dots high
+
+        // An object never drawn prints whole: a 21-module QR Code, 4 dots a module.
+        var job = new PrintJob();
+        job.openport();
+        Assert.True(new QRCode { X = 5, Y = 5 }.PrintMyToString());
+        job.closeport();
+        Assert.StartsWith("Q5,5,11,84", PrintJob.TempPrintBuf);
+
         var maxi = new MaxiCode { Mode = 2, PostalCode = "068107317", CountryCode = "840", Class = "666" };
         Assert.True(maxi.IsCodeValid());
         maxi.PostalCode = "ABC";

@@ -85,6 +85,10 @@ namespace Neodynamic.SDK.Barcode
         public int Rows { get; set; }
         /// <summary>Height in pixels of one row of a PDF417 symbol; 0 for BarWidth * 3.</summary>
         public int RowHeight { get; set; }
+        /// <summary>The character set the data is written in.</summary>
+        public string CharacterSet { get; set; } = "UTF-8";
+        /// <summary>A character set other than the symbology's default is announced by an ECI designator.</summary>
+        public bool Eci { get; set; } = true;
 
         private BarcodeFormat? Format
         {
@@ -150,7 +154,8 @@ namespace Neodynamic.SDK.Barcode
         private BitMatrix Encode()
         {
             EncodingOptions options = new EncodingOptions { Margin = 0, PureBarcode = true };
-            options.Hints[EncodeHintType.CHARACTER_SET] = "UTF-8";
+            options.Hints[EncodeHintType.CHARACTER_SET] = CharacterSet;
+            options.Hints[EncodeHintType.DISABLE_ECI] = !Eci;
             if (Code128CharSet != null)
                 options.Hints[EncodeHintType.FORCE_CODE_SET] = Code128CharSet.Value.ToString();
             if (ErrorCorrection != null)

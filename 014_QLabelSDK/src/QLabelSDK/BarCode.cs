@@ -201,6 +201,27 @@ namespace QLabelSDK
         }
 
         /// <summary>
+        /// Printed as a picture of the symbol, measured first, so an object that was never drawn
+        /// prints whole.
+        /// </summary>
+        internal override bool PrintMyToString(float x, float y)
+        {
+            try
+            {
+                float f = ConvertFactor(this.UnitType, this.Dpi);
+                using (Bitmap bmp = GetBitmap())
+                {
+                    BoundRectWidth = bmp.Width / f;
+                    BoundRectHeight = bmp.Height / f;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return base.PrintMyToString(x, y);
+        }
+
+        /// <summary>
         /// Moving a handle scales the symbol's module sizes by the change of the rectangle; the
         /// next Draw gives the rectangle the symbol's new size.
         /// </summary>
@@ -286,12 +307,12 @@ namespace QLabelSDK
         public bool CustomizeGuardBar { get; set; }
         [XmlAttribute]
         public float GuardBarHeight { get; set; }
-        /// <summary>Line width in dots of the box round an ISBT 128 check character.</summary>
+        /// <summary>Line width in dots of the box the printer draws round an ISBT 128 check character.</summary>
         [XmlAttribute]
         public int BoxThickness { get; set; } = 2;
         [XmlAttribute]
         public eCheckDigitType CheckDigitType { get; set; }
-        /// <summary>An ISBT 128 caption ends with the ISO 7064 Mod 37-2 check character in a box.</summary>
+        /// <summary>An ISBT 128 caption ends with the ISO 7064 Mod 37-2 check character.</summary>
         [XmlAttribute]
         public bool ISBT_AutoCheckSum { get; set; }
         /// <summary>The caption shows the check digit the symbol adds.</summary>
@@ -702,6 +723,10 @@ namespace QLabelSDK
                 symbol.Columns = 100 - level;
             else if (level > 200 && level <= 232)
                 symbol.Columns = level - 200;
+            string codePage = ((CodePages)CodePage).ToString();
+            if (codePage.StartsWith("Windows"))
+                symbol.CharacterSet = "windows-" + codePage.Substring("Windows".Length);
+            symbol.Eci = bECIC;
             return symbol;
         }
     }
@@ -730,7 +755,7 @@ namespace QLabelSDK
 
         internal override string CaptionText
         {
-            get { return bSingleLine || base.CaptionText == null ? base.CaptionText : base.CaptionText.Replace("\r\n", "\n"); }
+            get { return bSingleLine && base.CaptionText != null ? base.CaptionText.Replace("\r\n", " ").Replace('\n', ' ') : base.CaptionText; }
         }
     }
 
