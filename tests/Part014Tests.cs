@@ -222,10 +222,7 @@ public class Part014Tests
         Assert.Equal("1250", variable.Run_Truncate());
         Assert.Equal("1250", variable.Clone().Run_Truncate());
     }
-}
 
-public class Part014BarcodeTests
-{
     static int BlackPixels(Bitmap bmp)
     {
         int n = 0;
