@@ -316,6 +316,13 @@ public class Part014Tests
         DrawOnLabel(code).Dispose();
         Assert.InRange(code.BoundRectWidth, 2 * width - 4, 2 * width + 4);
 
+        // The caption goes under the bars, or over them: then the first bar reaches the bottom.
+        using (Bitmap label = DrawOnLabel(code))
+            Assert.False(IsBlack(label, 30, (int)code.BoundRect.Bottom - 1));
+        code.CaptionAlignment = CaptionType.TopAndCenter;
+        using (Bitmap label = DrawOnLabel(code))
+            Assert.True(IsBlack(label, 30, (int)code.BoundRect.Bottom - 1));
+
         code.Direction = QLabelSDK.Orientation.Angle90;
         DrawOnLabel(code).Dispose();
         Assert.True(code.BoundRectHeight > code.BoundRectWidth);

@@ -133,11 +133,14 @@ namespace QLabelSDK
         /// </summary>
         private Bitmap AddCaption(Bitmap symbol, string caption)
         {
-            string name = CaptionAlignment.ToString();
-            bool side = name.StartsWith("Left") || name.StartsWith("Right");
-            bool before = name.StartsWith("Top") || name.StartsWith("Left");
-            StringAlignment align = name.EndsWith("Left") || name.EndsWith("Top") ? StringAlignment.Near
-                : name.EndsWith("Right") || name.EndsWith("Bottom") ? StringAlignment.Far : StringAlignment.Center;
+            CaptionType c = CaptionAlignment;
+            bool side = c >= CaptionType.LeftAndBottom && c <= CaptionType.RightAndTop;
+            bool before = c == CaptionType.TopAndLeft || c == CaptionType.TopAndCenter || c == CaptionType.TopAndRight
+                || c == CaptionType.TopAndJustify || c == CaptionType.LeftAndBottom || c == CaptionType.LeftAndCenter || c == CaptionType.LeftAndTop;
+            StringAlignment align = c == CaptionType.BottomAndLeft || c == CaptionType.TopAndLeft || c == CaptionType.LeftAndTop || c == CaptionType.RightAndTop
+                ? StringAlignment.Near
+                : c == CaptionType.BottomAndRight || c == CaptionType.TopAndRight || c == CaptionType.LeftAndBottom || c == CaptionType.RightAndBottom
+                ? StringAlignment.Far : StringAlignment.Center;
             int gap = (int)Math.Round(CaptionGap);
             using (Font points = CaptionFont)
             using (Font font = new Font(points.FontFamily, points.SizeInPoints * Dpi / 72f, points.Style, GraphicsUnit.Pixel))
