@@ -70,13 +70,11 @@ namespace Neodynamic.SDK.Barcode
         public int BarWidth { get; set; } = 2;
         /// <summary>Height of the bars of a linear symbol, in pixels.</summary>
         public int BarHeight { get; set; } = 80;
-        /// <summary>Font of the text under a linear symbol; null leaves the text out.</summary>
-        public Font TextFont { get; set; }
         /// <summary>The set a Code 128 symbol is held to; null lets the encoder choose.</summary>
         public Code128? Code128CharSet { get; set; }
         /// <summary>
-        /// Error correction of a 2D symbol: a PDF417 level (0 to 8), an Aztec percentage, a QR
-        /// Code level name (L, M, Q, H); null for the symbology's default.
+        /// Error correction of a 2D symbol: a PDF417 level (0 to 8) or an Aztec percentage; null
+        /// for the symbology's default.
         /// </summary>
         public object ErrorCorrection { get; set; }
         /// <summary>Data columns (PDF417) or layers (Aztec, negative for a compact symbol); 0 for automatic.</summary>
@@ -159,9 +157,7 @@ namespace Neodynamic.SDK.Barcode
             if (Code128CharSet != null)
                 options.Hints[EncodeHintType.FORCE_CODE_SET] = Code128CharSet.Value.ToString();
             if (ErrorCorrection != null)
-                options.Hints[EncodeHintType.ERROR_CORRECTION] = Format == BarcodeFormat.QR_CODE
-                    ? ZXing.QrCode.Internal.ErrorCorrectionLevel.forBits("MLHQ".IndexOf(ErrorCorrection.ToString()))
-                    : ErrorCorrection;
+                options.Hints[EncodeHintType.ERROR_CORRECTION] = ErrorCorrection;
             if (Format == BarcodeFormat.DATA_MATRIX)
                 options.Hints[EncodeHintType.DATA_MATRIX_SHAPE] = ZXing.Datamatrix.Encoder.SymbolShapeHint.FORCE_SQUARE;
             if (Format == BarcodeFormat.AZTEC && Columns != 0)
@@ -204,8 +200,8 @@ namespace Neodynamic.SDK.Barcode
         }
 
         /// <summary>
-        /// The symbol, each module BarWidth pixels wide (and high for a 2D symbol), with the text
-        /// under a linear symbol when TextFont is set.
+        /// The symbol, each module BarWidth pixels wide (and high for a 2D symbol, or RowHeight
+        /// for PDF417), the bars of a linear symbol BarHeight pixels high.
         /// </summary>
         public Bitmap GetBarcodeImage()
         {
@@ -215,8 +211,7 @@ namespace Neodynamic.SDK.Barcode
             int module = Math.Max(1, BarWidth);
             int rows = Linear ? 1 : matrix.Height;
             int rowHeight = Linear ? Math.Max(1, BarHeight) : Format == BarcodeFormat.PDF_417 ? (RowHeight > 0 ? RowHeight : module * 3) : module;
-            int textHeight = Linear && TextFont != null ? TextFont.Height : 0;
-            Bitmap bmp = new Bitmap(matrix.Width * module, rows * rowHeight + textHeight);
+            Bitmap bmp = new Bitmap(matrix.Width * module, rows * rowHeight);
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
@@ -224,18 +219,13 @@ namespace Neodynamic.SDK.Barcode
                     for (int x = 0; x < matrix.Width; x++)
                         if (matrix[x, y])
                             g.FillRectangle(Brushes.Black, x * module, y * rowHeight, module, rowHeight);
-                if (textHeight > 0)
-                {
-                    StringFormat format = new StringFormat { Alignment = StringAlignment.Center };
-                    g.DrawString(Code, TextFont, Brushes.Black, new RectangleF(0, rows * rowHeight, bmp.Width, textHeight), format);
-                }
             }
             return bmp;
         }
 
         private Bitmap FrameImage()
         {
-            Font font = TextFont ?? SystemFonts.DefaultFont;
+            Font font = SystemFonts.DefaultFont;
             Size text = System.Windows.Forms.TextRenderer.MeasureText(Code, font);
             Bitmap bmp = new Bitmap(Math.Max(text.Width + 4, BarHeight), Math.Max(text.Height + 4, BarHeight));
             using (Graphics g = Graphics.FromImage(bmp))
