@@ -347,6 +347,15 @@ public class Part014Tests
         Assert.Equal("0112345678901231" + "10AB1\u00f1" + "21X", BarcodeGlobal.GS1ToEncoded("(01)12345678901231(10)AB1(21)X"));
         Assert.Null(BarcodeGlobal.GS1ToEncoded("(1)5"));
         Assert.Null(BarcodeGlobal.GS1ToEncoded("(10)"));
+        Assert.False(new BarCode { Symbology = BarCodeType.GS1_128, Data = "(1)5" }.IsCodeValid());
+        // ISO 7064 Mod 37-2: the data followed by its check value sums to 1 modulo 37.
+        foreach (string din in new[] { "A999914123456", "G151710123456", "W0000" })
+        {
+            int sum = 0;
+            foreach (char c in din)
+                sum = (sum + (char.IsDigit(c) ? c - '0' : c - 'A' + 10)) * 2 % 37;
+            Assert.Equal(1, (sum + BarcodeGlobal.IsbtCheckValue("=" + din)) % 37);
+        }
 
         var qr = new QRCode();
         Assert.Equal("A<CR><LF>B<FNC1> C", BarcodeGlobal.GetDataWithSpecialChar(qr, "A\r\nB\u00f1 C"));

@@ -91,7 +91,7 @@ namespace QLabelSDK
         public virtual bool IsCodeValid()
         {
             string code = Code;
-            return code.Length > 0 && Symbol(code).IsValidCode();
+            return !string.IsNullOrEmpty(code) && Symbol(code).IsValidCode();
         }
 
         internal virtual Bitmap GetSymbolBitmap(string code)
@@ -315,7 +315,10 @@ namespace QLabelSDK
         public int BoxThickness { get; set; } = 2;
         [XmlAttribute]
         public eCheckDigitType CheckDigitType { get; set; }
-        /// <summary>An ISBT 128 caption ends with the ISO 7064 Mod 37-2 check character.</summary>
+        /// <summary>
+        /// An ISBT 128 symbol ends with flag digits that carry the data's ISO 7064 Mod 37-2 check
+        /// value, and its caption with the check character.
+        /// </summary>
         [XmlAttribute]
         public bool ISBT_AutoCheckSum { get; set; }
         /// <summary>The caption shows the check digit the symbol adds.</summary>
@@ -396,8 +399,9 @@ namespace QLabelSDK
         }
 
         /// <summary>
-        /// The encoded data: GS1 data without the brackets round its AIs, and other data with the
-        /// check digit CheckDigitType adds.
+        /// The encoded data: GS1 data without the brackets round its AIs; ISBT 128 data with its
+        /// two flag digits, 60 plus its Mod 37-2 check value, when ISBT_AutoCheckSum is set; other
+        /// data with the check digit CheckDigitType adds.
         /// </summary>
         internal override string Code
         {
@@ -406,6 +410,8 @@ namespace QLabelSDK
                 string data = base.Code;
                 if (IsGS1)
                     return BarcodeGlobal.GS1ToEncoded(data);
+                if (ISBT_AutoCheckSum && Symbology == BarCodeType.ISBT128)
+                    return data + (60 + BarcodeGlobal.IsbtCheckValue(data));
                 return data + CheckDigit(data, CheckDigitType);
             }
         }

@@ -120,20 +120,27 @@ namespace QLabelSDK
             return sb.ToString();
         }
 
+        private const string Mod37Chars = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ*";
+
         /// <summary>
-        /// The ISO 7064 Mod 37-2 check character of the letters and digits of ISBT 128 data.
+        /// The ISO 7064 Mod 37-2 check value (0 to 36) of the letters and digits of ISBT 128 data.
         /// </summary>
-        public static char IsbtCheckCharacter(string data)
+        public static int IsbtCheckValue(string data)
         {
-            const string chars = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ*";
             int sum = 0;
             foreach (char c in data.ToUpperInvariant())
             {
-                int value = chars.IndexOf(c);
+                int value = Mod37Chars.IndexOf(c);
                 if (value >= 0 && value < 36)
                     sum = (sum + value) * 2 % 37;
             }
-            return chars[(38 - sum) % 37];
+            return (38 - sum) % 37;
+        }
+
+        /// <summary>The check value as its character: 0 to 9, A to Z, or *.</summary>
+        public static char IsbtCheckCharacter(string data)
+        {
+            return Mod37Chars[IsbtCheckValue(data)];
         }
     }
 }
