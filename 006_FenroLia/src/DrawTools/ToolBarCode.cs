@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using QLabelSDK;
 using System.Xml.Serialization;
 using TelleRo;
+using Orientation = QLabelSDK.Orientation;
 
 namespace DrawTools {
     public class ToolBarCode : ToolObject {

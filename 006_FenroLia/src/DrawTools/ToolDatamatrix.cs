@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using QLabelSDK;
+using Orientation = QLabelSDK.Orientation;
 
 namespace DrawTools {
     public class ToolDatamatrix : ToolRectangle {

@@ -144,7 +144,7 @@ namespace FenroLia
                     PrintDoc.DefaultPageSettings.PaperSize = paperSize;
                     PrintDoc.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
 
-                    GlobalForm.CustomPrintPreviewDialog PrintPreviewDlg = new GlobalForm.CustomPrintPreviewDialog();
+                    CustomPrintPreviewDialog PrintPreviewDlg = new CustomPrintPreviewDialog();
                     PrintPreviewDlg.Document = PrintDoc;
 
                     PrintPreviewDlg.ShowDialog();
@@ -436,7 +436,7 @@ namespace FenroLia
         #region Action
         private void mi_RecallLabel_Click(object sender, System.EventArgs e)
         {
-            FrmRecallLabelForm Form = new FrmRecallLabelForm(this.GetPrintJob());
+            QlabelDlg.RecallLabelForm Form = new QlabelDlg.RecallLabelForm(this.GetPrintJob());
             Form.Text = MenuItm_Action_RecallLabel.ToolTipText;
             Form.ShowDialog();
         }

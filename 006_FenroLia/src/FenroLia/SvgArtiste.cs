@@ -4,7 +4,6 @@ using FenroLia.skinMenu;
 using FenroLia.UserControl;
 using QLabelSDK;
 using QLabelSDK.Component;
-using QLabelSDK.Object;
 using System;
 using System.ComponentModel;
 using System.Data;

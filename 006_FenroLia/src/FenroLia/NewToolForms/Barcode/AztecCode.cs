@@ -3,7 +3,6 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using QLabelSDK;
-using SysUtility;
 
 using FenroLia.NewToolForms.Base;
 namespace FenroLia.NewToolForms.Barcode

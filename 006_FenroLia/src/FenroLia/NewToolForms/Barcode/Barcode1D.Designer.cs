@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using LibView;
 using LibView.Componet;
-using FenroLia.LanguageResource;
 using FenroLia.Properties;
 using Neodynamic.SDK.Barcode;
 

@@ -392,8 +392,8 @@ namespace FenroLia.NewToolForms.Barcode
         #region Methods
         private void SetItems()
         {
-            System.Collections.Generic.List<f<string, BarCodeType>> list = new f<string, BarCodeType >[]{
-                new f<string, BarCodeType>(string.Empty, BarCodeType.Code128_Auto)
+            var list = new[] {
+                new { Name = string.Empty, Value = BarCodeType.Code128_Auto }
             }.ToList();
             // The list starts from a one-element array only to fix its element type; the
             // placeholder is removed here before the real items are added.
@@ -403,7 +403,7 @@ namespace FenroLia.NewToolForms.Barcode
                 // Assumes the combo items follow BarCodeType order, since item i becomes enum
                 // value i; adding or moving a langBarCodeType item without matching the enum pairs
                 // names with the wrong symbology.
-                list.Add(new f<string, BarCodeType>(CboBarCodeType.Items[i].ToString(), (BarCodeType)i));
+                list.Add(new { Name = CboBarCodeType.Items[i].ToString(), Value = (BarCodeType)i });
             }
 
             // Sorting by display name happens after the index-to-enum pairing, so the displayed
@@ -439,9 +439,9 @@ namespace FenroLia.NewToolForms.Barcode
         {
             _BearerStyle = new ArrayList
             { 
-                new f<string, int>(BaseObjectRM.GetString("None.Text") ?? "None", 0),
-                new f<string, int>(BaseObjectRM.GetString("TopBottom.Text") ?? "Top / Bottom", 1),
-                new f<string, int>(BaseObjectRM.GetString("Rectangle.Text") ?? "Rectangle", 2)
+                new { Name = BaseObjectRM.GetString("None.Text") ?? "None", Value = 0 },
+                new { Name = BaseObjectRM.GetString("TopBottom.Text") ?? "Top / Bottom", Value = 1 },
+                new { Name = BaseObjectRM.GetString("Rectangle.Text") ?? "Rectangle", Value = 2 }
             };
 
             CboBearerStyle.DisplayMember = "Name";
@@ -453,8 +453,7 @@ namespace FenroLia.NewToolForms.Barcode
             // Bearer thickness choices run from 1X to 15X, and quiet zones from 9X to 15X; the
             // number before X is the stored value.
             for (int i = 1; i <= 15; i++)
-                _BearerThickness.Add(new  f<string, int>( 
-                    string.Format("{0}X", i), i));
+                _BearerThickness.Add(new { Name = string.Format("{0}X", i), Value = i });
 
             CboThickness.DisplayMember = "Name";
             CboThickness.ValueMember = "Value";
@@ -463,8 +462,7 @@ namespace FenroLia.NewToolForms.Barcode
 
             _BearerQuietZones = new ArrayList();
             for (int i = 9; i <= 15; i++)
-                _BearerQuietZones.Add(new f<string, int>( 
-                    string.Format("{0}X", i), i));
+                _BearerQuietZones.Add(new { Name = string.Format("{0}X", i), Value = i });
 
             CboQuietZones.DisplayMember = "Name";
             CboQuietZones.ValueMember = "Value";
@@ -476,8 +474,8 @@ namespace FenroLia.NewToolForms.Barcode
         {
             _GuardStyle = new ArrayList
             { 
-                new f<string, bool>(BaseObjectRM.GetString("Default.Text") ?? "Default", false),
-                new f<string, bool>(BaseObjectRM.GetString("Custom.Text") ?? "Custom", true)
+                new { Name = BaseObjectRM.GetString("Default.Text") ?? "Default", Value = false },
+                new { Name = BaseObjectRM.GetString("Custom.Text") ?? "Custom", Value = true }
             };
 
             CboGuardStyle.DisplayMember = "Name";

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Resources;
 using System.Windows.Forms;
@@ -262,15 +263,15 @@ namespace FenroLia.NewToolForms.Barcode
 
         private void SetItems()
         {
-            var barcodeType = new List<f<string, GS1DataBarType>>
+            var barcodeType = new[]
             {
-                new f<string, GS1DataBarType>("", 0)
-            };
+                new { Name = "", Value = (GS1DataBarType) 0 }
+            }.ToList();
 
             barcodeType.Clear();
             for (int i = 0; i < CboBarcodeType.Items.Count; i++)
             {
-                barcodeType.Add(new f<string, GS1DataBarType>(CboBarcodeType.Items[i].ToString(), (GS1DataBarType) i));
+                barcodeType.Add(new { Name = CboBarcodeType.Items[i].ToString(), Value = (GS1DataBarType) i });
             }
             barcodeType.Sort((x, y) =>
             {

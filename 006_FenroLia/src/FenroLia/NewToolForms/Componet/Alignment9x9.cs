@@ -8,7 +8,7 @@ using FenroLia.Properties;
 
 namespace FenroLia.NewToolForms.Componet
 {
-    public partial class Alignment9x9 : UserControl
+    public partial class Alignment9x9 : System.Windows.Forms.UserControl
     {
         public TextAlignment Alignment
         {

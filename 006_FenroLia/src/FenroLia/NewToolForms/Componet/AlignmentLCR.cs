@@ -7,7 +7,7 @@ using FenroLia.Properties;
 
 namespace FenroLia.NewToolForms.Componet
 {
-    public partial class AlignmentLCR : UserControl
+    public partial class AlignmentLCR : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// The setter only updates the checked button; AlignChanged is raised only by a click.

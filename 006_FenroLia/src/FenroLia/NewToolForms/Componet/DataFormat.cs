@@ -8,7 +8,7 @@ using QLabelSDK;
 
 namespace FenroLia.NewToolForms.Componet
 {
-    public partial class DataFormat : UserControl
+    public partial class DataFormat : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// The meaning of P1 to P4 depends on type, and unused ones are "". culture is a culture

@@ -7,6 +7,7 @@ using FenroLia.Properties;
 using QLabelSDK;
 using QLabelSDK.Component;
 using QLabelSDK.Variable;
+using LibModel.Variable;
 using System.Drawing;
 using System.Management;
 using FenroLia.NewToolForms.Base;

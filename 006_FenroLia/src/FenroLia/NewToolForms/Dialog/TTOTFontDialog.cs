@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using QLabelSDK;
 using TelleRo.FontControl;
-using LibPublicControl;
 using FenroLia.NewToolForms.Base;
 using FenroLia.Properties;
 using System.Globalization;

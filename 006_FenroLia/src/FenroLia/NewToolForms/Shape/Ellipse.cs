@@ -119,7 +119,7 @@ namespace FenroLia.NewToolForms.Shape
             if (e.Index == -1) return;
 
             e.DrawBackground();
-            Rectangle r1 = e.Bounds;
+            System.Drawing.Rectangle r1 = e.Bounds;
 
             Object _obj = CboDashStyle.Items[e.Index];
             // Items are generic pairs read through reflection, so this only works while the item
@@ -144,7 +144,7 @@ namespace FenroLia.NewToolForms.Shape
             Object _obj = CboFillPattern.Items[e.Index];
             HatchBrush brush = new HatchBrush((HatchStyle)((System.Type)_obj.GetType()).GetProperty("Value").GetValue(_obj, null), Color.Black, CboFillPattern.Enabled ? Color.White : Color.Gainsboro);
             // The inset leaves a margin around the swatch while the combo is enabled.
-            Rectangle r1 = CboFillPattern.Enabled ? Rectangle.Inflate(e.Bounds, -2, -2) : e.Bounds;
+            System.Drawing.Rectangle r1 = CboFillPattern.Enabled ? System.Drawing.Rectangle.Inflate(e.Bounds, -2, -2) : e.Bounds;
             e.Graphics.FillRectangle(brush, r1);
         }
 
@@ -198,10 +198,10 @@ namespace FenroLia.NewToolForms.Shape
         private void SetItems()
         {
             // Custom is left out because it needs a dash pattern that this dialog cannot supply.
-            List<f<string, DashStyle>> d = Enum.GetNames(typeof(DashStyle))
+            var d = Enum.GetNames(typeof(DashStyle))
                 .Cast<string>()
                 .Where(x => x != "Custom")
-                .Select(y => new f<string, DashStyle>(y, (DashStyle)Enum.Parse(typeof(DashStyle), y)))
+                .Select(y => new { Name = y, Value = (DashStyle)Enum.Parse(typeof(DashStyle), y) })
                 .ToList();
             CboDashStyle.DisplayMember = "Name";
             CboDashStyle.ValueMember = "Value";
@@ -212,10 +212,10 @@ namespace FenroLia.NewToolForms.Shape
 
             // Min, Max and Cross are left out because they share values with other HatchStyle
             // names and would show up as duplicate patterns.
-            List<f<string, HatchStyle>> h = Enum.GetNames(typeof(HatchStyle))
+            var h = Enum.GetNames(typeof(HatchStyle))
                 .Cast<string>()
                 .Where(x => x != "Min" && x != "Cross" && x != "Max")
-                .Select(y => new f<string, HatchStyle>(y, (HatchStyle)Enum.Parse(typeof(HatchStyle), y)))
+                .Select(y => new { Name = y, Value = (HatchStyle)Enum.Parse(typeof(HatchStyle), y) })
                 .ToList();
             CboFillPattern.DisplayMember = "Name";
             CboFillPattern.ValueMember = "Value";
@@ -227,8 +227,8 @@ namespace FenroLia.NewToolForms.Shape
             // Each item's value is the number stored in iBackground_color: 1 for White and 0 for
             // Black.
             CboBrushColor.DataSource = new ArrayList() {
-                new f<string, int>(rm.GetString("White") ?? "White", 1),
-                new f<string, int>(rm.GetString("Black") ?? "Black", 0)
+                new { Name = rm.GetString("White") ?? "White", Value = 1 },
+                new { Name = rm.GetString("Black") ?? "Black", Value = 0 }
             };
             CboBrushColor.SelectedIndex = -1;
         }

@@ -6,7 +6,6 @@ namespace FenroLia.NewToolForms.Shape
     using LibView.Componet;
     using FenroLia.NewToolForms.Base;
     using FenroLia.Properties;
-    using FenroLia.UI.Extension;
     using QLabelSDK;
     using System;
     using System.ComponentModel;

@@ -153,7 +153,7 @@ namespace FenroLia.NewToolForms.Shape
             if (e.Index == -1) { return; }
 
             e.DrawBackground();
-            Rectangle Rect = e.Bounds;
+            System.Drawing.Rectangle Rect = e.Bounds;
 
             object item = CboDashStyle.Items[e.Index];
             // Items are anonymous objects from SetItems, so Value is read by reflection; both
@@ -178,7 +178,7 @@ namespace FenroLia.NewToolForms.Shape
             HatchBrush brush = new HatchBrush(patternStyle, Color.Black, CboFillPattern.Enabled ? Color.White : Color.Gainsboro);
             // Only the enabled swatch is inset by 2 pixels on each side, leaving the selection
             // highlight visible around it.
-            Rectangle Rect = CboFillPattern.Enabled ? Rectangle.Inflate(e.Bounds, -2, -2) : e.Bounds;
+            System.Drawing.Rectangle Rect = CboFillPattern.Enabled ? System.Drawing.Rectangle.Inflate(e.Bounds, -2, -2) : e.Bounds;
             e.Graphics.FillRectangle(brush, Rect);
         }
 

@@ -143,7 +143,7 @@ namespace FenroLia.NewToolForms.Shape
 
             e.DrawBackground();
 
-            Rectangle rectangle = e.Bounds;
+            System.Drawing.Rectangle rectangle = e.Bounds;
             object item = CboDashStyle.Items[e.Index];
             // The items are anonymous types, so Value is read through reflection rather than a
             // typed cast.
@@ -168,7 +168,7 @@ namespace FenroLia.NewToolForms.Shape
             HatchBrush tmp = new HatchBrush(value, Color.Black, CboFillPattern.Enabled ? Color.White : Color.Gainsboro);
             // When disabled, the hatch fills the whole bounds on a grey background, so the pattern
             // looks inactive.
-            Rectangle itembound = (CboFillPattern.Enabled ) ? Rectangle.Inflate(e.Bounds, -2, -2) : e.Bounds;
+            System.Drawing.Rectangle itembound = (CboFillPattern.Enabled ) ? System.Drawing.Rectangle.Inflate(e.Bounds, -2, -2) : e.Bounds;
             e.Graphics.FillRectangle(tmp, itembound);
         }
 

@@ -20,6 +20,7 @@ using FenroLia.Properties;
 using QLabelSDK;
 using QLabelSDK.Component;
 using QLabelSDK.Variable;
+using LibModel.Variable;
 using static QLabelSDK.GDITextDraw;
 using Orientation = QLabelSDK.Orientation;
 

@@ -1,4 +1,3 @@
-using LibDLL;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -3,7 +3,6 @@ using TelleRo;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
-using FenroLia.Tools.Base;
 using System;
 using System.Drawing;
 using System.IO;

@@ -9,7 +9,6 @@ using DevComponents.Editors;
 
 using TelleRo;
 using QLabelSDK;
-using FenroLia.Msgs;
 
 using Orientation = QLabelSDK.Orientation;
 

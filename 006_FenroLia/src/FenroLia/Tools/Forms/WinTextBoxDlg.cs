@@ -13,8 +13,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Rendering;
 using TelleRo;
-using SocketLib;
-using DotNetBarDemoApplication;
 using DrawTools;
 using QlabelDlg;
 using Drawing = System.Drawing;

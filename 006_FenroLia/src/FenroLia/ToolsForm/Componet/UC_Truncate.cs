@@ -1,4 +1,3 @@
-using LibDLL;
 using QLabelSDK;
 using System;
 using System.Drawing;
@@ -7,7 +6,7 @@ using System.Windows.Forms.VisualStyles;
 
 namespace FenroLia.ToolsForm.Componet
 {
-    public partial class UC_Truncate : UserControl
+    public partial class UC_Truncate : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Receives the same rule instance passed to Init, already updated, and is raised after

@@ -183,6 +183,11 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
             wizard.StartPos = TxtDataText.SelectionStart + TxtDataText.SelectionLength;
         }
 
+        public InsertText()
+        {
+            InitializeComponent();
+        }
+
         public void SetDisplayItem(Object obj)
         {
             _Object = obj;

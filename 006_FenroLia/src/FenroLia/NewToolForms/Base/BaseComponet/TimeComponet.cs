@@ -24,7 +24,7 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
         private bool _Setting;
         private string TimeOldSymbol { get; set; }
         private IEnumerable<DBFieldFormat> m_dbList { get; set; }
-        public TimeComponet(QLabelSDK.Variable.clsVariableList varList
+        public TimeComponet(LibModel.Variable.clsVariableList varList
             , IEnumerable<DBFieldFormat> dbList)
         {
             InitializeComponent();
@@ -47,11 +47,11 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
             GroupCustomFormat.Paint += Grp_Paint_238;
         }
 
-        private void Init_UI(QLabelSDK.Variable.clsVariableList varList)
+        private void Init_UI(LibModel.Variable.clsVariableList varList)
         {
-            var cbo_Vars = varList.VariableList?.Select(x => new k<string, string>(x.PromptData, x.VarName))
+            var cbo_Vars = varList.VariableList?.Select(x => new { Name = x.PromptData, Id = x.VarName })
                 .ToList();
-            var cbo_DB = m_dbList?.Select(x => new k<string, string>(x.ColumnName, x.DBFieldID))
+            var cbo_DB = m_dbList?.Select(x => new { Name = x.ColumnName, Id = x.DBFieldID })
                 .ToList();
             // The expiry combos offer variables and fields together; when only one source exists,
             // that list is used as is. Init_UI reads cbo_Vars.Count right after this, so a null
@@ -323,7 +323,7 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
             _Setting = true;
             // The panel is rebuilt from a fresh variable list rather than the one given to the
             // constructor.
-            QLabelSDK.Variable.clsVariableList var = new QLabelSDK.Variable.clsVariableList(true);
+            LibModel.Variable.clsVariableList var = new LibModel.Variable.clsVariableList(true);
             Init_UI(var);
 
             RbtnExpiryYear_Var.Text = RbtnExpiryYear.Text;

@@ -1,0 +1,9 @@
+using System;
+using System.Windows.Forms;
+
+namespace LibView
+{
+    public class FrmLogin : Form
+    {
+    }
+}
