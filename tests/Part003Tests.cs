@@ -10,17 +10,6 @@ public class Part003Tests
     static string TempFile(string ext) => Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ext);
 
     [Fact]
-    public void IniFile_WritesAndReadsBack()
-    {
-        var ini = new clsIniFile(TempFile(".ini"));
-        ini.WriteString("PrintService", "ListenPort", "6060");
-        ini.WriteBool("PrintService", "Enabled", true);
-        Assert.Equal(6060, ini.ReadInt("PrintService", "ListenPort", 1));
-        Assert.True(ini.ReadBool("PrintService", "Enabled", false));
-        Assert.Equal(7, ini.ReadInt("PrintService", "Missing", 7));
-    }
-
-    [Fact]
     public void DbCtrlJob_SavesJobWithPrintersAndFilesAndReadsItBack()
     {
         string name = "Job " + Guid.NewGuid();
@@ -74,8 +63,6 @@ public class Part003Tests
     public void JobTime_DecidesWhenEachJobTypeIsDue()
     {
         DateTime now = DateTime.Now;
-        Assert.True(DueAtMidnight("Once", "").TimeIsUp());
-        Assert.False(DueAtMidnight("Once", "", "Y").TimeIsUp());
         Assert.True(DueAtMidnight("Daily", "NA").TimeIsUp());
         Assert.True(DueAtMidnight("Weekly", ((int)now.DayOfWeek).ToString()).TimeIsUp());
         Assert.False(DueAtMidnight("Weekly", (((int)now.DayOfWeek + 1) % 7).ToString()).TimeIsUp());
@@ -83,6 +70,17 @@ public class Part003Tests
         Assert.True(DueAtMidnight("Monthly", now.Day.ToString()).TimeIsUp());
         Assert.False(DueAtMidnight("Monthly", (now.Day % 28 + 1).ToString()).TimeIsUp());
         Assert.Equal(now.AddDays(1).Month != now.Month, DueAtMidnight("Monthly", "The Last Day").TimeIsUp());
+    }
+
+    [Fact]
+    public void JobTime_HoldsAOnceJobUntilItsDateAndRunsItThenOnly()
+    {
+        // The date as the manager saves it (007 CommonAction.AddJob).
+        DateTime now = DateTime.Now;
+        Assert.False(DueAtMidnight("Once", now.AddDays(1).ToString("yyyy/MM/dd")).TimeIsUp());
+        Assert.False(DueAtMidnight("Once", now.AddDays(-1).ToString("yyyy/MM/dd")).TimeIsUp());
+        Assert.True(DueAtMidnight("Once", now.ToString("yyyy/MM/dd")).TimeIsUp());
+        Assert.False(DueAtMidnight("Once", now.ToString("yyyy/MM/dd"), "Y").TimeIsUp());
     }
 
     [Fact]

@@ -119,42 +119,25 @@ public class Part004Tests
     // ---- Job 2: Serialnumber_Prompt ----
 
     [Fact]
-    public void SerialPrompt_KeepsOnlyDigitsForZplAndHandsThemBack()
+    public void SerialPrompt_KeepsOnlyDigitsForZplOnlyAndHandsThemBack()
     {
         PrinterLanguage saved = PrintJob.printerLanguage;
-        PrintJob.printerLanguage = PrinterLanguage.ZPL;
         try
         {
             var dlg = new Serialnumber_Prompt();
-            dlg.Grp_Prompt.Text = " Prompt (C3) ";
-            dlg.Lbl_Prompt.Text = "Serial";
-            dlg.Txt_Prompt.Text = "0001";
+            string typedForEpl = null;
             DialogResult result = ShowModal(dlg, () =>
             {
+                PrintJob.printerLanguage = PrinterLanguage.EPL;
+                dlg.Txt_Prompt.Text = "A12b";
+                typedForEpl = dlg.Txt_Prompt.Text;
+                PrintJob.printerLanguage = PrinterLanguage.ZPL;
                 dlg.Txt_Prompt.Text = "12a3-4";
                 Press(dlg.Txt_Prompt, '\r');
             });
+            Assert.Equal("A12b", typedForEpl);
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal("1234", dlg.Txt_Prompt.Text);
-        }
-        finally { PrintJob.printerLanguage = saved; }
-    }
-
-    [Fact]
-    public void SerialPrompt_KeepsLettersForOtherLanguagesAndOkAccepts()
-    {
-        PrinterLanguage saved = PrintJob.printerLanguage;
-        PrintJob.printerLanguage = PrinterLanguage.EPL;
-        try
-        {
-            var dlg = new Serialnumber_Prompt();
-            DialogResult result = ShowModal(dlg, () =>
-            {
-                dlg.Txt_Prompt.Text = "A12b";
-                Find<Button>(dlg, "Btn_OK").PerformClick();
-            });
-            Assert.Equal(DialogResult.OK, result);
-            Assert.Equal("A12b", dlg.Txt_Prompt.Text);
         }
         finally { PrintJob.printerLanguage = saved; }
     }

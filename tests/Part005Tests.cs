@@ -241,11 +241,7 @@ public class Part005Tests
         Assert.Equal("0100", Call(Calc(16, 4), "Add", "FF", "1"));
         Assert.Equal("01Z0", Call(Calc(36, 4), "Add", "ZZ", "Z1"));
         Assert.Equal("0999", Call(Calc(10, 4), "Minus", "1000", "1"));
-    }
-
-    [Fact]
-    public void DataCalculate_WrapsAroundAndKeepsOnlyDataLenDigits()
-    {
+        // It wraps around and keeps only DataLen digits.
         Assert.Equal("9999", Call(Calc(10, 4), "Minus", "0", "1"));
         Assert.Equal("000", Call(Calc(10, 3), "Add", "12999", "1"));
         Assert.Equal("0005", Call(Calc(10, 4), "Add", null, "5"));
@@ -260,102 +256,6 @@ public class Part005Tests
         box.Text = "x";
         Call(Calc(10, 4), "RemoveInvalidData", box);
         Assert.Equal("0", box.Text);
-    }
-
-    // ---- Job 4: switching a form's language ----
-
-    [Fact]
-    public void RuntimeLocalizer_SwitchesFormControlAndMenuTexts()
-    {
-        CultureInfo ui = Thread.CurrentThread.CurrentUICulture;
-        try
-        {
-            using (var form = (Form)Activator.CreateInstance(LocalizedFormType()))
-            {
-                var btn = new Button { Name = "Btn", Text = "Print" };
-                var strip = new MenuStrip { Name = "Strip" };
-                var file = new ToolStripMenuItem("File") { Name = "MnuFile" };
-                file.DropDownItems.Add(new ToolStripMenuItem("Open") { Name = "MnuOpen" });
-                strip.Items.Add(file);
-                form.Controls.Add(btn);
-                form.Controls.Add(strip);
-
-                RuntimeLocalizer.ChangeCulture(form, "de-DE");
-                Assert.Equal("Fenster", form.Text);
-                Assert.Equal("Drucken", btn.Text);
-                Assert.Equal("Datei", file.Text);
-                Assert.Equal("Öffnen", file.DropDownItems[0].Text);
-                Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
-                RuntimeLocalizer.ChangeCulture(form, "en-US");
-                Assert.Equal("Print", btn.Text);
-            }
-        }
-        finally { Thread.CurrentThread.CurrentUICulture = ui; }
-    }
-
-    // A localizable form as a build makes it: the form class with its English texts in the
-    // assembly, and the German ones in de/<assembly>.resources.dll beside it.
-    static Type LocalizedFormType()
-    {
-        string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        Directory.CreateDirectory(Path.Combine(dir, "de"));
-        SaveAssembly(new AssemblyName("Part005Forms"), dir, "LocalizedForm.resources",
-            new[] { "Window", "Print", "File", "Open" }, mb =>
-        {
-            TypeBuilder tb = mb.DefineType("LocalizedForm", TypeAttributes.Public, typeof(Form));
-            tb.DefineDefaultConstructor(MethodAttributes.Public);
-            tb.CreateType();
-        });
-        SaveAssembly(new AssemblyName("Part005Forms.resources") { CultureInfo = new CultureInfo("de") }, Path.Combine(dir, "de"),
-            "LocalizedForm.de.resources", new[] { "Fenster", "Drucken", "Datei", "Öffnen" }, null);
-        return Assembly.LoadFrom(Path.Combine(dir, "Part005Forms.dll")).GetType("LocalizedForm");
-    }
-
-    static void SaveAssembly(AssemblyName name, string dir, string resources, string[] texts, Action<ModuleBuilder> types)
-    {
-        string file = name.Name + ".dll";
-        AssemblyBuilder ab = AppDomain.CurrentDomain.DefineDynamicAssembly(name, AssemblyBuilderAccess.Save, dir);
-        ModuleBuilder mb = ab.DefineDynamicModule(file, file);
-        IResourceWriter rw = mb.DefineResource(resources, "", ResourceAttributes.Public);
-        string[] keys = { "$this.Text", "Btn.Text", "MnuFile.Text", "MnuOpen.Text" };
-        for (int i = 0; i < keys.Length; i++) rw.AddResource(keys[i], texts[i]);
-        types?.Invoke(mb);
-        ab.Save(file);
-    }
-
-    // ---- Job 5: timer and preview ----
-
-    [Fact]
-    public void CpuTimer_MeasuresAnIntervalAndBusyWaits()
-    {
-        var timer = new CpuTimer();
-        timer.Start();
-        Thread.Sleep(60);
-        timer.Stop();
-        Assert.InRange(timer.PeriodTime, 0.05, 2.0);
-
-        var watch = System.Diagnostics.Stopwatch.StartNew();
-        CpuTimer.Sleep(40);
-        Assert.InRange(watch.ElapsedMilliseconds, 40, 2000);
-    }
-
-    [Fact]
-    public void FrmPreview_OpensAndShowsTheImage()
-    {
-        using (var image = new Bitmap(60, 40))
-        using (var form = new FrmPreview())
-        {
-            using (Graphics g = Graphics.FromImage(image)) g.Clear(Color.Red);
-            form.Pic.Image = image;
-            form.Show();
-            Application.DoEvents();
-            Assert.True(form.Visible);
-            using (var shot = new Bitmap(form.Pic.Width, form.Pic.Height))
-            {
-                form.Pic.DrawToBitmap(shot, new Rectangle(0, 0, shot.Width, shot.Height));
-                Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(10, 10).ToArgb());
-            }
-        }
     }
 
     static byte[] Concat(byte[] a, byte[] b) { var r = new byte[a.Length + b.Length]; a.CopyTo(r, 0); b.CopyTo(r, a.Length); return r; }

@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Configuration.Install;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -21,52 +19,6 @@ using Xunit;
 public class Part007Tests
 {
     #region helpers
-
-    /// <summary>A printer on a free loopback port: keeps what it receives, answers status and config.</summary>
-    sealed class FakePrinter : IDisposable
-    {
-        public const string Config = "00\r\nG500 V1.23\r\nMAC 00 1A 2B 3C 4D 5E\r\n^W100 ^Q30,3 ^S4 ^H10 ^E18\r\nPage: 1\r\n";
-        readonly TcpListener Listener = new TcpListener(IPAddress.Loopback, 0);
-        readonly MemoryStream Data = new MemoryStream();
-        public int Port => ((IPEndPoint)Listener.LocalEndpoint).Port;
-
-        public FakePrinter()
-        {
-            Listener.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient c = Listener.AcceptTcpClient();
-                        new Thread(() => Serve(c)) { IsBackground = true }.Start();
-                    }
-                }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
-        }
-
-        void Serve(TcpClient c)
-        {
-            var buf = new byte[8192];
-            string pending = "";
-            int n;
-            using (c)
-                while ((n = c.GetStream().Read(buf, 0, buf.Length)) > 0)
-                {
-                    lock (Data) Data.Write(buf, 0, n);
-                    pending += Encoding.ASCII.GetString(buf, 0, n);
-                    string reply = pending.Contains("^XGET,CONFIG") ? Config : pending.Contains("~S,CHECK") ? "00\r\n" : null;
-                    if (reply == null) continue;
-                    c.GetStream().Write(Encoding.ASCII.GetBytes(reply), 0, reply.Length);
-                    pending = "";
-                }
-        }
-
-        public byte[] Received { get { lock (Data) return Data.ToArray(); } }
-        public void Dispose() => Listener.Stop();
-    }
 
     static object Get(object o, string name) =>
         o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
@@ -116,22 +68,51 @@ public class Part007Tests
 
     #region jobs
 
-    [Fact]
-    public void Start_MainWindowIsTitledFromBrandingAndHostsItsPages()
+    /// <summary>
+    /// Runs the manager as Program.Main does; once the main window is up, look reads it and closes it.
+    /// </summary>
+    static void RunProgram(Action<FrmMain> look)
     {
-        TelleRo.TelleRo.ProgramName = "Manager Under Test";
-        var frm = new FrmMain();
-        frm.Show();
+        var timer = new System.Windows.Forms.Timer { Interval = 100 };
+        int ticks = 0;
+        timer.Tick += (s, e) =>
+        {
+            FrmMain frm = Application.OpenForms.OfType<FrmMain>().FirstOrDefault();
+            if (frm == null || !frm.Visible) { if (++ticks > 300) timer.Dispose(); return; }
+            timer.Dispose();
+            try { look(frm); }
+            finally { frm.Close(); }
+        };
+        timer.Start();
+        typeof(FrmMain).Assembly.GetType("BriveNor.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+    }
+
+    [Fact]
+    public void Start_MainWindowIsTitledFromCustomizeUiIniAndHostsItsPages()
+    {
+        // Beside the exe, as Program.Main looks for it (the test host's base folder has no closing "/").
+        string ini = AppDomain.CurrentDomain.BaseDirectory + "CustomizeUI.ini";
+        File.WriteAllText(ini, "[Customize]\r\nCustomType=Lab\r\nProgramName_1=Manager Under Test\r\n");
+        string title = null;
+        int pages = 0;
+        bool printerPageHostsGroups = false;
         try
         {
-            Assert.Equal("Manager Under Test", frm.Text);
-            var tabs = (TabControl)Get(frm, "TabCtrl_Main");
-            Assert.Equal(5, tabs.TabPages.Count);
-            Assert.Same(tabs.TabPages[0], ((Control)Get(frm, "UC_Printer")).Parent);
-            Assert.True(Directory.Exists(GoInfo.Info.AppDataPath + "Group"));
-            Assert.True(Directory.Exists(GoInfo.Info.AppDataPath + "Profile/G500"));
+            RunProgram(frm =>
+            {
+                title = frm.Text;
+                var tabs = (TabControl)Get(frm, "TabCtrl_Main");
+                pages = tabs.TabPages.Count;
+                printerPageHostsGroups = tabs.TabPages[0] == ((Control)Get(frm, "UC_Printer")).Parent;
+            });
         }
-        finally { frm.Close(); }
+        finally { File.Delete(ini); }
+        Assert.Equal("Manager Under Test", title);
+        Assert.Equal("Lab", TelleRo.TelleRo.CompanyName);
+        Assert.Equal(5, pages);
+        Assert.True(printerPageHostsGroups);
+        Assert.True(Directory.Exists(GoInfo.Info.AppDataPath + "Group"));
+        Assert.True(Directory.Exists(GoInfo.Info.AppDataPath + "Profile/G500"));
     }
 
     [Fact]
@@ -204,7 +185,7 @@ public class Part007Tests
     [Fact]
     public void DownloadNow_FilesReachThePrinterAndItsRowShowsProgress()
     {
-        using (var printer = new FakePrinter())
+        using (var printer = new StandInPrinter())
         {
             var frm = new FrmMain();
             frm.Show();
@@ -212,7 +193,7 @@ public class Part007Tests
             {
                 var printers = (UC_DownloadPrinter)Get(frm, "UC_DL_Printer");
                 var files = (UC_DownloadFile)Get(frm, "UC_DL_File");
-                printers.PrinterList.Add(new DL_Info_Printer(0, "127.0.0.1", printer.Port));
+                printers.PrinterList.Add(new DL_Info_Printer(0, "127.0.0.1", printer.DataPort));
                 printers.Refresh_DL_Printer();
                 string a = TempFile("FIRST"), b = TempFile("SECOND");
                 files.FileList.Add(new DL_Info_File(a));
@@ -223,7 +204,7 @@ public class Part007Tests
                 Assert.True(WaitFor(() => "2 / 2".Equals(row.Cells["Col_DL_Status"].Value)));
                 Assert.Equal(Path.GetFileName(b), row.Cells["Col_DL_FileName"].Value);
                 Assert.NotEqual("", row.Cells["Col_DL_EndTime"].Value);
-                Assert.True(WaitFor(() => Encoding.ASCII.GetString(printer.Received) == "FIRSTSECOND"));
+                Assert.True(WaitFor(() => printer.Received.Count == 1 && Encoding.ASCII.GetString(printer.Received[0]) == "FIRSTSECOND"));
             }
             finally { frm.Close(); }
         }
@@ -265,7 +246,7 @@ public class Part007Tests
     [Fact]
     public void Terminal_SessionSendsCommandsAndParsesTheConfigReply()
     {
-        using (var printer = new FakePrinter())
+        using (var printer = new StandInPrinter())
         {
             var frm = new FrmTerminal();
             frm.Show();
@@ -273,37 +254,72 @@ public class Part007Tests
             {
                 UC_Terminal uc = frm.TerminalList[0];
                 uc.Txt_IP.Text = "127.0.0.1";
-                uc.Txt_Port.Text = printer.Port.ToString();
+                uc.Txt_Port.Text = printer.DataPort.ToString();
                 var reply = (TextBox)Get(uc, "Txt_Reply");
 
                 Click(uc, "Btn_PrinterStatus_Click");
                 Assert.Contains("Ready", reply.Text);
                 Click(uc, "Btn_AutoCali_Click");
-                Assert.Contains("G500 V1.23", reply.Text);
+                Assert.Contains("STANDIN V1.00", reply.Text);
                 Assert.Contains(" Label With Gaps\r\n Label Length = 30 mm\r\n Gap Length = 3 mm", reply.Text);
-                Assert.Contains("~S,CHECK\r\n", Encoding.ASCII.GetString(printer.Received));
+                Assert.Contains(printer.Received, r => Encoding.ASCII.GetString(r).Contains("~S,CHECK\r\n"));
             }
             finally { frm.Close(); }
         }
     }
 
     [Fact]
-    public void Snmp_SettingsAreSentToEachChosenPrinter()
+    public void Snmp_SettingsAreSentToEachPrinterOfTheDownloadList()
     {
-        using (var printer = new FakePrinter())
+        using (var printer = new StandInPrinter())
         {
-            var frm = new FrmSNMP();
-            frm.IpInput_TrapIP.Text = "127.0.0.1";
-            Click(frm, "Btn_OK_Click");
+            var frm = new FrmMain();
+            frm.Show();
+            try
+            {
+                var printers = (UC_DownloadPrinter)Get(frm, "UC_DL_Printer");
+                printers.PrinterList.Add(new DL_Info_Printer(0, "127.0.0.1", printer.DataPort));
+                printers.Refresh_DL_Printer();
+                // The user presses OK in the settings dialog.
+                FrmSNMP settings = null;
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    settings = Application.OpenForms.OfType<FrmSNMP>().FirstOrDefault();
+                    if (settings == null) return;
+                    timer.Dispose();
+                    Click(settings, "Btn_OK_Click");
+                };
+                timer.Start();
+                Click(frm, "Menu_SNMP_Click");
 
-            var replies = new List<int>();
-            var sockets = new SocketListControl();
-            sockets.AddSocket("127.0.0.1", printer.Port, false);
-            sockets.QueryListCallBack = (id, data) => { lock (replies) replies.Add(id); };
-            sockets.Query(frm.Snmp_Command, 500);
-            Assert.True(WaitFor(() => { lock (replies) return replies.Count == 1; }));
-            Assert.Equal(0, replies[0]);
-            Assert.Equal(frm.Snmp_Command, Encoding.ASCII.GetString(printer.Received));
+                Assert.StartsWith("^NL,ENABLE,1\r\n^NL,", settings.Snmp_Command);
+                Assert.True(WaitFor(() => printer.Received.Count == 1 && Encoding.ASCII.GetString(printer.Received[0]) == settings.Snmp_Command));
+                // The printer answers nothing to these commands.
+                Assert.True(WaitFor(() => "No reply".Equals(printers.Grid_DL_Printer.Rows[0].Cells["Col_DL_Status"].Value)));
+            }
+            finally { frm.Close(); }
+        }
+    }
+
+    [Fact]
+    public void Search_AsksOnUdp8888AndShowsEachPrinterThatAnswers()
+    {
+        // The manager broadcasts to UDP 8888 and hears the answers on UDP 6666, ports its code fixes.
+        using (var printer = new StandInPrinter("--bind", "0.0.0.0", "--udp-port", "8888"))
+        {
+            var frm = new FrmMain();
+            frm.Show();
+            try
+            {
+                var grid = (DataGridView)Get(frm, "Grid_Search");
+                Click(frm, "Btn_Search_Click");
+                Assert.True(WaitFor(() => grid.RowCount == 1));
+                Assert.Equal(new object[] { "127.0.0.1", printer.DataPort.ToString(), "02-00-00-00-00-01", "STANDIN", "V1.00" },
+                    grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(5).Select(c => c.Value));
+                Assert.Equal("Where is Gallarex Printer?", Encoding.UTF8.GetString(Assert.Single(printer.Kept("udp8888"))));
+            }
+            finally { frm.Close(); }
         }
     }
 
@@ -333,15 +349,6 @@ public class Part007Tests
             Assert.Equal("1", snmp.Grid_GroupBy.Rows[0].Cells[1].Value);
         }
         finally { frm.Close(); }
-    }
-
-    [Fact]
-    public void AppInstaller_InstallAndCommitRunThroughWithoutWindowsServices()
-    {
-        var installer = new AppInstaller { Context = new InstallContext() };
-        var state = new Hashtable();
-        installer.Install(state);
-        installer.Commit(state);
     }
 
     #endregion

@@ -158,66 +158,42 @@ public class Part008Tests
     }
 
     [Fact]
-    public void DueJob_SendsEachFileToEachPrinterOnceAndRecordsTheRun()
+    public void DueJob_SendsEachFileToEachPrinterOnceAndRecordsAPrinterThatCannotBeReachedAsN()
     {
-        // Two printers: each connection's bytes are kept.
-        var received = new List<byte[]>[] { new List<byte[]>(), new List<byte[]>() };
-        var printers = new[] { new TcpListener(IPAddress.Loopback, 0), new TcpListener(IPAddress.Loopback, 0) };
-        for (int i = 0; i < 2; i++)
+        using (var printer = new StandInPrinter())
         {
-            int n = i;
-            printers[n].Start();
-            new Thread(() =>
+            string file1 = Path.GetTempFileName(), file2 = Path.GetTempFileName();
+            File.WriteAllText(file1, "^Q25,3\r\nE\r\n");
+            File.WriteAllBytes(file2, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
+
+            // Saved as 007 CommonAction.AddJob saves a "Once" job; the second printer is not there.
+            string name = "Due " + Guid.NewGuid();
+            var job = new clsData_Job { JobName = name, JobType = "Once", JobDate = DateTime.Now.ToString("yyyy/MM/dd"), JobTime = DateTime.Now.ToString("HH:mm"), Enable = "Y" };
+            job.IP_List.Add(new clsData_Job_IP { IP = "127.0.0.1", Port = printer.DataPort.ToString() });
+            job.IP_List.Add(new clsData_Job_IP { IP = "127.0.0.2", Port = FreePort().ToString() });
+            foreach (string f in new[] { file1, file2 })
+                job.File_List.Add(new clsData_Job_File { FileName = Path.GetFileName(f), FileSize = new FileInfo(f).Length.ToString(), FullFileName = f });
+            var db = new DbCtrl_Job();
+            db.AddData(job);
+
+            var service = StartService(out int listenPort, out int snmpPort);
+            try
             {
-                try
-                {
-                    while (true)
-                    {
-                        using (TcpClient c = printers[n].AcceptTcpClient())
-                        using (var ms = new MemoryStream())
-                        {
-                            c.GetStream().CopyTo(ms);
-                            lock (received[n]) received[n].Add(ms.ToArray());
-                        }
-                    }
-                }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
-        }
-        string file1 = Path.GetTempFileName(), file2 = Path.GetTempFileName();
-        File.WriteAllText(file1, "^Q25,3\r\nE\r\n");
-        File.WriteAllBytes(file2, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
+                // Its time of day has passed since the list was loaded; as on the first check of a new
+                // day, that makes it due.
+                service.Host.JobList.Single(j => j.JobInfo.JobName == name).Config.LastTime = DateTime.Now.AddDays(-1);
 
-        // Saved as 007 CommonAction.AddJob saves a "Once" job.
-        string name = "Due " + Guid.NewGuid();
-        var job = new clsData_Job { JobName = name, JobType = "Once", JobDate = DateTime.Now.ToString("yyyy/MM/dd"), JobTime = DateTime.Now.ToString("HH:mm"), Enable = "Y" };
-        foreach (TcpListener p in printers)
-            job.IP_List.Add(new clsData_Job_IP { IP = "127.0.0.1", Port = ((IPEndPoint)p.LocalEndpoint).Port.ToString() });
-        foreach (string f in new[] { file1, file2 })
-            job.File_List.Add(new clsData_Job_File { FileName = Path.GetFileName(f), FileSize = new FileInfo(f).Length.ToString(), FullFileName = f });
-        var db = new DbCtrl_Job();
-        db.AddData(job);
-
-        var service = StartService(out int listenPort, out int snmpPort);
-        try
-        {
-            // Its time of day has passed since the list was loaded; as on the first check of a new
-            // day, that makes it due.
-            service.Host.JobList.Single(j => j.JobInfo.JobName == name).Config.LastTime = DateTime.Now.AddDays(-1);
-
-            byte[] expected = File.ReadAllBytes(file1).Concat(File.ReadAllBytes(file2)).ToArray();
-            string id = db.QueryJobList(true, true, true).Single(j => j.JobName == name).ID.ToString();
-            WaitFor(() => db.QueryList_FinalRunResult(id).Count == 2 && !db.QueryJobList(false, false, false).Any(j => j.JobName == name));
-            Assert.All(db.QueryList_FinalRunResult(id), r => Assert.Equal("Y", r.Result));
-            Thread.Sleep(2500);
-            for (int i = 0; i < 2; i++)
-                lock (received[i]) Assert.Equal(expected, Assert.Single(received[i]));
-        }
-        finally
-        {
-            service.StopService();
-            db.CloseDB();
-            foreach (TcpListener p in printers) p.Stop();
+                string id = db.QueryJobList(true, true, true).Single(j => j.JobName == name).ID.ToString();
+                WaitFor(() => db.QueryList_FinalRunResult(id).Count == 2 && !db.QueryJobList(false, false, false).Any(j => j.JobName == name));
+                Assert.Equal(new[] { "127.0.0.1 Y", "127.0.0.2 N" }, db.QueryList_FinalRunResult(id).Select(r => r.IP + " " + r.Result).OrderBy(r => r));
+                Thread.Sleep(2500);
+                Assert.Equal(File.ReadAllBytes(file1).Concat(File.ReadAllBytes(file2)), Assert.Single(printer.Received));
+            }
+            finally
+            {
+                service.StopService();
+                db.CloseDB();
+            }
         }
     }
 

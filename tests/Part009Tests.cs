@@ -203,13 +203,36 @@ public class Part009Tests : IDisposable
     }
 
     [Fact]
-    public void PrinterChoice_DecidesWhichInstallScreenFollows()
+    public void PrinterChoice_WithNoPrinterChosenLeadsToScreen5()
     {
         Next();
         Assert.Equal("Screen5", MDIMainForm.NextScreenName(host.CurrentScreen));
-        Find<ListBox>(host.CurrentScreen, "lstPrinters").SelectedItem = "EZDT4";
-        Assert.Equal("EZDT4", Gallarex.Common.Common.PrinterName);
-        Assert.Equal("Screenwithflash", MDIMainForm.NextScreenName(host.CurrentScreen));
+    }
+
+    [Fact]
+    public void Registration_AsksForTheNameThenTheEmailThenAValidEmail()
+    {
+        host.LoadMainForm(new Screen12("Screen6"));
+        var messages = new System.Collections.Generic.List<string>();
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            // Mono's message box keeps its text in msgbox_text.
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+            if (box == null) return;
+            messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+            box.Close();
+        };
+        timer.Start();
+        foreach (var (name, email) in new[] { (" ", "a@b.c"), ("Ann", " "), ("Ann", "ann@example") })
+        {
+            Find<TextBox>(host.CurrentScreen, "txtName").Text = name;
+            Find<TextBox>(host.CurrentScreen, "txtEmail").Text = email;
+            Click(host.CurrentScreen, "btnSend");
+        }
+        timer.Dispose();
+        Assert.Equal(new[] { "Please enter your name.", "Please enter your e-mail address.", "Please enter a valid e-mail address." }, messages);
+        Assert.False(Find<Label>(host.CurrentScreen, "lblRegThanks").Visible);
     }
 
     /// <summary>

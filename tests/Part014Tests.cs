@@ -106,59 +106,28 @@ public class Part014Tests
             fillers.Add(filler);
         }
         Thread.Sleep(200);
-        var status = new TcpListener(ip, 4900);
-        status.Start();
-        string asked = null;
-        var statusThread = new Thread(() =>
+        using (new StandInPrinter("--bind", ip.ToString(), "--status-port", "4900", "--state", "00,00000"))
         {
-            using (var client = status.AcceptTcpClient())
-            using (var reader = new StreamReader(client.GetStream()))
-            using (var writer = new StreamWriter(client.GetStream()))
-            {
-                asked = reader.ReadLine();
-                writer.WriteLine("00,00000");
-                writer.Flush();
-            }
-        });
-        statusThread.Start();
-        SocketSDK.SocketSDK.NetworkIP = ip.ToString();
-        SocketSDK.SocketSDK.PortNo = ((IPEndPoint)busy.LocalEndpoint).Port;
-        Assert.False(SocketSDK.SocketSDK.OpenPort());
-        statusThread.Join(5000);
-        Assert.Equal("printer state", asked);
-        Assert.Equal("00,00000", SocketSDK.SocketSDK.printerStateString);
-        status.Stop();
+            SocketSDK.SocketSDK.NetworkIP = ip.ToString();
+            SocketSDK.SocketSDK.PortNo = ((IPEndPoint)busy.LocalEndpoint).Port;
+            Assert.False(SocketSDK.SocketSDK.OpenPort());
+            Assert.Equal("00,00000", SocketSDK.SocketSDK.printerStateString);
+        }
         busy.Stop();
         fillers.ForEach(f => f.Close());
 
         // A printer that answers a query.
-        var printer = new TcpListener(IPAddress.Loopback, 0);
-        printer.Start();
-        string received = null;
-        var printerThread = new Thread(() =>
+        using (var printer = new StandInPrinter())
         {
-            using (var client = printer.AcceptTcpClient())
-            {
-                var stream = client.GetStream();
-                var buffer = new byte[256];
-                int n = stream.Read(buffer, 0, buffer.Length);
-                received = Encoding.ASCII.GetString(buffer, 0, n);
-                byte[] reply = Encoding.ASCII.GetBytes("G500,V1.00\r\n");
-                stream.Write(reply, 0, reply.Length);
-                Thread.Sleep(500);
-            }
-        });
-        printerThread.Start();
-        SocketSDK.SocketSDK.NetworkIP = "127.0.0.1";
-        SocketSDK.SocketSDK.PortNo = ((IPEndPoint)printer.LocalEndpoint).Port;
-        Assert.True(SocketSDK.SocketSDK.OpenPort());
-        Assert.True(SocketSDK.SocketSDK.SendStringToPrinter("~V\r\n"));
-        Assert.True(SocketSDK.SocketSDK.ReadString());
-        Assert.Equal("G500,V1.00\r\n", SocketSDK.SocketSDK.GetReceiveString());
-        SocketSDK.SocketSDK.ClosePort();
-        printerThread.Join(5000);
-        printer.Stop();
-        Assert.Equal("~V\r\n", received);
+            SocketSDK.SocketSDK.NetworkIP = "127.0.0.1";
+            SocketSDK.SocketSDK.PortNo = printer.DataPort;
+            Assert.True(SocketSDK.SocketSDK.OpenPort());
+            Assert.True(SocketSDK.SocketSDK.SendStringToPrinter("~S,CHECK\r\n"));
+            Assert.True(SocketSDK.SocketSDK.ReadString());
+            Assert.Equal("00\r\n", SocketSDK.SocketSDK.GetReceiveString());
+            SocketSDK.SocketSDK.ClosePort();
+            Assert.Equal("~S,CHECK\r\n", Encoding.ASCII.GetString(Assert.Single(printer.Received)));
+        }
         // With the printer gone the connect is refused, and the port does not open.
         Assert.False(SocketSDK.SocketSDK.OpenPort());
     }
@@ -166,21 +135,25 @@ public class Part014Tests
     [Fact]
     public void Encoders_SplitPdf417_DrawPlessey_AndRescaleALabelBetweenResolutions()
     {
-        string data = new string('7', 500) + new string('A', 300);
+        // 10 x 20 codewords less the 8 of error correction level 2 and 5 more: 187 a piece, each
+        // codeword carrying two capital letters.
         int pad = PDF417_FW.GetMaxPadSizeForMacroNormalPDF417_ZPL(2, 10, 20);
-        List<int> pieces = PDF417_FW.MacroPDF417_DivideString_ZPL(pad, data, 2f, 2);
-        Assert.True(pieces.Count > 1);
-        int total = 0;
-        pieces.ForEach(n => total += n);
-        Assert.Equal(data.Length, total);
+        Assert.Equal(187, pad);
+        Assert.Equal(new[] { 374, 374, 52 }, PDF417_FW.MacroPDF417_DivideString_ZPL(pad, new string('A', 800), 2f, 2));
 
+        // Read back from the bars (a wide bar is a 1, four bits lowest first a digit) between the
+        // start code and the centre bar: the data, then the CRC-8 remainder of it (0xC8), inverted.
         var plessey = new PlessyCode { content = "12AB", cNarrow = 2, cWide = 4, barHeight = 40, textAlign = 0 };
         Assert.True(plessey.IsCodeValid());
-        using (Bitmap bars = plessey.encode())
-        {
-            Assert.Equal(40, bars.Height);
-            Assert.True(IsBlack(bars, 0, 10));
-        }
+        var bars = new List<int>();
+        using (Bitmap picture = plessey.encode())
+            for (int x = 0, run = 0; x <= picture.Width; x++)
+                if (x < picture.Width && IsBlack(picture, x, 10)) run++;
+                else if (run > 0) { bars.Add(run); run = 0; }
+        string digits = "";
+        for (int i = 4; bars[i] != 6; i += 4)
+            digits += "0123456789ABCDEF"[(bars[i] / 4) + (bars[i + 1] / 4) * 2 + (bars[i + 2] / 4) * 4 + (bars[i + 3] / 4) * 8];
+        Assert.Equal("12AB73", digits);
         Assert.False(new PlessyCode { content = "12XY" }.IsCodeValid());
 
         var job = new PrintJob();

@@ -24,10 +24,10 @@ namespace LibFunc
             tt1.TableName = "Tbl_JobList";
             tt1.ColList = new List<string>();
             tt1.ColList.Add("JobName");
-            // JobDate depends on JobType: blank for Once, 0-6 for Weekly (Sunday = 0), and 1-31 or
+            // JobDate depends on JobType: yyyy/MM/dd for Once, 0-6 for Weekly (Sunday = 0), and 1-31 or
             // "The Last Day" for Monthly.
             tt1.ColList.Add("JobType");                 //="" || Once || Weekly || Monthly
-            tt1.ColList.Add("JobDate");                 //Blank / 0~6 / 1~31
+            tt1.ColList.Add("JobDate");                 //yyyy/MM/dd / 0~6 / 1~31
             tt1.ColList.Add("JobTime");                 //Time List ( jobtime ; jobtime; jobtime )
             tt1.ColList.Add("LastRunTime");
             tt1.ColList.Add("NextRunTime");

@@ -65,9 +65,9 @@ namespace LibFunc
             //Once
             if (JobInfo.JobType == "Once")
             {
-                // A Once job has no date check: until it is marked done, it follows only its times
-                // of day.
+                // A Once job runs on its date only (saved as yyyy/MM/dd), until it is marked done.
                 if (JobInfo.Done == "Y") { return false; }
+                if (JobInfo.JobDate != DateTime.Now.ToString("yyyy/MM/dd")) { return false; }
             }
 
             //Weekly

@@ -268,7 +268,7 @@ namespace BriveNor
         /// <summary>
         /// A printer's answer to the search: a first line starting with "P", the model, one more
         /// line, the six MAC bytes, the four IP bytes, then text lines with the port first and a
-        /// "F/W:" line. Lines end with CRLF.
+        /// line holding "F/W:" and the firmware version after it. Lines end with CRLF.
         /// </summary>
         private static UDP_Info_GallaRex ParseSearchReply(byte[] Data)
         {
@@ -292,7 +292,7 @@ namespace BriveNor
             foreach (string sLine in Lines)
             {
                 if (sLine.Contains("F/W:"))
-                    Info.FwVersion = sLine.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0];
+                    Info.FwVersion = sLine.Substring(sLine.IndexOf("F/W:") + 4).Trim();
             }
             return Info;
         }
