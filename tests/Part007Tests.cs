@@ -78,7 +78,7 @@ public class Part007Tests
         timer.Tick += (s, e) =>
         {
             FrmMain frm = Application.OpenForms.OfType<FrmMain>().FirstOrDefault();
-            if (frm == null || !frm.Visible) { if (++ticks > 300) timer.Dispose(); return; }
+            if (frm == null || !frm.Visible) { if (++ticks > 300) { timer.Dispose(); Application.ExitThread(); } return; }
             timer.Dispose();
             try { look(frm); }
             finally { frm.Close(); }
