@@ -36,6 +36,7 @@ sealed class StandInPrinter : IDisposable
         Process.BeginOutputReadLine();
         if (ready.WaitOne(20000)) return;
         if (!Process.HasExited) Process.Kill();
+        if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
         throw new TimeoutException("The printer stand-in did not start (a port in use?).");
     }
 

@@ -94,8 +94,10 @@ public class Part014Tests
     public void SocketSDK_SendsACommandAndReadsTheReply_AndAsksPort4900AfterAConnectTimeout()
     {
         // A printer whose data port accepts nothing more (its backlog is full) lets the connect
-        // time out; the SDK then asks the status port 4900 of the same address.
-        IPAddress ip = IPAddress.Parse("127.0.0.2");
+        // time out; the SDK then asks the status port 4900 of the same address (a loopback address
+        // of its own, so that no other run holds that port).
+        var random = new Random();
+        IPAddress ip = new IPAddress(new byte[] { 127, 0, (byte)random.Next(1, 255), (byte)random.Next(2, 255) });
         var busy = new TcpListener(ip, 0);
         busy.Start(1);
         var fillers = new List<TcpClient>();
