@@ -671,31 +671,15 @@ public class Part014PrintJobTests
         return job;
     }
 
-    static int FreePort()
-    {
-        var l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        return port;
-    }
-
     [Fact]
     public void Print_SendsTheLabelToTheNetworkPrinter_PicturesByteForByte_AndReadsItsReply()
     {
-        string dir = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
-        int port = FreePort();
-        var printer = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
-            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterStandIn.exe") + " --bind 127.0.0.1 --data-port " + port +
-            " --status-port " + FreePort() + " --udp-port " + FreePort() + " --dir " + dir)
-        { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
-        try
+        using (var printer = new StandInPrinter())
         {
-            Assert.StartsWith("[printer]", printer.StandardOutput.ReadLine());
             PrintJob job = TwoObjectLabel();
             job.CommunicationType = CommunicationType.Network;
             job.NetworkIPAddress = IPAddress.Loopback.Address;
-            job.NetworkPort = port;
+            job.NetworkPort = printer.DataPort;
 
             Assert.True(job.Print());
             byte[] sent = PrintJob.TempPrintBuf;
@@ -706,9 +690,8 @@ public class Part014PrintJobTests
             Assert.EndsWith("\r\nE\r\n", text);
             Assert.Contains(sent, b => b >= 0x80);    // the barcode's rows of dots
 
-            string file = Directory.GetFiles(dir, "*_tcp" + port + "_*").Single();
-            for (int i = 0; i < 100 && new FileInfo(file).Length < sent.Length; i++) Thread.Sleep(50);
-            Assert.Equal(sent, File.ReadAllBytes(file));
+            for (int i = 0; i < 100 && printer.Received.Single().Length < sent.Length; i++) Thread.Sleep(50);
+            Assert.Equal(sent, printer.Received.Single());
 
             Assert.True(job.openport());
             Assert.True(PrintJob.SendStringToPrinter("~S,CHECK\r\n"));
@@ -719,10 +702,6 @@ public class Part014PrintJobTests
 
             job.CommunicationType = CommunicationType.USB;    // a device this machine has not
             Assert.False(job.Print());
-        }
-        finally
-        {
-            printer.Kill();
         }
     }
 
