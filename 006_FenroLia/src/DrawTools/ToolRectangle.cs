@@ -1,0 +1,41 @@
+using System.Drawing;
+using System.Windows.Forms;
+using QLabelSDK;
+using TelleRo;
+
+namespace DrawTools
+{
+    /// <summary>
+    /// Drag-out tool for an unfilled rectangle with strokes of 4; the base of the square 2D barcode tools.
+    /// </summary>
+    public class ToolRectangle : ToolObject
+    {
+        public ToolRectangle()
+        {
+            MinSize = new Size(20, 20);
+        }
+
+        public override void OnMouseDown(DrawArea drawArea, MouseEventArgs e)
+        {
+            QRectangle mObject = new QRectangle(e.X / drawArea.ScaleDraw.Width, e.Y / drawArea.ScaleDraw.Height);
+            mObject.HStroke = 4f;
+            mObject.VStroke = 4f;
+            mObject.ItemLabel = Func.GetType(mObject.GetType().ToString(), mObject.Id.ToString());
+            AddNewObject(drawArea, mObject);
+            drawArea.DisableResetTextRibbonSetting();
+        }
+
+        public override void OnMouseMove(DrawArea drawArea, MouseEventArgs e)
+        {
+            drawArea.Cursor = drawArea._cursors[(int)DrawArea.DrawToolType.Rectangle];
+            if (e.Button == MouseButtons.Left && drawArea.GraphicsList.Count > 0)
+            {
+                PointF mPoint = new PointF(e.X / drawArea.ScaleDraw.Width, e.Y / drawArea.ScaleDraw.Height);
+                if (e.X < 0 || e.Y < Func.MarginOffset_Top * Func.GetDpiZoom(PrintJob.Dpi))
+                    return;
+                drawArea.GraphicsList[0].MoveHandleTo(mPoint, 5);
+                drawArea.Refresh();
+            }
+        }
+    }
+}
