@@ -82,6 +82,13 @@ namespace DrawTools
         public event OnLockandUnLockButton LockandUnLockButton;
         public event OnSetupPage SetupPage;
         public event OnSetupPrinter SetupPrinter;
+        public event OnSerialSetup SerialSetup;
+        public event OnVariableSetup VariableSetup;
+        public event OnVariableCalSetup VariableCalSetup;
+        public event OnPriceSetup PriceSetup;
+        public event OnTaraSetup TaraSetup;
+        public event OnUsbSetup UsbSetup;
+        public event OnComponentSetup ComponentSetup;
 
         public DrawArea() : this(new PrintJob())
         {
@@ -591,13 +598,13 @@ namespace DrawTools
         private void CutToolStripMenuItemClick(object sender, EventArgs e) { CutSelection(); }
         private void CopyToolStripMenuItemClick(object sender, EventArgs e) { CopySelection(); }
         private void PasteToolStripMenuItemClick(object sender, EventArgs e) { Paste(); }
-        private void mi_SerialSetup_Click(object sender, EventArgs e) { }
-        private void mi_VariableSetup_Click(object sender, EventArgs e) { }
-        private void mi_VariableCalSetup_Click(object sender, EventArgs e) { }
-        private void mi_Price_Click(object sender, EventArgs e) { }
-        private void mi_Tara_Click(object sender, EventArgs e) { }
-        private void mi_UsbSetup_Click(object sender, EventArgs e) { }
-        private void mi_ComponentSetup_Click(object sender, EventArgs e) { }
+        private void mi_SerialSetup_Click(object sender, EventArgs e) { if (SerialSetup != null) SerialSetup(this, e); }
+        private void mi_VariableSetup_Click(object sender, EventArgs e) { if (VariableSetup != null) VariableSetup(this, e); }
+        private void mi_VariableCalSetup_Click(object sender, EventArgs e) { if (VariableCalSetup != null) VariableCalSetup(this, e); }
+        private void mi_Price_Click(object sender, EventArgs e) { if (PriceSetup != null) PriceSetup(this, e); }
+        private void mi_Tara_Click(object sender, EventArgs e) { if (TaraSetup != null) TaraSetup(this, e); }
+        private void mi_UsbSetup_Click(object sender, EventArgs e) { if (UsbSetup != null) UsbSetup(this, e); }
+        private void mi_ComponentSetup_Click(object sender, EventArgs e) { if (ComponentSetup != null) ComponentSetup(this, e); }
         #endregion
 
         #region Object setup
