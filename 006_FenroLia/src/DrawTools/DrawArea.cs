@@ -77,6 +77,8 @@ namespace DrawTools
         /// <summary>True once the label changed since it was opened or saved.</summary>
         public bool Dirty;
         public PointF MousePosition_Label;
+        /// <summary>Set by a tool that placed its object through the object's editor.</summary>
+        internal bool PlacedBySetup;
 
         public event EventHandler LabelChanged;
         public event OnLockandUnLockButton LockandUnLockButton;
@@ -285,8 +287,16 @@ namespace DrawTools
             {
                 Tool tool = tools[(int)activeTool];
                 tool.IsComplete = false;
+                PlacedBySetup = false;
                 tool.OnMouseDown(this, m);
                 tool.OnMouseDown(this, m, ToLabel(m));
+                // An object placed after its editor was shown is done: the button's release may
+                // have gone to the editor, so the pointer comes back here.
+                if (PlacedBySetup && activeTool != DrawToolType.Pointer)
+                {
+                    tool.ToolActionCompleted();
+                    ActiveTool = DrawToolType.Pointer;
+                }
             }
             else if (e.Button == MouseButtons.Right)
             {

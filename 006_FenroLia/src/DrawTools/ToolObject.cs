@@ -25,6 +25,7 @@ namespace DrawTools
             drawArea.AddCommandToHistory(command);
             placed = o;
             drawArea.Capture = !bSetupDone;
+            drawArea.PlacedBySetup = bSetupDone;
             drawArea.Refresh();
         }
 

@@ -51,6 +51,12 @@ namespace FenroLia
             _svgMainFiles = new WorkArea(qTabControl);
             _svgMainFiles.LockandUnLockButton += _svgMainFiles_LockandUnLockButton;
             _svgMainFiles.WorkAreaChanged += (s, e) => UI_Refresh();
+            _svgMainFiles.MousePositionChanged += p =>
+            {
+                float zoom = TelleRo.Func.GetDpiZoom(PrintJob.Dpi);
+                Lbl_Pos_X.Text = (p.X / zoom).ToString("0.0");
+                Lbl_Pos_Y.Text = (p.Y / zoom).ToString("0.0");
+            };
             BindTools();
         }
 

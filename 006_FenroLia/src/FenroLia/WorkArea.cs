@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DrawTools;
@@ -20,6 +21,8 @@ namespace FenroLia
         public event DrawArea.OnLockandUnLockButton LockandUnLockButton;
         /// <summary>Raised when a label changes or another label becomes the current one.</summary>
         public event EventHandler WorkAreaChanged;
+        /// <summary>Raised when the mouse moves over a label, with its point in dots.</summary>
+        public event Action<PointF> MousePositionChanged;
 
         public WorkArea(TabControl tabControl)
         {
@@ -75,6 +78,7 @@ namespace FenroLia
             ws.FileName = fileName;
             ws.drawArea.LockandUnLockButton += (s, e) => { if (LockandUnLockButton != null) LockandUnLockButton(s, e); };
             ws.drawArea.LabelChanged += (s, e) => { RefreshTitle(ws); if (WorkAreaChanged != null) WorkAreaChanged(this, EventArgs.Empty); };
+            ws.drawArea.MouseMove += (s, e) => { if (MousePositionChanged != null) MousePositionChanged(ws.drawArea.MousePosition_Label); };
             TabPage page = new QLabelSDK.Component.TabPagePro();
             page.Text = title;
             page.Controls.Add(new WorkspaceHolder(ws));
