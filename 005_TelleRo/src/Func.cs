@@ -27,13 +27,13 @@ namespace TelleRo
         /// Printer dots per millimetre at a resolution: 203 (or 200) dpi gives 8, 300 gives 12,
         /// 600 gives 24.
         /// </summary>
-        public static int GetDpiZoom(int Dpi)
+        public static int GetDpiZoom(float Dpi)
         {
             return (int)Math.Round(Dpi / 25.4);
         }
 
         /// <summary>Dots at the resolution as millimetres.</summary>
-        public static float DotToMm(int Dpi, float Dot)
+        public static float DotToMm(float Dpi, float Dot)
         {
             return Dot / GetDpiZoom(Dpi);
         }

@@ -233,5 +233,18 @@ namespace TelleRo
             }
             return ObjList == "";
         }
+
+        /// <summary>
+        /// Whether typed data names only variables the user may type: each "^Vnn" of Text must be one
+        /// of the label's ordinary variables, below the linked variables (MaxVariable - LinkedVariable
+        /// up), which only the data source option sets. DispData is the data as shown.
+        /// </summary>
+        public static bool IsVariableRangeValid(string Text, string DispData)
+        {
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(Text ?? "", @"\^V(\d\d)"))
+                if (int.Parse(m.Groups[1].Value) >= QLabel.MaxVariable - QLabel.LinkedVariable)
+                    return false;
+            return true;
+        }
     }
 }

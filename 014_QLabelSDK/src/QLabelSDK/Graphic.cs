@@ -104,7 +104,7 @@ namespace QLabelSDK
             set { SetRectangle(value.X, value.Y, value.Width, value.Height); }
         }
 
-        /// <summary>The object's rectangle in printer dots.</summary>
+        /// <summary>The object's rectangle in printer dots; set, it places and sizes the object.</summary>
         [XmlIgnore]
         public RectangleF BoundRect
         {
@@ -112,6 +112,11 @@ namespace QLabelSDK
             {
                 float f = ConvertFactor(this.UnitType, this.Dpi);
                 return new RectangleF(X * f, Y * f, BoundRectWidth * f, BoundRectHeight * f);
+            }
+            set
+            {
+                float f = ConvertFactor(this.UnitType, this.Dpi);
+                SetRectangle(value.X / f, value.Y / f, value.Width / f, value.Height / f);
             }
         }
 

@@ -367,5 +367,12 @@ namespace QLabelSDK
                 return false;
             return SendStringToPrinter("\r\n");
         }
+
+        /// <summary>The language of the job's printer: the program's printerLanguage.</summary>
+        public PrinterLanguage PrinterLanguage
+        {
+            get { return printerLanguage; }
+            set { printerLanguage = value; }
+        }
     }
 }

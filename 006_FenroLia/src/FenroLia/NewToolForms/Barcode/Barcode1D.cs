@@ -513,6 +513,21 @@ namespace FenroLia.NewToolForms.Barcode
             CheckOnlyBuiltInFont();
         }
 
+        /// <summary>
+        /// Shows on the option panel the one group of settings the symbology has: the Code 128
+        /// character set, the EAN and UPC guard bars, the Interleaved 2 of 5 bearer bars, the check
+        /// digit of Code 39, Codabar and MSI, or the ISBT 128 options.
+        /// </summary>
+        public override void DisplayOhterSettings()
+        {
+            BarCodeType type = _qBarCode.Symbology;
+            GroupCharsSet.Visible = type == BarCodeType.Code128;
+            GroupGuardBar.Visible = type >= BarCodeType.EAN13 && type <= BarCodeType.UPCE;
+            GroupBearerBar.Visible = type == BarCodeType.Interleaved2of5;
+            GroupCheckDigit.Visible = type == BarCodeType.Code39 || type == BarCodeType.Codabar || type == BarCodeType.MSI;
+            Grp_OptionISBT.Visible = type == BarCodeType.ISBT128;
+        }
+
         private bool CheckEnableOffset()
         {
             if (_qBarCode.bBuiltinFont)

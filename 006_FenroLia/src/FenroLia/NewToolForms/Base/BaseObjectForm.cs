@@ -88,9 +88,14 @@ namespace FenroLia.NewToolForms.Base
         /// <summary>Draws the edited object, scaled down to fit, in the middle of the preview.</summary>
         private void BasePreview_Paint(object sender, PaintEventArgs e)
         {
-            if (_Graphic == null)
+            Graphic graphic = _Graphic as Graphic;
+            if (graphic == null)
                 return;
-            RectangleF bounds = _Graphic.BoundRect;
+            // Drawing measures the object, which a new or changed one has not done yet.
+            using (Bitmap probe = new Bitmap(1, 1))
+            using (Graphics pg = Graphics.FromImage(probe))
+                graphic.Draw(pg);
+            RectangleF bounds = graphic.BoundRect;
             if (bounds.Width <= 0 || bounds.Height <= 0)
                 return;
             float scale = Math.Min(1f, Math.Min((BasePreview.Width - 10) / bounds.Width, (BasePreview.Height - 10) / bounds.Height));
@@ -134,8 +139,10 @@ namespace FenroLia.NewToolForms.Base
             InsertText_DataContentChanged(insertText.TxtDataText.Text);
         }
 
-        // The barcode editors call these after a symbology change; the choices they govern
-        // (caption positions, other settings, built-in font only) are made by each editor's own controls.
+        // The barcode editors call these after a symbology change; an editor whose choices
+        // (caption positions, other settings, built-in font only) depend on the symbology overrides
+        // them. Every caption position and font is drawn for every symbology, so by default
+        // nothing changes.
         public virtual void ResetCaptionAlignItems()
         {
         }

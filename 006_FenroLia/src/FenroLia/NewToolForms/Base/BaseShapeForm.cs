@@ -253,10 +253,12 @@ namespace FenroLia.NewToolForms.Base {
         private void SetItems() {
             _Load = true;
 
-            // Names containing "Vertical" are left out of the list, so a Vertical shape set in
-            // BaseInitial matches no item. Display text comes from the form's resources, falling
-            // back to the enum name.
-            var LisAngle = Enum.GetNames(typeof(Orientation)).ToList().Where(x => !x.Contains("Vertical")).
+            // Names containing "Vertical" are left out of the list. Each direction is listed once,
+            // under its first declared name (the other names are spellings of the same value).
+            // Display text comes from the form's resources, falling back to the enum name.
+            var LisAngle = typeof(Orientation).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+                                .Select(f => f.Name).Where(x => !x.Contains("Vertical"))
+                                .GroupBy(x => Enum.Parse(typeof(Orientation), x)).Select(g => g.First()).
                                 Select(y => new {
                                     Name = BaseShapeRM.GetString(y + ".Text") ?? y,
                                     Value = Enum.Parse(typeof(Orientation), y)

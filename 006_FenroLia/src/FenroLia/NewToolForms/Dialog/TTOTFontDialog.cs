@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using QLabelSDK;
-using TelleRo.FontControl;
 using FenroLia.NewToolForms.Base;
 using FenroLia.Properties;
 using System.Globalization;

@@ -194,15 +194,23 @@ namespace FenroLia.Tools.Forms
         }
 
         /// <summary>
-        /// After a text box's direction changed, moves the result so its bounding rectangle keeps the
-        /// top left corner the edited object had.
+        /// After a text box's direction changed from origin, places the result on the label. The SDK
+        /// turns a text about the top left corner of its rectangle, which X and Y hold in every
+        /// direction, so the turned box keeps its place and nothing moves.
         /// </summary>
         public void QLabelModeRotation_WinTextBox(GraphicShape edited, GraphicShape result, Orientation origin)
         {
-            RectangleF before = edited.BoundRect;
-            RectangleF after = result.BoundRect;
-            result.X += before.X - after.X;
-            result.Y += before.Y - after.Y;
+        }
+
+        /// <summary>
+        /// Moves an editor's preview copy so that its measured rectangle (bound, in dots) starts
+        /// where the copy was placed, 10 units in from the preview's corner.
+        /// </summary>
+        public void RelocateObject(GraphicShape obj, RectangleF bound)
+        {
+            float f = GraphicShape.ConvertFactor(obj.UnitType, obj.Dpi);
+            obj.X += 10 - bound.X / f;
+            obj.Y += 10 - bound.Y / f;
         }
 
         /// <summary>Draws the object, scaled down to fit, in the middle of a preview of this size.</summary>

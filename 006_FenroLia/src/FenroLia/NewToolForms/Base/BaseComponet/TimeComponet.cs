@@ -1,4 +1,5 @@
 using LibView;
+using QLabelSDK;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
