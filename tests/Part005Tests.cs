@@ -450,6 +450,10 @@ public class Part005Tests
         job.Label.VariableFormat[95] = "10,L:Gone,0,111";
         Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
         Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V05", job));
+
+        // Typed data may name the ordinary variables only; the linked ones come through the data source.
+        Assert.True(TelleRo.TelleRo.IsVariableRangeValid("Lot ^V05", "Lot 12"));
+        Assert.False(TelleRo.TelleRo.IsVariableRangeValid("Lot ^V95", "Lot 111"));
     }
 
     [Fact]
