@@ -102,8 +102,9 @@ namespace QLabelSDK
         [XmlAttribute] public string P4 { get; set; } = "";
         /// <summary>Name of the culture dates and numbers are formatted in, "" for the current one.</summary>
         [XmlAttribute] public string Culture { get; set; } = "";
-        /// <summary>Class name of the System.Globalization calendar of the dates, "" for the culture's.</summary>
-        [XmlAttribute] public string calendar { get; set; } = "";
+        /// <summary>Class name of the System.Globalization calendar of the dates, "" for the culture's; a new
+        /// object has the Gregorian one, as the data format editors start with.</summary>
+        [XmlAttribute] public string calendar { get; set; } = "GregorianCalendar";
         [XmlAttribute] public eCharFilterRule CharFilterRule { get; set; }
         [XmlAttribute] public string CharFilterData { get; set; } = "";
         public clsCharTruncateRule CharTruncateRule { get; set; } = new clsCharTruncateRule();
