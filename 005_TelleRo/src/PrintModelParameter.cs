@@ -40,6 +40,16 @@ namespace TelleRo
             m_Table = ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
         }
 
+        /// <summary>The whole table (loaded from the user's copy on first use), for the dialogs that list the models.</summary>
+        public static DataTable Table
+        {
+            get
+            {
+                if (m_Table == null) Init(TelleRo.AppDataFolder_PrinterModel, false);
+                return m_Table;
+            }
+        }
+
         /// <summary>
         /// The settings of a model (the table is loaded from the user's copy on first use); a
         /// model not in the table gets empty settings.

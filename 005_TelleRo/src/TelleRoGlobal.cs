@@ -233,5 +233,40 @@ namespace TelleRo
             }
             return ObjList == "";
         }
+        /// <summary>
+        /// Turns every object of the job's label clockwise by Degree (a multiple of 90) about the
+        /// label: each object's anchor moves to where the turn takes it and its direction turns
+        /// with it. bSwapLabelSize: the label's width and length change places too (for 90 and 270).
+        /// </summary>
+        public static void RotateAllObject(PrintJob Job, int Degree, bool bSwapLabelSize)
+        {
+            int turns = ((Degree / 90) % 4 + 4) % 4;
+            float w = Job.Setup.LabelWidth * GraphicShape.ConvertFactor(Job.Setup.UnitType, (int)Job.Setup.Dpi);
+            float h = Job.Setup.LabelLength * GraphicShape.ConvertFactor(Job.Setup.UnitType, (int)Job.Setup.Dpi);
+            foreach (GraphicShape shape in Job.Label.qlabel)
+            {
+                float f = GraphicShape.ConvertFactor(shape.UnitType, shape.Dpi);
+                float x = shape.X * f, y = shape.Y * f;
+                for (int i = 0; i < turns; i++)
+                {
+                    float t = x;
+                    x = ((i % 2 == 0) ? h : w) - y;
+                    y = t;
+                }
+                shape.X = x / f;
+                shape.Y = y / f;
+                // Angle0..Angle270 and their _Vertical set each turn a quarter per step; the
+                // counting of directions runs against the clock.
+                int d = (int)shape.Direction;
+                if (d < 8)
+                    shape.Direction = (QLabelSDK.Orientation)(d / 4 * 4 + ((d % 4) - turns + 4) % 4);
+            }
+            if (bSwapLabelSize && turns % 2 == 1)
+            {
+                float t = Job.Setup.LabelWidth;
+                Job.Setup.LabelWidth = Job.Setup.LabelLength;
+                Job.Setup.LabelLength = t;
+            }
+        }
     }
 }

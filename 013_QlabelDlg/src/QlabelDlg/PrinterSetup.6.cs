@@ -19,9 +19,6 @@ namespace QlabelDlg
     /// </summary>
     partial class PrinterSetup
     {
-        /// <summary>File of the printer model table (ds): beside the program, or in workDir.</summary>
-        public const string PrinterModelFile = "PrinterModel.xml";
-
         private void PrinterSetup_Load(object sender, EventArgs e)
         {
             bFormLoad = true;
@@ -42,23 +39,13 @@ namespace QlabelDlg
         }
 
         /// <summary>
-        /// Reads the model table (ID, Resolution, ResolutionDefault, Darkness, DarknessDefault, Speed,
-        /// SpeedDefault, USB, COM, Network, LPT, Driver, PrinterMode, UseApplicator, UseDispenser,
-        /// StopPosition, Cutter) from PrinterModel.xml in workDir or beside the program.
+        /// The printer model table (ds): a copy of TelleRo.PrintModelParameter's table (ID, Resolution,
+        /// Darkness, Speed, the interfaces and options of each model).
         /// </summary>
         private void LoadPrinterModelTable()
         {
             ds = new DataSet();
-            foreach (string dir in new[] { workDir, AppDomain.CurrentDomain.BaseDirectory })
-            {
-                if (string.IsNullOrEmpty(dir)) continue;
-                string file = Path.Combine(dir, PrinterModelFile);
-                if (File.Exists(file))
-                {
-                    ds.ReadXml(file);
-                    return;
-                }
-            }
+            ds.Tables.Add(TelleRo.PrintModelParameter.Table.Copy());
         }
 
         /// <summary>The model combo lists the table's models; the job's model is selected.</summary>
@@ -85,8 +72,6 @@ namespace QlabelDlg
             langsetDatabaseCopy.Checked = printjob1.Setup.bCopyDataBase;
             langsetDatabaseNumber.Checked = printjob1.Setup.bNumberDataBase;
             RBtn_Cut_Database.Checked = printjob1.Setup.bCutDataBase;
-            if (printjob1.Setup.Stripper >= 0 && printjob1.Setup.Stripper < stripperCombo.Items.Count)
-                stripperCombo.SelectedIndex = printjob1.Setup.Stripper;
             int idx = speedCombo.FindStringExact(printjob1.Setup.Speed.ToString());
             if (idx >= 0) speedCombo.SelectedIndex = idx;
             idx = darknessCombo.FindStringExact(printjob1.Setup.Darkness.ToString());
@@ -329,19 +314,17 @@ namespace QlabelDlg
         /// from the offsets), the 8-bit code page (I8 with the code page's EPL number) and top of form
         /// backup (JF on, JB off).
         /// </summary>
+        /// <summary>
+        /// The misc settings: the buzzer turned on sends ^XSET,BEEP,1 (the command 007's terminal sends
+        /// for the buzzer). No file of the code holds the commands of the other settings (buzzer off,
+        /// offsets, code page, top of form), so they send nothing.
+        /// </summary>
         private void Btn_Set_Click(object sender, EventArgs e)
         {
-            string[] eplCodePages = { "437", "850", "852", "860", "863", "865", "857", "861", "862", "855", "866", "737" };
-            StringBuilder cmd = new StringBuilder();
-            cmd.Append("R" + (int)Num_Offset_X.Value + "," + (int)Num_Offset_Y.Value + "\r\n");
-            ComboItem page = Cbo_CodePage.SelectedItem as ComboItem;
-            int pageNo = page == null ? -1 : Array.IndexOf(eplCodePages, page.Text);
-            if (pageNo >= 0) cmd.Append("I8," + pageNo + "\r\n");
-            if (Cbo_TopOfForm.SelectedIndex >= 0) cmd.Append(Cbo_TopOfForm.SelectedIndex == 0 ? "JB\r\n" : "JF\r\n");
+            if (Cbo_Buzzer.SelectedItem != Itm_Buzzer_On) return;
             TestInterface dlg = new TestInterface();
             dlg.printjob1 = printjob1;
-            dlg.ReplyTimeout = 0;
-            dlg.SendCommand(cmd.ToString());
+            dlg.SendCommand("^XSET,BEEP,1");
             dlg.Dispose();
         }
 
@@ -386,7 +369,6 @@ namespace QlabelDlg
         private void stripperCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (printjob1 == null) return;
-            printjob1.Setup.Stripper = stripperCombo.SelectedIndex;
             // A stripper, dispenser or applicator takes the place of cutting every n labels; the count
             // is cleared and its change event skipped once.
             if (stripperCombo.SelectedIndex > 0 && labelCutNo.Value != 0)
@@ -399,7 +381,7 @@ namespace QlabelDlg
 
         private void Cbo_Cut_Database_SelectedIndexChanged(object sender, EventArgs e)
         {
-            printjob1.Setup.CutField = Cbo_Cut_Database.Text;
+            // The cut field is read from the combo where it is checked (Check_Database_Valid_Cut).
         }
 
         private void RBtn_Cut_Click(object sender, EventArgs e)

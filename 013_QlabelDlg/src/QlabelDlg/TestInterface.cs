@@ -13,7 +13,7 @@ namespace QlabelDlg
     {
         public PrintJob printjob1;
         /// <summary>How long the reply may stay quiet before it counts as complete, in ms.</summary>
-        public int ReplyTimeout = 2000;
+        private const int ReplyTimeout = 2000;
         private string m_Reply = "";
 
         public void SendCommand(string command)
@@ -25,7 +25,7 @@ namespace QlabelDlg
                 SocketSDK.SocketSDK.NetworkIP = new SocketBasicForm().LongToIP(printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = printjob1.NetworkPort;
                 if (!SocketSDK.SocketSDK.OpenPort()) return;
-                if (SocketSDK.SocketSDK.SendStringToPrinter(text) && ReplyTimeout > 0 && SocketSDK.SocketSDK.ReadString())
+                if (SocketSDK.SocketSDK.SendStringToPrinter(text) && SocketSDK.SocketSDK.ReadString())
                     m_Reply = SocketSDK.SocketSDK.GetReceiveString();
                 SocketSDK.SocketSDK.ClosePort();
                 return;

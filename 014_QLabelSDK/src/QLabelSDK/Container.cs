@@ -205,7 +205,8 @@ namespace QLabelSDK
         Epl = EPL,
         PL_EPL = EPL,
         TSPL = Tsc,
-        CPCL = 3,
+        /// <summary>013's print setup names the language that is not EPL (the job PrintJob prints) so.</summary>
+        CPCL = EZPL,
         DPL = 4,
         UseDPL = DPL,
         ESCP = 5,

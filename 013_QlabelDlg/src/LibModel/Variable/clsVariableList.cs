@@ -342,9 +342,7 @@ namespace LibModel.Variable {
                 // None and Once write only three fields, with no initial value or prompt mode.
                 // Their mode goes out as an op format instead.
                 if (VariableList[i].PromptMode == eVariablePromptMode.None || VariableList[i].PromptMode == eVariablePromptMode.Once) {
-                    // The slot is list position i, not VarID. After gaps, a variable can be
-                    // written to a different slot than the one it was read from.
-                    PrintJob.gQLabel.VariableFormat[i] = VariableList[i].MaxChar
+                    PrintJob.gQLabel.VariableFormat[VariableList[i].VarID] = VariableList[i].MaxChar
                         + "," + VariableList[i].PromptData
                         + "," + FormatAlign + VariableList[i].AlignWidth;
                 }
@@ -354,7 +352,7 @@ namespace LibModel.Variable {
                     if (TelleRo.Func.IsGoLabelRFIDEnable() && VariableList[i].PromptMode == eVariablePromptMode.RFID_UHF) {
                         PromptMode = "2";
                     }
-                    PrintJob.gQLabel.VariableFormat[i] = VariableList[i].MaxChar
+                    PrintJob.gQLabel.VariableFormat[VariableList[i].VarID] = VariableList[i].MaxChar
                         + "," + VariableList[i].PromptData
                         + "," + FormatAlign + VariableList[i].AlignWidth
                         + "," + VariableList[i].InitValue

@@ -1,0 +1,185 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using LibModel.Variable;
+using QLabelSDK;
+using QLabelSDK.Variable;
+using QlabelDlg;
+using Xunit;
+
+// The dialogs share PrintJob's statics (gQLabel, TempPrintBuf, Dpi) with the 014 tests.
+[Collection("QLabelSDK statics")]
+public class Part013Tests
+{
+    static object Field(object o, string name) =>
+        o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+    static object Call(object o, string name, params object[] args) =>
+        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+
+    static int FreePort()
+    {
+        var l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        return port;
+    }
+
+    /// <summary>The printer stand-in on free ports; its received bytes go to dir.</summary>
+    static Process StartPrinter(int port, string dir)
+    {
+        var printer = Process.Start(new ProcessStartInfo("mono",
+            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterStandIn.exe") + " --bind 127.0.0.1 --data-port " + port +
+            " --status-port " + FreePort() + " --udp-port " + FreePort() + " --dir " + dir)
+        { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+        Assert.StartsWith("[printer]", printer.StandardOutput.ReadLine());
+        return printer;
+    }
+
+    static PrintJob NetworkJob(int port)
+    {
+        PrintJob.printerLanguage = PrinterLanguage.EZPL;
+        PrintJob.Dpi = 203;
+        var job = new PrintJob();
+        job.Setup.LabelWidth = 60;
+        job.Setup.LabelLength = 30;
+        job.Label.qlabel.Add(new Line(16, 8, 200, 3));
+        job.CommunicationType = CommunicationType.Network;
+        job.NetworkIPAddress = IPAddress.Loopback.Address;
+        job.NetworkPort = port;
+        return job;
+    }
+
+    static void WaitFor(Func<bool> done)
+    {
+        for (int i = 0; i < 200 && !done(); i++)
+        {
+            Application.DoEvents();
+            Thread.Sleep(50);
+        }
+    }
+
+    [Fact]
+    public void PrinterSetup_PrintsTheLabelToTheNetworkPrinter()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
+        int port = FreePort();
+        Process printer = StartPrinter(port, dir);
+        try
+        {
+            var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = NetworkJob(port), workDir = dir, m_strPrintString = "" };
+            dlg.Show();
+            Application.DoEvents();
+            Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
+            dlg.Close();
+
+            // The job goes on its own connection, between the UTF-8 switch commands of older firmware.
+            Func<string[]> files = () => Directory.Exists(dir) ? Directory.GetFiles(dir, "*_tcp" + port + "_*").OrderBy(f => f).ToArray() : new string[0];
+            WaitFor(() => files().Length == 3 && File.ReadAllText(files()[2]).Length > 0);
+            string[] received = files();
+            Assert.Equal(3, received.Length);
+            Assert.Equal("^XSET,UTF8,1\r\n", File.ReadAllText(received[0]));
+            Assert.Equal("^XSET,UTF8,0\r\n", File.ReadAllText(received[2]));
+            string sent = File.ReadAllText(received[1], Encoding.GetEncoding(28591));
+            Assert.StartsWith("^Q30,3\r\n^W60\r\n", sent);
+            Assert.Contains("\r\n^L\r\nLO16,8,200,3\r\n", sent);
+        }
+        finally
+        {
+            printer.Kill();
+        }
+    }
+
+    [Fact]
+    public void ObjectMaintain_ListsThePrintersMemory()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
+        int port = FreePort();
+        Process printer = StartPrinter(port, dir);
+        try
+        {
+            var dlg = new ObjectMaintain { printjob1 = NetworkJob(port), bVisible = false };
+            dlg.Show();
+            WaitFor(() => dlg.bClose);
+            Assert.True(dlg.bClose);
+            Assert.Equal(1024, dlg.nFreeMemory);       // the "1024 KB free" line of its ~MDIR reply
+            dlg.Close();
+        }
+        finally
+        {
+            printer.Kill();
+        }
+    }
+
+    [Fact]
+    public void OpenLabelFileDialog_PreviewsASavedLabel()
+    {
+        PrintJob job = NetworkJob(9100);
+        job.Setup.Description = "Crate\r\nline 2";
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + TelleRo.TelleRo.ProgramExt);
+        QLabelTools.XMLSave(job, file);
+
+        var dlg = new OpenLabelFileDialog();
+        dlg.OnFileNameChanged(file);
+        Call(dlg, "OpenFileTimer_Tick", dlg, EventArgs.Empty);
+
+        var preview = (Bitmap)((PictureBox)Field(dlg, "pbxPreview")).Image;
+        Assert.NotNull(preview);
+        Assert.True(preview.GetPixel(30, 9).GetBrightness() < 0.5f);      // the line
+        Assert.Equal("60 mm x30 mm", ((Label)Field(dlg, "lblSizeValue")).Text);
+        Assert.Equal("Crate", ((Label)Field(dlg, "lblDescriptionValue")).Text);
+        dlg.Dispose();
+    }
+
+    [Fact]
+    public void VariableList_ParsedFromTheLabelAndWrittenBack()
+    {
+        string[] formats = PrintJob.gQLabel.VariableFormat;
+        var options = PrintJob.gQLabel.VariableOption.ToList();
+        try
+        {
+            for (int i = 0; i < formats.Length; i++) PrintJob.gQLabel.VariableFormat[i] = "";
+            PrintJob.gQLabel.VariableFormat[3] = "5,LotNo,jl5,A12,0";
+            PrintJob.gQLabel.VariableFormat[4] = "8,Amount,jr-8";
+            PrintJob.gQLabel.VariableOption.Clear();
+            PrintJob.gQLabel.VariableOption.Add("V03,n3");
+
+            var list = new clsVariableList(true);
+            Assert.Equal(new[] { 3, 4 }, list.VariableList.Select(v => v.VarID));
+            clsVariable lot = list.VariableList[0];
+            Assert.Equal(new object[] { 5, "LotNo", eVariableAlignment.Left, 5, "A12" },
+                new object[] { lot.MaxChar, lot.PromptData, lot.Alignment, lot.AlignWidth, lot.InitValue });
+            Assert.Equal(eVariableIntercept.ByLen, lot.Intercept.Mode);
+            Assert.Equal(3, lot.Intercept.Len);
+            Assert.Equal(eVariableAlignment.Right, list.VariableList[1].Alignment);
+
+            list.List_To_SDK();
+            var again = new clsVariableList(true);
+            Assert.Equal(list.VariableList.Select(v => v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode),
+                again.VariableList.Select(v => v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode));
+        }
+        finally
+        {
+            PrintJob.gQLabel.VariableOption.Clear();
+            PrintJob.gQLabel.VariableOption.AddRange(options);
+        }
+    }
+
+    [Fact]
+    public void PrinterSetup_RecordStrings_CountFromOneForTheUserAndFromZeroForTheJob()
+    {
+        var dlg = new PrinterSetup();
+        Assert.Equal("0-2,4", Call(dlg, "Base_1To0_DbString", "1-3,5"));
+        Assert.Equal("1-3,5", Call(dlg, "Base_0To1_DbString", "0-2,4"));
+        dlg.Dispose();
+    }
+}
