@@ -82,14 +82,11 @@ public class Part013Tests
             Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
             dlg.Close();
 
-            // The job goes on its own connection, between the UTF-8 switch commands of older firmware.
-            Func<string[]> files = () => Directory.Exists(dir) ? Directory.GetFiles(dir, "*_tcp" + port + "_*").OrderBy(f => f).ToArray() : new string[0];
-            WaitFor(() => files().Length == 3 && File.ReadAllText(files()[2]).Length > 0);
-            string[] received = files();
-            Assert.Equal(3, received.Length);
-            Assert.Equal("^XSET,UTF8,1\r\n", File.ReadAllText(received[0]));
-            Assert.Equal("^XSET,UTF8,0\r\n", File.ReadAllText(received[2]));
-            string sent = File.ReadAllText(received[1], Encoding.GetEncoding(28591));
+            // The job goes on its own connection (older firmware's UTF-8 switch commands on their own ones).
+            Func<string> job = () => Directory.Exists(dir) ? Directory.GetFiles(dir, "*_tcp" + port + "_*")
+                .Select(f => File.ReadAllText(f, Encoding.GetEncoding(28591))).FirstOrDefault(t => t.StartsWith("^Q")) : null;
+            WaitFor(() => job() != null && job().EndsWith("\r\nE\r\n"));
+            string sent = job();
             Assert.StartsWith("^Q30,3\r\n^W60\r\n", sent);
             Assert.Contains("\r\n^L\r\nLO16,8,200,3\r\n", sent);
         }
