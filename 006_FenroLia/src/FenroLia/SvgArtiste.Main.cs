@@ -58,6 +58,7 @@ namespace FenroLia
                 Lbl_Pos_Y.Text = (p.Y / zoom).ToString("0.0");
             };
             BindTools();
+            JoinMenuJobs();
         }
 
         /// <summary>The work area of the open labels (the tests and the start reach it here).</summary>

@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using FenroLia;
+using QLabelSDK;
+using Xunit;
+
+/// <summary>
+/// The designer's printer jobs through its own menu items, the dialog each opens answered the
+/// way a user would.
+/// </summary>
+public class Part006MenuTests
+{
+    static T Field<T>(object owner, string name) where T : class
+    {
+        return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner) as T;
+    }
+
+    /// <summary>Answers the first dialog of type T that opens (a modal loop runs the timer).</summary>
+    static void WhenShown<T>(Action<T> answer) where T : Form
+    {
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            if (dlg == null) return;
+            timer.Stop();
+            timer.Dispose();
+            answer(dlg);
+        };
+        timer.Start();
+    }
+
+    [Fact]
+    public void PrintItem_OpensThePrintDialog_WhosePrintButtonSendsTheLabelToThePrinter()
+    {
+        using (var printer = new StandInPrinter())
+        using (var designer = new SvgArtiste())
+        {
+            designer.Show();
+            Application.DoEvents();
+            PrintJob job = designer.Labels.GetCurrentForm().printjob;
+            job.Label.qlabel.Add(new Line(16, 8, 200, 3));
+            job.CommunicationType = CommunicationType.Network;
+            job.NetworkIPAddress = IPAddress.Loopback.Address;
+            job.NetworkPort = printer.DataPort;
+
+            WhenShown<QlabelDlg.PrinterSetup>(dlg =>
+            {
+                Field<Button>(dlg, "langPrint").PerformClick();
+                DateTime end = DateTime.Now.AddSeconds(15);
+                while (printer.Received.Count == 0 && DateTime.Now < end) Application.DoEvents();
+                dlg.DialogResult = DialogResult.Cancel;
+            });
+            Field<ToolStripMenuItem>(designer, "mi_Print").PerformClick();
+
+            string sent = Encoding.GetEncoding(28591).GetString(printer.Received.SelectMany(b => b).ToArray());
+            Assert.Contains("LO16,8,200,3", sent);
+        }
+    }
+}
