@@ -19,13 +19,13 @@ public class Part006MenuTests
         return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner) as T;
     }
 
-    /// <summary>Answers the first dialog of type T that opens (a modal loop runs the timer).</summary>
-    static void WhenShown<T>(Action<T> answer) where T : Form
+    /// <summary>Answers the first dialog of type T (and, given a caption, with that caption) that opens; a modal loop runs the timer.</summary>
+    static void WhenShown<T>(Action<T> answer, string caption = null) where T : Form
     {
         var timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
-            T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (caption == null || f.Text == caption));
             if (dlg == null) return;
             timer.Stop();
             timer.Dispose();
@@ -34,19 +34,25 @@ public class Part006MenuTests
         timer.Start();
     }
 
+    static SvgArtiste DesignerOn(StandInPrinter printer)
+    {
+        var designer = new SvgArtiste();
+        designer.Show();
+        Application.DoEvents();
+        PrintJob job = designer.Labels.GetCurrentForm().printjob;
+        job.CommunicationType = CommunicationType.Network;
+        job.NetworkIPAddress = IPAddress.Loopback.Address;
+        job.NetworkPort = printer.DataPort;
+        return designer;
+    }
+
     [Fact]
     public void PrintItem_OpensThePrintDialog_WhosePrintButtonSendsTheLabelToThePrinter()
     {
         using (var printer = new StandInPrinter())
-        using (var designer = new SvgArtiste())
+        using (var designer = DesignerOn(printer))
         {
-            designer.Show();
-            Application.DoEvents();
-            PrintJob job = designer.Labels.GetCurrentForm().printjob;
-            job.Label.qlabel.Add(new Line(16, 8, 200, 3));
-            job.CommunicationType = CommunicationType.Network;
-            job.NetworkIPAddress = IPAddress.Loopback.Address;
-            job.NetworkPort = printer.DataPort;
+            designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
 
             WhenShown<QlabelDlg.PrinterSetup>(dlg =>
             {
@@ -59,6 +65,26 @@ public class Part006MenuTests
 
             string sent = Encoding.GetEncoding(28591).GetString(printer.Received.SelectMany(b => b).ToArray());
             Assert.Contains("LO16,8,200,3", sent);
+        }
+    }
+
+    [Fact]
+    public void TerminalItem_SendsTheTypedCommand_AndShowsThePrintersReply()
+    {
+        using (var printer = new StandInPrinter())
+        using (var designer = DesignerOn(printer))
+        {
+            bool replyShown = false;
+            WhenShown<GlobalForm.FrmSimplePrompt>(prompt =>
+            {
+                prompt.Txt_Prompt.Text = "~S,CHECK";
+                prompt.DialogResult = DialogResult.OK;
+                WhenShown<Form>(reply => { replyShown = true; reply.Close(); }, "~S,CHECK");
+            });
+            Field<ToolStripMenuItem>(designer, "mi_Terminal").PerformClick();
+
+            Assert.Equal("~S,CHECK\r\n", Encoding.ASCII.GetString(Assert.Single(printer.Received)));
+            Assert.True(replyShown);
         }
     }
 }

@@ -37,8 +37,8 @@ namespace FenroLia
             Join(LoadDataSource, mi_Database, MenuItm_Database);
             Join(GotoRecord, mi_GotoRecord, MenuItm_DB_GoN);
             Join(() => ShowRecord(0), mi_GotoFirstRecord, MenuItm_DB_ToFirst);
-            Join(() => ShowRecord(GetPrintJob().Label.RowIndex - 1), mi_GotoPreviousRecord, MenuItm_DB_Backward);
-            Join(() => ShowRecord(GetPrintJob().Label.RowIndex + 1), mi_GotoNextRecord, MenuItm_DB_Forward);
+            Join(() => ShowRecord(0, -1), mi_GotoPreviousRecord, MenuItm_DB_Backward);
+            Join(() => ShowRecord(0, 1), mi_GotoNextRecord, MenuItm_DB_Forward);
             Join(() => ShowRecord(int.MaxValue), mi_GotoLastRecord, MenuItm_DB_ToFinal);
 
             Join(() => OnDialog(new ScanConnectedPrinter()), mi_Net_FindPrinter, MenuItm_Net_FindPrinter);
@@ -161,6 +161,8 @@ namespace FenroLia
             dlg.bAutoDetectPrinter = bAutoDetectPrinter;
             dlg.bShowOutRangeAlertMsg = bShowOutRangeAlertMsg;
             dlg.bEnableNetWork = !TelleRo.TelleRo.bPrintPDF;
+            dlg.m_strPrintString = job.Label.DataSource == null ? "" : "ALL";
+            dlg.m_bUseDatabase = job.Label.DataSource != null;
             dlg.SetActiveTab(tab);
             OnDialog(dlg);
             bShowOutRangeAlertMsg = dlg.bShowOutRangeAlertMsg;
@@ -204,12 +206,13 @@ namespace FenroLia
             ShowRecord(0);
         }
 
-        /// <summary>Makes a record the one the label shows, within the records there are.</summary>
-        private void ShowRecord(int index)
+        /// <summary>Makes a record (or, with a step, the one that many from the current) the one the label shows, within the records there are.</summary>
+        private void ShowRecord(int index, int step = 0)
         {
             PrintJob job = GetPrintJob();
             DataTable table = job == null ? null : job.Label.DataSource;
             if (table == null || table.Rows.Count == 0) return;
+            if (step != 0) index = job.Label.RowIndex + step;
             index = Math.Max(0, Math.Min(table.Rows.Count - 1, index));
             job.Label.RowIndex = QLabel.sRowIndex = index;
             QLabel.DataRow = table.Rows[index];
