@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DrawTools;
 using FenroLia.NewToolForms.Tools;
+using FenroLia.Tools;
 using GlobalForm;
 using LibModel.Variable;
 using QLabelSDK;
