@@ -58,7 +58,12 @@ namespace LibView{
             CT,
             CN,
             JP,
-            KO
+            KO,
+            // The names 006's Asian font dialog uses.
+            ChineseCT = CT,
+            ChineseCN = CN,
+            Japan = JP,
+            Korean = KO
         };
 
         private static string[] fontName = { "細明體", "NSimSun", "MS Mincho", "GulimChe" };

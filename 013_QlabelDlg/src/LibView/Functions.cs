@@ -21,7 +21,14 @@ namespace LibView
         DataBaseField = 5,
         Date = 6,
         Time = 7,
-        DownloadImage = 8
+        DownloadImage = 8,
+        // The spellings 006's dialogs use.
+        SERIAL = Serial,
+        VARIABLE = Variable,
+        DATAFIELD = DataBaseField,
+        DatabaseField = DataBaseField,
+        ObjectLibForLink = ObjectValue,
+        SvgImageLib = DownloadImage
     }
 
     /// <summary>
@@ -48,7 +55,11 @@ namespace LibView
     {
         ReplaceAll,
         Insert,
-        Append
+        Append,
+        // The AI wizard's insert positions (006): at the start of the data, at the last cursor, at its end.
+        AddAtStart,
+        AddAtLastCursor = Insert,
+        AddAtEnd = Append
     }
 
     /// <summary>

@@ -29,6 +29,14 @@ namespace LibView.Componet
         [Description("Month")]
         Month,
         [Description("Day")]
-        Day
+        Day,
+        // The spellings 006's editors use.
+        MM = mm,
+        Millimeter = mm,
+        Millimeters = mm,
+        Centimeters = cm,
+        Pixel = dot,
+        INCH = Inch,
+        Minute = Min
     }
 }
