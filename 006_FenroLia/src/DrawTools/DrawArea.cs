@@ -625,6 +625,7 @@ namespace DrawTools
         private bool ObjectSetup(GraphicShape obj, bool bNew, Form editor)
         {
             if (editor == null) return true;
+            if (editor is FenroLia.Tools.Forms.BasicToolForm older) older.printjob1 = printjob1;   // the older editors read the job from their field
             GraphicShape old = (GraphicShape)obj.Clone();
             DialogResult result;
             using (editor)

@@ -137,6 +137,8 @@ namespace FenroLia
             foreach (TabPage page in tabs.TabPages)
             {
                 if (Holder(page).svgDrawForm != ws) continue;
+                // Mono enters the tab control again while the removed page is still its selected one: take the focus off first.
+                if (page.ContainsFocus && tabs.FindForm() != null) tabs.FindForm().ActiveControl = null;
                 tabs.TabPages.Remove(page);
                 page.Dispose();
                 break;

@@ -403,6 +403,7 @@ namespace FenroLia.NewToolForms.Barcode
                 // Assumes the combo items follow BarCodeType order, since item i becomes enum
                 // value i; adding or moving a langBarCodeType item without matching the enum pairs
                 // names with the wrong symbology.
+                if (!Enum.IsDefined(typeof(BarCodeType), i)) break;    // the designer's items past the symbologies 014 draws
                 list.Add(new { Name = CboBarCodeType.Items[i].ToString(), Value = (BarCodeType)i });
             }
 

@@ -60,6 +60,26 @@ namespace FenroLia.Tools.Forms
                 tabControl1.ColorScheme = colorScheme;
         }
 
+        /// <summary>The object's data, name, lock and print flags in the General tab; OK writes them back.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (_qText != null)
+            {
+                setTextData.Text = _qText.Data;
+                setComponentName.Text = _qText.ItemLabel;
+                langsetLock.Checked = _qText.Locked;
+                Chk_NoPrint.Checked = !_qText.IsPrint;
+                langOK.Click += (s, a) =>
+                {
+                    _qText.Data = setTextData.Text;
+                    _qText.ItemLabel = setComponentName.Text;
+                    _qText.Locked = langsetLock.Checked;
+                    _qText.IsPrint = !Chk_NoPrint.Checked;
+                };
+            }
+            base.OnLoad(e);
+        }
+
         private static T Place<T>(T control, Control parent, int x, int y, int width, string text = null) where T : Control
         {
             control.Location = new Point(x, y);
@@ -85,20 +105,22 @@ namespace FenroLia.Tools.Forms
             Grp_ObjectData = new GroupPanel();
             SuspendLayout();
             Text = "Windows Text";
-            ClientSize = new Size(720, 470);
+            ClientSize = new Size(720, 560);
 
             // panelEx1: the whole window; panelEx2 the tabs at its left, preView at its right,
             // panelEx3 the buttons at the bottom.
             panelEx1.Dock = DockStyle.Fill;
+            panelEx1.Size = ClientSize;
             panelEx3.Dock = DockStyle.Bottom;
-            panelEx3.Height = 48;
+            panelEx3.Size = new Size(720, 48);    // the full width, so the right-anchored buttons start in place
             preView.Dock = DockStyle.Right;
             preView.Width = 260;
             preView.BackColor = Color.White;
             panelEx2.Dock = DockStyle.Fill;
             Pic_Logo.Dock = DockStyle.Top;
             Pic_Logo.Height = 8;
-            tabControl1.Dock = DockStyle.Fill;
+            tabControl1.Dock = DockStyle.Top;
+            tabControl1.Height = 290;
             tabControlPanel1.Text = "General";
             tabControlPanel2.Text = "Database";
             langsetGeneral_Tab.Text = "General";
@@ -121,25 +143,27 @@ namespace FenroLia.Tools.Forms
             Txt_DataFormat = Place(new TextBoxX { ReadOnly = true }, Grp_ObjectData, 8, 88, 300);
             Btn_DataFormat = Place(new ButtonX(), Grp_ObjectData, 316, 86, 100, "Data Format");
             Chk_DelPreZeroAndEmpty = Place(new CheckBoxX { AutoSize = true }, Grp_ObjectData, 8, 118, 300, "Remove leading zeros and empty");
-            langComponentName = Place(new LabelX(), tabControlPanel1, 8, 172, 110, "Name");
-            setComponentName = Place(new TextBoxX(), tabControlPanel1, 120, 170, 200);
             langsetPrompt = Place(new CheckBoxX { AutoSize = true }, tabControlPanel1, 8, 202, 110, "Prompt");
             setPrompt = Place(new TextBoxX(), tabControlPanel1, 120, 200, 200);
             langRotate = Place(new LabelX(), tabControlPanel1, 8, 232, 110, "Rotation");
             setRotateAngle = Place(new ComboBoxEx { DropDownStyle = ComboBoxStyle.DropDownList }, tabControlPanel1, 120, 230, 120);
             setRotateAngle.Items.AddRange(new object[] { "0", "90", "180", "270" });
-            labelX5 = Place(new LabelX(), tabControlPanel1, 8, 262, 110, "Font");
-            fontPicker1 = Place(new FontPicker(), tabControlPanel1, 120, 260, 200);
-            buttonX1 = Place(new ButtonX(), tabControlPanel1, 326, 258, 60, "...");
-            Lbl_FontRatio = Place(new LabelX(), tabControlPanel1, 8, 292, 110, "Font ratio");
-            Num_FontRatio = Place(new NumericUpDown { Minimum = 1, Maximum = 1000, Value = 100 }, tabControlPanel1, 120, 290, 80);
-            langsetLock = Place(new CheckBoxX { AutoSize = true }, tabControlPanel1, 8, 322, 110, "Lock");
-            Chk_NoPrint = Place(new CheckBoxX { AutoSize = true }, tabControlPanel1, 120, 322, 110, "No print");
+            langsetLock = Place(new CheckBoxX { AutoSize = true }, tabControlPanel1, 8, 172, 110, "Lock");
+            Chk_NoPrint = Place(new CheckBoxX { AutoSize = true }, tabControlPanel1, 120, 172, 110, "No print");
 
             // Database tab: where the data comes from.
             langsetGeneral = Place(new CheckBoxX { AutoSize = true }, tabControlPanel2, 8, 12, 200, "Fixed data");
             langsetDatabase = Place(new CheckBoxX { AutoSize = true }, tabControlPanel2, 8, 40, 200, "Database field");
-            buttonX2 = Place(new ButtonX(), tabControlPanel2, 220, 38, 100, "Field...");
+
+            // Below the tabs (the wizard dialog lays its own fields out there too): name, font, font ratio.
+            langComponentName = Place(new LabelX(), panelEx2, 8, 300, 110, "Name");
+            setComponentName = Place(new TextBoxX(), panelEx2, 120, 298, 200);
+            buttonX2 = Place(new ButtonX(), panelEx2, 326, 296, 100, "Field...");
+            labelX5 = Place(new LabelX(), panelEx2, 8, 330, 110, "Font");
+            fontPicker1 = Place(new FontPicker(), panelEx2, 120, 328, 200);
+            buttonX1 = Place(new ButtonX(), panelEx2, 326, 326, 60, "...");
+            Lbl_FontRatio = Place(new LabelX(), panelEx2, 8, 360, 110, "Font ratio");
+            Num_FontRatio = Place(new NumericUpDown { Minimum = 1, Maximum = 1000, Value = 100 }, panelEx2, 120, 358, 80);
 
             langOK = Place(new ButtonX { DialogResult = DialogResult.OK, Anchor = AnchorStyles.Top | AnchorStyles.Right }, panelEx3, 530, 10, 84, "OK");
             langCancel = Place(new ButtonX { DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Top | AnchorStyles.Right }, panelEx3, 622, 10, 84, "Cancel");

@@ -39,7 +39,9 @@ namespace FenroLia.Tools.Forms
         /// </summary>
         void UpdatePitchControl()
         {
-            Num_Distance.Value = (decimal)TelleRo.Func.GetPDistance(printjob1.Setup.Description);
+            float Pitch = TelleRo.Func.GetPDistance(printjob1.Setup.Description);
+            if (Pitch != 0)    // 0: the label's material has no pitch (as in Frm_TextGridDlg), the default stays
+                Num_Distance.Value = (decimal)Pitch;
         }
 
 
