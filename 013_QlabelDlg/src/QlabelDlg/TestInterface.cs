@@ -13,7 +13,7 @@ namespace QlabelDlg
     {
         public PrintJob printjob1;
         /// <summary>How long the reply may stay quiet before it counts as complete, in ms.</summary>
-        private const int ReplyTimeout = 2000;
+        public int ReplyTimeout = 2000;
         private string m_Reply = "";
 
         public void SendCommand(string command)
