@@ -96,6 +96,76 @@ public class Part013Tests
         }
     }
 
+    static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
+        c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
+
+    /// <summary>Answers the next Mono file dialog of this thread with path (its own form, as Part004Tests drives).</summary>
+    static void WhenFileDialogShown(string path, string button)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && !f.InvokeRequired);
+            if (dlg == null) return;
+            timer.Dispose();
+            Descendants(dlg).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Descendants(dlg).OfType<Button>().First(b => b.Text == button).PerformClick();
+        };
+        timer.Start();
+    }
+
+    [Fact]
+    public void PrinterSetup_PrintsTheLabelToAPrnFile()
+    {
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".prn");
+        PrintJob job = NetworkJob(9100);
+        job.CommunicationType = CommunicationType.PrintToFile;
+        var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = Path.GetTempPath(), m_strPrintString = "" };
+        dlg.Show();
+        Application.DoEvents();
+        WhenFileDialogShown(file, "Save");
+        Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
+        dlg.Close();
+
+        string written = File.ReadAllText(file, Encoding.GetEncoding(28591));
+        File.Delete(file);
+        Assert.StartsWith("^Q30,3\r\n^W60\r\n", written);
+        Assert.Contains("\r\n^L\r\nLO16,8,200,3\r\n", written);
+        Assert.EndsWith("\r\nE\r\n", written);
+    }
+
+    [Fact]
+    public void RecallLabelForm_ListsTheStoredLabelsAndRecallsOne()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
+        int port = FreePort();
+        Process printer = StartPrinter(port, dir);
+        try
+        {
+            // A label stored in the printer as ObjectDownload queues one: "^F" + name, then its commands.
+            PrintJob job = NetworkJob(port);
+            new PrinterControl(job).SendCommand("^FCRATE\r\n" + job.ToString(), false, "");
+
+            var dlg = new RecallLabelForm(job);
+            dlg.Show();
+            var info = (TextBox)Field(dlg, "Txt_LabelInfo");
+            WaitFor(() => info.Text.Contains("^L"));
+            Assert.Equal("CRATE", ((DataGridView)Field(dlg, "Grid_LabelList")).Rows[0].Cells["Col_Name"].Value);
+            Assert.StartsWith("^Q30,3\r\n^W60\r\n", info.Text);
+
+            Call(dlg, "Btn_Recall_Click", dlg, EventArgs.Empty);
+            dlg.Close();
+            Func<string> recall = () => Directory.GetFiles(dir, "*_tcp" + port + "_*")
+                .Select(f => File.ReadAllText(f, Encoding.GetEncoding(28591))).FirstOrDefault(t => t.StartsWith("^K"));
+            WaitFor(() => recall() != null);
+            Assert.Equal("^KCRATE\r\nE\r\n~P1\r\n", recall());
+        }
+        finally
+        {
+            printer.Kill();
+        }
+    }
+
     [Fact]
     public void ObjectMaintain_ListsThePrintersMemory()
     {

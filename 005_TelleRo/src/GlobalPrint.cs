@@ -117,11 +117,13 @@ namespace TelleRo
         /// <summary>
         /// Older firmware prints UTF-8 text only when switched to it: when the program writes its
         /// labels in UTF-8, the switch is sent to the job's printer before a job (bStart) and the
-        /// switch back after it.
+        /// switch back after it. A print to file gets neither: the file holds the job alone, which
+        /// PrinterToFile writes after the switch back.
         /// </summary>
         public static void SendOldFwUtf8Cmd(PrintJob Job, bool bStart)
         {
             if (GlobalData.DefaultEncoding.CodePage != Encoding.UTF8.CodePage) return;
+            if (Job.CommunicationType == CommunicationType.PrintToFile) return;
             if (!Job.openport()) return;
             PrintJob.SendStringToPrinter(bStart ? TelleRo.Utf8FontCmdOn : TelleRo.Utf8FontCmdOff);
             Job.closeport();

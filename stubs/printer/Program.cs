@@ -2,7 +2,9 @@
 // machine. It keeps every byte it receives (one file per TCP connection or UDP datagram), answers only the
 // queries whose replies the suite reads, in the form that code parses, and sends SNMP v1/v2c traps on request.
 //   TCP data port (9100): ~S,CHECK, ^XGET,CONFIG, ^XGET,TPHRESISTANCE (007 UC_Terminal, clsPrinterData,
-//                         001 SocketControl.Query) and ~MDIR (013 ObjectSync/ObjectMaintain through SocketSDK).
+//                         001 SocketControl.Query) and ~MDIR (013 ObjectSync/ObjectMaintain through SocketSDK,
+//                         014 PrinterControl): it lists the labels stored with ^F<name> ... E, and ~MGETF,<name>
+//                         gets a stored label's commands back (014 PrinterControl, 013 ObjectSync).
 //   TCP status port (4900): "printer state" gets one line, the state (014 SocketSDK.CheckPrinterStatus).
 //   UDP search port (8888): a search datagram gets the search reply at <sender>:6666 (013 ScanConnectedPrinter).
 using System;
@@ -34,6 +36,8 @@ namespace PrinterStandIn
         static int FileCount = 0, RequestId = 0;
         static readonly DateTime StartTime = DateTime.Now;
         static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
+        // Labels stored in memory: name -> the commands after its ^F<name> line, up to and with its E line.
+        static readonly Dictionary<string, string> Labels = new Dictionary<string, string>();
 
         static int Main(string[] args)
         {
@@ -159,6 +163,10 @@ namespace PrinterStandIn
             Log(where, "connection from " + remote + " -> " + path);
             long total = 0;
             StringBuilder line = new StringBuilder();
+            // A label being stored: its name and the lines received so far (lines are not cut short).
+            string form = null;
+            StringBuilder formText = new StringBuilder();
+            StringBuilder fullLine = new StringBuilder();
             byte[] buf = new byte[4096];
             NetworkStream ns = client.GetStream();
             using (FileStream fs = new FileStream(path, FileMode.CreateNew))
@@ -175,14 +183,33 @@ namespace PrinterStandIn
                         {
                             if (c == '\r' || c == '\n')
                             {
-                                Answer(ns, where, statusPort, line.ToString());
+                                string text = fullLine.ToString();
+                                if (form != null)
+                                {
+                                    if (text.Length > 0) formText.Append(text + "\r\n");
+                                    if (text.Trim() == "E") { lock (Labels) Labels[form] = formText.ToString(); form = null; }
+                                }
+                                else if (!statusPort && text.StartsWith("^F") && text.Trim().Length > 2)
+                                {
+                                    form = text.Trim().Substring(2);
+                                    formText.Length = 0;
+                                }
+                                else Answer(ns, where, statusPort, line.ToString());
                                 line.Length = 0;
+                                fullLine.Length = 0;
                             }
-                            else if (line.Length < 256) line.Append(c);
+                            else
+                            {
+                                if (line.Length < 256) line.Append(c);
+                                fullLine.Append(c);
+                            }
                         }
                         // A query sent without a line end is answered once no more bytes are waiting.
-                        if (line.Length > 0 && !ns.DataAvailable && Answer(ns, where, statusPort, line.ToString()))
+                        if (form == null && line.Length > 0 && !ns.DataAvailable && Answer(ns, where, statusPort, line.ToString()))
+                        {
                             line.Length = 0;
+                            fullLine.Length = 0;
+                        }
                     }
                 }
                 catch (IOException) { }
@@ -202,8 +229,18 @@ namespace PrinterStandIn
             else if (cmd == "~S,CHECK") reply = StatusCode + "\r\n";
             else if (cmd == "^XGET,CONFIG") reply = Config();
             else if (cmd == "^XGET,TPHRESISTANCE") reply = "Bad Dot: 0\r\n";
-            // An empty memory: one single-word line and the closing "KB free" line the readers wait for.
-            else if (cmd == "~MDIR") reply = "FLASH\r\n1024 KB free\r\n";
+            // The memory: one single-word line, a "name LBL size unit" line a stored label, and the
+            // closing "KB free" line the readers wait for.
+            else if (cmd == "~MDIR")
+            {
+                reply = "FLASH\r\n";
+                lock (Labels)
+                    foreach (KeyValuePair<string, string> l in Labels)
+                        reply += l.Key + " LBL " + ((l.Value.Length + 1023) / 1024) + " KB\r\n";
+                reply += "1024 KB free\r\n";
+            }
+            else if (cmd.StartsWith("~MGETF,"))
+                lock (Labels) Labels.TryGetValue(cmd.Substring(7), out reply);
             if (reply == null) return false;
             byte[] bytes = Encoding.ASCII.GetBytes(reply);
             ns.Write(bytes, 0, bytes.Length);
