@@ -99,17 +99,16 @@ public class Part013Tests
     static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
         c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
 
-    /// <summary>Answers the next Mono file dialog of this thread with path (its own form, as Part004Tests drives).</summary>
-    static void WhenFileDialogShown(string path, string button)
+    /// <summary>Answers the next modal window of this thread whose class is typeName (Mono's file dialog and message box), as Part004Tests does.</summary>
+    static void WhenShown(string typeName, Action<Form> answer)
     {
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && !f.InvokeRequired);
+            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == typeName && !f.InvokeRequired && f.Visible);
             if (dlg == null) return;
             timer.Dispose();
-            Descendants(dlg).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            Descendants(dlg).OfType<Button>().First(b => b.Text == button).PerformClick();
+            answer(dlg);
         };
         timer.Start();
     }
@@ -123,7 +122,11 @@ public class Part013Tests
         var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = Path.GetTempPath(), m_strPrintString = "" };
         dlg.Show();
         Application.DoEvents();
-        WhenFileDialogShown(file, "Save");
+        WhenShown("DialogForm", d =>
+        {
+            Descendants(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            Descendants(d).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+        });
         Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
         dlg.Close();
 
@@ -163,6 +166,29 @@ public class Part013Tests
         finally
         {
             printer.Kill();
+        }
+    }
+
+    [Fact]
+    public void RFID_Setup_OpensWithTheDefaultsAndSavesTheTagType()
+    {
+        TelleRo.ClsRFID defaults = TelleRo.TelleRo.DefaultRFID;
+        try
+        {
+            TelleRo.TelleRo.DefaultRFID = new TelleRo.ClsRFID();
+            var dlg = new RFID_Setup { m_Printjob = NetworkJob(9100) };
+            dlg.Show();
+            Application.DoEvents();
+            Assert.Equal(5m, ((NumericUpDown)Field(dlg, "NumUpDn_Timeout")).Value);
+            ((RadioButton)Field(dlg, "RBtn_RibbonTag")).Checked = true;
+            Call(dlg, "Btn_SaveToDefault_Click", dlg, EventArgs.Empty);
+            dlg.Close();
+            Assert.Equal(RFID.RFID_TAG_TYPE.RIBBON, TelleRo.TelleRo.DefaultRFID.TagType);
+            Assert.Equal(5000, TelleRo.TelleRo.DefaultRFID.Timeout);
+        }
+        finally
+        {
+            TelleRo.TelleRo.DefaultRFID = defaults;
         }
     }
 

@@ -9,6 +9,12 @@ namespace TelleRo
 
         public ClsRFID()
         {
+            // Nothing loads these before the RFID dialog shows them: they start inside its boxes'
+            // ranges (a tag reply wait of 5 to 15 s), with no info fields, font or remarks yet.
+            Timeout = 5000;
+            InfoString = "";
+            InfoFont = "";
+            Remark = "";
         }
 
         public bool Enable { get; set; }

@@ -1059,8 +1059,16 @@ namespace QlabelDlg
         /// This also fires when code sets a cell value, so values from import, prompts and tag
         /// reads are clamped too.
         /// </summary>
+        /// <summary>
+        /// Set while a changed cell is checked: Mono raises CellValueChanged for each value that
+        /// CheckGridValue writes back (.NET only for an unequal one), which would check it again without end.
+        /// </summary>
+        private bool m_bCheckingCell;
+
         private void Grid_TagData_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (m_bCheckingCell) return;
+            m_bCheckingCell = true;
             try
             {
                 m_nColIdx = e.ColumnIndex;
@@ -1070,6 +1078,10 @@ namespace QlabelDlg
             catch (Exception ex)
             {
                 MessageBox.Show(this, ex.ToString());
+            }
+            finally
+            {
+                m_bCheckingCell = false;
             }
         }
 
