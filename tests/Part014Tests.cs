@@ -715,6 +715,7 @@ public class Part014PrintJobTests
         job.Setup.Layout.HorAcross = 2;
         job.Label.VariableFormat[1] = "5,LotNo,jl5,A1234,0";
         job.Label.VariableOption.Add("V01,1");
+        ((BarCode)job.Label.qlabel[1]).Font = new Font(FontFamily.GenericSansSerif, 9f, FontStyle.Bold);
         string file = Path.GetTempFileName(), again = Path.GetTempFileName();
 
         QLabelTools.XMLSave(job, file);
@@ -728,6 +729,7 @@ public class Part014PrintJobTests
         Assert.Equal("5,LotNo,jl5,A1234,0", loaded.Label.VariableFormat[1]);
         Assert.Equal("V01,1", loaded.Label.VariableOption.Single());
         Assert.Equal("A1B2C3", ((BarCode)loaded.Label.qlabel[1]).Data);
+        Assert.Equal(((BarCode)job.Label.qlabel[1]).Font, ((BarCode)loaded.Label.qlabel[1]).Font);
         Assert.Equal(2, ((TableForm)loaded.Label.qlabel[2]).Row);
     }
 

@@ -290,6 +290,13 @@ namespace QLabelSDK
         public bool bSetBuiltinFontSize { get; set; }
         [XmlIgnore]
         public Font Font { get; set; }
+        /// <summary>The caption's Font in the label file, as WindowText.FontCmd keeps it.</summary>
+        [XmlAttribute]
+        public string FontCmd
+        {
+            get { return Font == null ? null : WindowText.FontToCmd(Font); }
+            set { Font = WindowText.CmdToFont(value); }
+        }
         /// <summary>0: no bearer bars, 1: bars above and below the symbol, 2: a frame around it.</summary>
         [XmlAttribute]
         public int BearerBarStyle { get; set; }

@@ -48,22 +48,27 @@ namespace QLabelSDK
         [XmlAttribute]
         public string FontCmd
         {
-            get
-            {
-                string style = (font.Bold ? "B" : "") + (font.Italic ? "I" : "") + (font.Underline ? "U" : "") + (font.Strikeout ? "S" : "");
-                return font.FontFamily.Name + "," + font.Size.ToString(CultureInfo.InvariantCulture) + (style == "" ? "" : "," + style);
-            }
-            set
-            {
-                string[] words = value.Split(',');
-                FontStyle style = FontStyle.Regular;
-                string flags = words.Length > 2 ? words[2] : "";
-                if (flags.Contains("B")) style |= FontStyle.Bold;
-                if (flags.Contains("I")) style |= FontStyle.Italic;
-                if (flags.Contains("U")) style |= FontStyle.Underline;
-                if (flags.Contains("S")) style |= FontStyle.Strikeout;
-                Font = new Font(words[0], words.Length > 1 ? StringToFloat(words[1]) : 12f, style);
-            }
+            get { return FontToCmd(font); }
+            set { Font = CmdToFont(value); }
+        }
+
+        /// <summary>A font as "face,size[,BIUS]", the form the label file keeps fonts in.</summary>
+        internal static string FontToCmd(Font font)
+        {
+            string style = (font.Bold ? "B" : "") + (font.Italic ? "I" : "") + (font.Underline ? "U" : "") + (font.Strikeout ? "S" : "");
+            return font.FontFamily.Name + "," + font.Size.ToString(CultureInfo.InvariantCulture) + (style == "" ? "" : "," + style);
+        }
+
+        internal static Font CmdToFont(string value)
+        {
+            string[] words = value.Split(',');
+            FontStyle style = FontStyle.Regular;
+            string flags = words.Length > 2 ? words[2] : "";
+            if (flags.Contains("B")) style |= FontStyle.Bold;
+            if (flags.Contains("I")) style |= FontStyle.Italic;
+            if (flags.Contains("U")) style |= FontStyle.Underline;
+            if (flags.Contains("S")) style |= FontStyle.Strikeout;
+            return new Font(words[0], words.Length > 1 ? StringToFloat(words[1]) : 12f, style);
         }
 
         public GoLabelFONT GFont
