@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -118,5 +120,138 @@ public class Part006Tests
         {
             File.Delete(file);
         }
+    }
+
+    static IEnumerable<Control> Descendants(Control c) =>
+        c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+    /// <summary>
+    /// Runs action while a timer answers the modal editor it opens: the editor's first data box gets
+    /// data (or its Locked box is checked), then OK is clicked. Returns the editors met, by type name.
+    /// </summary>
+    static List<string> AnswerEditors(Action action, string data)
+    {
+        var met = new List<string>();
+        var timer = new Timer { Interval = 100 };
+        int ticks = 0;
+        timer.Tick += (s, e) =>
+        {
+            if (++ticks > 150)    // 15 s: an editor that is not answered is closed, so the test fails instead of hanging
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+            Form editor = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+            if (editor == null || met.Count > 0 && met[met.Count - 1] == editor.GetType().Name + "#" + editor.GetHashCode()) return;
+            met.Add(editor.GetType().Name + "#" + editor.GetHashCode());
+            List<Control> all = Descendants(editor).ToList();
+            var locked = all.OfType<CheckBox>().FirstOrDefault(c => c.Name == "ChkLocked" || c.Name == "langsetLock");
+            var box = (all.OfType<TextBox>().FirstOrDefault(c => c.Name == "TxtDataText")
+                ?? editor.GetType().GetField("setTextData", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(editor)) as TextBoxBase;
+            var rich = all.OfType<RichTextBox>().FirstOrDefault();
+            if (box != null) box.Text = data;
+            else if (rich != null) rich.Text = data;
+            else if (locked != null) locked.Checked = true;
+            (all.OfType<Button>().FirstOrDefault(b => b.Name == "BtnOK" || b.Name == "langOK") ?? all.OfType<Button>().First(b => b.DialogResult == DialogResult.OK)).PerformClick();
+            if (editor.Visible) editor.DialogResult = DialogResult.OK;
+        };
+        timer.Start();
+        try { action(); }
+        finally { timer.Stop(); timer.Dispose(); }
+        return met.Select(m => m.Substring(0, m.IndexOf('#'))).ToList();
+    }
+
+    [Fact]
+    public void EachObjectEditor_OpensOnItsPlacedObject_AndOkWritesBack()
+    {
+        var failures = new List<string>();
+        using (var designer = StartDesigner())
+        {
+            DrawArea d = designer.Labels.GetCurrentForm().drawArea;
+            foreach (DrawArea.DrawToolType tool in new[] {
+                DrawArea.DrawToolType.Text, DrawArea.DrawToolType.WinText, DrawArea.DrawToolType.WinTextBox, DrawArea.DrawToolType.RichTextImage,
+                DrawArea.DrawToolType.CurvedText, DrawArea.DrawToolType.BarCode, DrawArea.DrawToolType.Pdf417, DrawArea.DrawToolType.Maxicode,
+                DrawArea.DrawToolType.GS1DataBar, DrawArea.DrawToolType.MicroPdf, DrawArea.DrawToolType.Aztec, DrawArea.DrawToolType.Composite,
+                DrawArea.DrawToolType.Codablock, DrawArea.DrawToolType.HanXin, DrawArea.DrawToolType.DotCode, DrawArea.DrawToolType.Rectangle,
+                DrawArea.DrawToolType.RoundRect, DrawArea.DrawToolType.Ellipse, DrawArea.DrawToolType.Triangle, DrawArea.DrawToolType.Line,
+                DrawArea.DrawToolType.TableForm, DrawArea.DrawToolType.GdiWindowTextBox })
+            {
+                try
+                {
+                    int before = d.GraphicsList.Count;
+                    AnswerEditors(() => { designer.SelectTool(tool); Drag(d, 60, 60, 200, 140); }, "1234");
+                    if (d.GraphicsList.Count != before + 1) { failures.Add(tool + ": not placed"); continue; }
+                    GraphicShape obj = d.GraphicsList.GetAllSelected().FirstOrDefault() ?? d.GraphicsList[0];
+                    List<string> editors = AnswerEditors(() => d.EditObject(obj), "5678");
+                    if (editors.Count != 1 || !(obj.Data.Contains("5678") || obj.Locked))
+                        failures.Add(tool + ": " + string.Join(",", editors) + " did not write back, data " + obj.Data);
+                }
+                catch (Exception ex) { failures.Add(tool + ": " + ex.GetBaseException().GetType().Name + " " + ex.GetBaseException().Message); }
+            }
+        }
+        Assert.Equal("", string.Join("\n", failures));
+    }
+
+    static object Field(object o, string name) =>
+        o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+    /// <summary>Answers the next file dialog (Mono's DialogForm) with path.</summary>
+    static void AnswerFileDialog(string path)
+    {
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+            if (dlg == null) return;
+            timer.Dispose();
+            Descendants(dlg).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Descendants(dlg).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+        };
+        timer.Start();
+    }
+
+    [Fact]
+    public void Registration_WritesTheMachineIdToTheChosenFile()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "Registration_" + Guid.NewGuid().ToString("N") + ".txt");
+        try
+        {
+            using (var dlg = new Key_Enter { SendMac = "00-11-22-33-44-55" })
+            {
+                dlg.Show();
+                AnswerFileDialog(file);
+                ((Button)Field(dlg, "Btn_RegCode")).PerformClick();
+            }
+            Assert.Equal("00-11-22-33-44-55", File.ReadAllText(file));
+        }
+        finally { File.Delete(file); }
+    }
+
+    [Fact]
+    public void ButtonEdit_ExportedButtonsImportBack()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "Buttons_" + Guid.NewGuid().ToString("N") + ".btn");
+        try
+        {
+            using (var dlg = new FenroLia.NewToolForms.Tools.ButtonEdit())
+            {
+                dlg.Show();
+                ((NumericUpDown)Field(dlg, "Num_BtnNo")).Value = 2;
+                dlg.TextBoxList[0].Text = "Feed";
+                dlg.CommandBoxList[0].Text = "~S,FEED";
+                dlg.TextBoxList[1].Text = "Sensor";
+                dlg.CommandBoxList[1].Text = "~S,SENSOR";
+                AnswerFileDialog(file);
+                ((Button)Field(dlg, "BtnExport")).PerformClick();
+            }
+            using (var dlg = new FenroLia.NewToolForms.Tools.ButtonEdit())
+            {
+                dlg.Show();
+                AnswerFileDialog(file);
+                ((Button)Field(dlg, "BntImport")).PerformClick();
+                Assert.Equal(2, ((NumericUpDown)Field(dlg, "Num_BtnNo")).Value);
+                Assert.Equal(new[] { "Feed", "Sensor" }, dlg.TextBoxList.Take(2).Select(t => t.Text));
+                Assert.StartsWith("~S,FEED\r\n", dlg.CommandBoxList[0].Text);
+                Assert.StartsWith("~S,SENSOR\r\n", dlg.CommandBoxList[1].Text);
+            }
+        }
+        finally { File.Delete(file); }
     }
 }

@@ -18,6 +18,7 @@ namespace DrawTools
         {
             CurvedText mObject = new CurvedText(e.X / drawArea.ScaleDraw.Width, e.Y / drawArea.ScaleDraw.Height);
             mObject.Data = Func.SampleText;
+            mObject.TextSpace = 1;    // the least character spacing its editor takes
             mObject.ItemLabel = Func.GetType(mObject.GetType().ToString(), mObject.Id.ToString());
             if (drawArea.CurvedTextObjectSetup(mObject, true))
             {

@@ -870,8 +870,9 @@ namespace FenroLia.NewToolForms.TextForms
 		{
 			// GetFontsInfo receives a flag for whether the Windows product name contains "10".
 			RegistryKey registryKey = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion");
-			string text = registryKey.GetValue("ProductName").ToString();
-			registryKey.Close();
+			// Mono's registry has no such key (no Windows there): the name is then empty.
+			string text = Convert.ToString(registryKey?.GetValue("ProductName"));
+			registryKey?.Close();
 			List<FontInfo> fontsInfo = QLabelSDK.GDITextDraw.GetFontsInfo("", text.Contains("10"));
 			// Several font entries can share one face name, so the list is sorted and then
 			// deduplicated for the combo box.
