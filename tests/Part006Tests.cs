@@ -254,4 +254,46 @@ public class Part006Tests
         }
         finally { File.Delete(file); }
     }
+
+    [Fact]
+    public void DateAndTimeDialogs_GiveBackTheCommandTheyWereOpenedOn()
+    {
+        using (var date = new FenroLia.NewToolForms.Dialog.DateDialog { DateText = "^D-0005.12" })
+        {
+            date.Show();
+            ((Button)Field(date, "BtnOK")).PerformClick();
+            Assert.Equal("^D-0005.12", date.DateText);
+        }
+        using (var date = new FenroLia.NewToolForms.Dialog.DateDialog { DateText = "^D%m+M0003" })
+        {
+            date.Show();
+            ((Button)Field(date, "BtnOK")).PerformClick();
+            Assert.Equal("^D%m+M0003", date.DateText);
+        }
+        using (var time = new FenroLia.NewToolForms.Dialog.TimeDialog { TimeText = "^T%H+012.30" })
+        {
+            time.Show();
+            var formats = (ListView)Field(time, "listview_Format");
+            if (formats.SelectedItems.Count == 0) formats.Items[0].Selected = true;
+            ((Button)Field(time, "BtnOK")).PerformClick();
+            Assert.Equal("^T%H+012.30", time.TimeText);
+            Assert.Equal((string)formats.SelectedItems[0].Tag, time.TimeFormatText);
+        }
+    }
+
+    [Fact]
+    public void LabelNumber_NumbersTheSelectedTextBoxesInTheChosenBase()
+    {
+        var numbering = new FenroLia.UserControl.LabelNumber(new DevComponents.DotNetBar.TabColorScheme());
+        var first = new GdiWindowTextBoxID(10, 10) { Selected = true };
+        var skipped = new GdiWindowTextBoxID(10, 60) { Data = "keep" };
+        var second = new GdiWindowTextBoxID(10, 110) { Selected = true };
+        numbering.objlist.qlabel.AddRange(new GraphicShape[] { first, skipped, second });
+        ((ComboBox)Field(numbering, "cbo_System")).SelectedIndex = 1;            // binary
+        ((TextBox)Field(numbering, "txt_prefix")).Text = "N";
+        ((NumericUpDown)Field(numbering, "num_Init")).Value = 5;
+        ((NumericUpDown)Field(numbering, "num_step")).Value = 2;
+        ((Button)Field(numbering, "btn_Run")).PerformClick();
+        Assert.Equal(new[] { "N101", "keep", "N111" }, new[] { first.Data, skipped.Data, second.Data });
+    }
 }
