@@ -296,4 +296,38 @@ public class Part006Tests
         ((Button)Field(numbering, "btn_Run")).PerformClick();
         Assert.Equal(new[] { "N101", "keep", "N111" }, new[] { first.Data, skipped.Data, second.Data });
     }
+
+    [Fact]
+    public void DataImportWizard_ReadsTheChosenWorkbookIntoItsGrid()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "Import_" + Guid.NewGuid().ToString("N") + ".xlsx");
+        try
+        {
+            var book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Pitch");
+            string[][] rows = { new[] { "Text", "Pitch" }, new[] { "A1", "5.1" }, new[] { "B2", "6" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < 2; c++)
+                    row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            book.CreateSheet("Other");
+            using (FileStream fs = File.Create(file))
+                book.Write(fs);
+
+            using (var wizard = new FenroLia.UserControl.DataImportWizard { printjob1 = new PrintJob() })
+            {
+                wizard.Show();
+                AnswerFileDialog(file);
+                ((Button)Field(wizard, "Btn_SelectFile")).PerformClick();
+                Assert.Equal(new[] { "Pitch", "Other" }, ((ComboBox)Field(wizard, "Cbo_Sheet")).Items.Cast<object>().Select(o => o.ToString()));
+                var grid = (DataGridView)Field(wizard, "dataGridView1");
+                var cells = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
+                Assert.Contains("B2", cells);
+                Assert.Contains("5.1", cells);
+            }
+        }
+        finally { File.Delete(file); }
+    }
 }

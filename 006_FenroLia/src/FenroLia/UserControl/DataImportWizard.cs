@@ -59,7 +59,7 @@ namespace FenroLia.UserControl
                 {
                     txtBox_filepath.Text = openfile.FileName;
                     string path = openfile.FileName;
-                    int k = path.LastIndexOf('\\');
+                    int k = path.LastIndexOfAny(new[] { '\\', '/' });    // a Windows or a Unix path
                     path = path.Substring(0, k);
                 }
             }
