@@ -694,9 +694,13 @@ public class Part014PrintJobTests
             Assert.Equal(sent, printer.Received.Single());
 
             Assert.True(job.openport());
-            Assert.True(PrintJob.SendStringToPrinter("~S,CHECK\r\n"));
             var reply = new byte[64];
-            int n = job.RcvBytes(reply, reply.Length);
+            var waited = System.Diagnostics.Stopwatch.StartNew();
+            Assert.Equal(0, job.RcvBytes(reply, reply.Length));    // nothing pending: back at once
+            Assert.True(waited.ElapsedMilliseconds < 1000);
+            Assert.True(PrintJob.SendStringToPrinter("~S,CHECK\r\n"));
+            int n = 0;
+            for (int i = 0; i < 100 && n == 0; i++) n = job.RcvBytes(reply, reply.Length);
             job.closeport();
             Assert.Equal("00\r\n", Encoding.ASCII.GetString(reply, 0, n));
 

@@ -106,11 +106,12 @@ namespace QLabelSDK
         }
 
         /// <summary>
-        /// Reads what the printer answered into buffer, at most count bytes; 0 when nothing came.
+        /// Reads what the printer answered into buffer, at most count bytes; 0 when nothing came
+        /// within 50 ms, so the caller's loop keeps its own timeout.
         /// </summary>
         public int RcvBytes(byte[] buffer, int count)
         {
-            if (!sendToNetwork || !SocketSDK.SocketSDK.ReadString())
+            if (!sendToNetwork || !SocketSDK.SocketSDK.DataArrived(50) || !SocketSDK.SocketSDK.ReadString())
                 return 0;
             List<byte> received = SocketSDK.SocketSDK.GetReceiveByte();
             int n = Math.Min(count, received.Count);

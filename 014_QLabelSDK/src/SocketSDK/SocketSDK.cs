@@ -998,5 +998,11 @@ namespace SocketSDK
 		}
 		
 		
+		/// <summary>True when a read would not wait: data came, or the printer closed the
+		/// connection, within Milliseconds.</summary>
+		public static bool DataArrived(int Milliseconds)
+		{
+			return clientSocket != null && clientSocket.Connected && clientSocket.Poll(Milliseconds * 1000, SelectMode.SelectRead);
+		}
     }
 }
