@@ -35,6 +35,9 @@ public class Part006Tests
         var designer = new SvgArtiste();
         designer.Show();
         Application.DoEvents();
+        // the recent files go to a list of the test's own, not to the user's RecentFiles.txt
+        typeof(SvgArtiste).GetField("mruManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(designer, new MRUManager(designer,
+            new[] { new ToolStripMenuItem() }, null, Path.Combine(Path.GetTempPath(), "Part006_" + Guid.NewGuid().ToString("N") + ".txt")));
         return designer;
     }
 
@@ -129,7 +132,7 @@ public class Part006Tests
     /// Runs action while a timer answers the modal editor it opens: the editor's first data box gets
     /// data (or its Locked box is checked), then OK is clicked. Returns the editors met, by type name.
     /// </summary>
-    static List<string> AnswerEditors(Action action, string data)
+    static List<string> AnswerEditors(Action action, string data, bool cancel = false)
     {
         var met = new List<string>();
         var timer = new Timer { Interval = 100 };
@@ -149,8 +152,9 @@ public class Part006Tests
             if (box != null) box.Text = data;
             else if (rich != null) rich.Text = data;
             else if (locked != null) locked.Checked = true;
-            (all.OfType<Button>().FirstOrDefault(b => b.Name == "BtnOK" || b.Name == "langOK") ?? all.OfType<Button>().First(b => b.DialogResult == DialogResult.OK)).PerformClick();
-            if (editor.Visible) editor.DialogResult = DialogResult.OK;
+            DialogResult answer = cancel ? DialogResult.Cancel : DialogResult.OK;
+            (all.OfType<Button>().FirstOrDefault(b => b.Name == "Btn" + answer || b.Name == "lang" + answer) ?? all.OfType<Button>().First(b => b.DialogResult == answer)).PerformClick();
+            if (editor.Visible) editor.DialogResult = answer;
         };
         timer.Start();
         try { action(); }
@@ -187,6 +191,40 @@ public class Part006Tests
             }
         }
         Assert.Equal("", string.Join("\n", failures));
+    }
+
+    [Fact]
+    public void CancelledEditorAndCancelledSaveAs_LeaveTheLabelAsItWas()
+    {
+        using (var designer = StartDesigner())
+        {
+            WorkSpace ws = designer.Labels.GetCurrentForm();
+            DrawArea d = ws.drawArea;
+            int y = 0;
+            foreach (DrawArea.DrawToolType tool in new[] { DrawArea.DrawToolType.Text, DrawArea.DrawToolType.BarCode, DrawArea.DrawToolType.Rectangle })
+                AnswerEditors(() => { designer.SelectTool(tool); Drag(d, 60, y += 100, 200, y + 60); }, "1234");
+            string commands = ws.printjob.ToString();
+            foreach (GraphicShape obj in d.GraphicsList.List.ToList())
+            {
+                List<string> editors = AnswerEditors(() => Assert.False(d.EditObject(obj)), "5678", cancel: true);
+                Assert.Single(editors);
+            }
+            Assert.Equal(commands, ws.printjob.ToString());
+
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (dlg == null) return;
+                timer.Dispose();
+                Descendants(dlg).OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+            };
+            timer.Start();
+            Assert.False(designer.FileSave(ws));
+            Assert.True(ws.Dirty);
+            Assert.Equal("", ws.FileName);
+            Assert.Equal(commands, ws.printjob.ToString());
+        }
     }
 
     static object Field(object o, string name) =>
