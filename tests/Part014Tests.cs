@@ -720,6 +720,9 @@ public class Part014PrintJobTests
         job.Label.VariableFormat[1] = "5,LotNo,jl5,A1234,0";
         job.Label.VariableOption.Add("V01,1");
         ((BarCode)job.Label.qlabel[1]).Font = new Font(FontFamily.GenericSansSerif, 9f, FontStyle.Bold);
+        var matrix = new DataMatrix(300, 40) { Data = "M1" };
+        matrix.MultiLineCaption.Font = new Font(FontFamily.GenericSerif, 7f, FontStyle.Italic);
+        job.Label.qlabel.Add(matrix);
         string file = Path.GetTempFileName(), again = Path.GetTempFileName();
 
         QLabelTools.XMLSave(job, file);
@@ -735,6 +738,7 @@ public class Part014PrintJobTests
         Assert.Equal("A1B2C3", ((BarCode)loaded.Label.qlabel[1]).Data);
         Assert.Equal(((BarCode)job.Label.qlabel[1]).Font, ((BarCode)loaded.Label.qlabel[1]).Font);
         Assert.Equal(2, ((TableForm)loaded.Label.qlabel[2]).Row);
+        Assert.Equal(matrix.MultiLineCaption.Font, ((DataMatrix)loaded.Label.qlabel[3]).MultiLineCaption.Font);
     }
 
     [Fact]

@@ -590,6 +590,12 @@ namespace QLabelSDK
     {
         [XmlIgnore]
         public Font Font { get; set; } = new Font(FontFamily.GenericSansSerif, 10f);
+        /// <summary>The Font in the label file, as WindowText.FontCmd keeps it.</summary>
+        public string FontCmd
+        {
+            get { return Font == null ? null : WindowText.FontToCmd(Font); }
+            set { Font = WindowText.CmdToFont(value); }
+        }
         public bool SplitDataByAI { get; set; }
         public LineSpacing LineSpacing { get; set; }
         public int LineHeight { get; set; }
