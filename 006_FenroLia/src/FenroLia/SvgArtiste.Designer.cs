@@ -1525,9 +1525,9 @@ namespace FenroLia
             this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_File);
             this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_Edit_1);
             this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_Edit_2);
-            this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_Object);
+            this.AppToolStripContainer.LeftToolStripPanel.Controls.Add(this.ToolStrip_Object);
             this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_Font);
-            this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_Align);
+            this.AppToolStripContainer.RightToolStripPanel.Controls.Add(this.ToolStrip_Align);
             this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_Option);
             this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_Control_1);
             this.AppToolStripContainer.TopToolStripPanel.Controls.Add(this.ToolStrip_Control_2);
