@@ -93,6 +93,51 @@ public class Part006Tests
     }
 
     [Fact]
+    public void GroupedObjects_SelectAndMoveAsOne_UngroupIsUndoable_PastedCopiesAreAGroupOfTheirOwn()
+    {
+        using (var designer = StartDesigner())
+        {
+            DrawArea d = designer.Labels.GetCurrentForm().drawArea;
+            foreach (int x in new[] { 40, 300, 500 })
+            {
+                designer.SelectTool(DrawArea.DrawToolType.Rectangle);
+                Drag(d, x, 40, x + 60, 100);
+            }
+            GraphicShape a = d.GraphicsList[2], b = d.GraphicsList[1], c = d.GraphicsList[0];
+            Drag(d, 20, 20, 400, 120);                         // rubber band round a and b
+            d.GroupSelection(true);
+            d.UnselectAll();
+
+            Drag(d, 50, 50, 60, 70);                           // a click on a takes b along
+            Assert.Equal(new RectangleF(310, 60, 60, 60), DrawArea.ObjectBounds(b));
+            Assert.Equal(new RectangleF(500, 40, 60, 60), DrawArea.ObjectBounds(c));
+
+            d.CopySelection();
+            d.Paste();
+            Assert.Equal(5, d.GraphicsList.Count);
+            Assert.NotEqual(a.Group.RootGroupID, d.GraphicsList[0].Group.RootGroupID);
+            Assert.Equal(d.GraphicsList[1].Group.RootGroupID, d.GraphicsList[0].Group.RootGroupID);
+            d.Undo();
+
+            Mouse(d, "OnMouseDown", 50, 70); Mouse(d, "OnMouseUp", 50, 70);
+            d.GroupSelection(false);
+            Assert.Null(a.Group);
+            d.UnselectAll();
+            Mouse(d, "OnMouseDown", 50, 70); Mouse(d, "OnMouseUp", 50, 70);
+            Assert.Single(d.GraphicsList.GetAllSelected());
+            d.Undo();
+            Assert.Equal(a.Group.RootGroupID, b.Group.RootGroupID);
+
+            d.SelectAll();                                     // a group inside a group comes back out whole
+            d.GroupSelection(true);
+            Assert.Equal(a.Group.RootGroupID, c.Group.RootGroupID);
+            d.GroupSelection(false);
+            Assert.Null(c.Group);
+            Assert.Equal(a.Group.RootGroupID, b.Group.RootGroupID);
+        }
+    }
+
+    [Fact]
     public void SavedLabel_ClosesAndOpensAgainUnchanged()
     {
         string file = Path.Combine(Path.GetTempPath(), "Part006_" + Guid.NewGuid().ToString("N") + TelleRo.TelleRo.ProgramExt);

@@ -507,7 +507,9 @@ namespace DrawTools
         {
             if (clipboard.Count == 0) return;
             _graphicsList.UnselectAll();
-            PasteCommand command = new PasteCommand(_graphicsList.List, clipboard.ConvertAll(o => (GraphicShape)o.Clone()));
+            List<GraphicShape> copies = clipboard.ConvertAll(o => (GraphicShape)o.Clone());
+            _graphicsList.NewGroups(copies);
+            PasteCommand command = new PasteCommand(_graphicsList.List, copies);
             command.Execute();
             AddCommandToHistory(command);
             Refresh();
@@ -531,6 +533,31 @@ namespace DrawTools
             if (selected.Count == 0) return;
             SendToBackCommand command = new SendToBackCommand(_graphicsList.List, selected);
             command.Execute();
+            AddCommandToHistory(command);
+            Refresh();
+        }
+
+        /// <summary>
+        /// Group joins the selected objects in a new group, the groups they were in becoming its inner
+        /// groups; ungroup takes the outermost group of each selected object apart. One undo step.
+        /// </summary>
+        public void GroupSelection(bool bGroup)
+        {
+            List<GraphicShape> selected = _graphicsList.GetAllSelected();
+            if (bGroup ? selected.Count < 2 : !selected.Exists(o => o.Group != null)) return;
+            int id = bGroup ? _graphicsList.NextGroupID() : 0;
+            BatchObjectChangedCommand command = new BatchObjectChangedCommand();
+            foreach (GraphicShape o in selected)
+            {
+                GraphicShape old = (GraphicShape)o.Clone();
+                GroupItem g = o.Group;
+                if (bGroup)
+                    o.Group = new GroupItem(g == null ? id : g.GroupID) { ParentGroupID = g == null ? 0 : g.RootGroupID, RootGroupID = id };
+                else if (g != null)
+                    o.Group = g.ParentGroupID == 0 ? null
+                        : new GroupItem(g.GroupID) { ParentGroupID = g.ParentGroupID == g.GroupID ? 0 : g.GroupID, RootGroupID = g.ParentGroupID };
+                command.AddCommand(new ObjectChangedCommand(o, old));
+            }
             AddCommandToHistory(command);
             Refresh();
         }
@@ -591,6 +618,8 @@ namespace DrawTools
             _bringToFrontToolStripMenuItem.Enabled = any;
             _sendToBackToolStripMenuItem.Enabled = any;
             _pasteToolStripMenuItem.Enabled = clipboard.Count > 0;
+            mi_Group.Enabled = _graphicsList.GetAllSelected().Count > 1;
+            mi_UnGroup.Enabled = _graphicsList.GetAllSelected().Exists(o => o.Group != null);
         }
         #endregion
 
@@ -600,8 +629,8 @@ namespace DrawTools
         private void SelectAllToolStripMenuItemClick(object sender, EventArgs e) { SelectAll(); }
         private void Mi_LockObj_Click(object sender, EventArgs e) { LockSelection(true); }
         private void Mi_UnLockObj_Click(object sender, EventArgs e) { LockSelection(false); }
-        private void Mi_Group_Click(object sender, EventArgs e) { }
-        private void Mi_UnGroup_Click(object sender, EventArgs e) { }
+        private void Mi_Group_Click(object sender, EventArgs e) { GroupSelection(true); }
+        private void Mi_UnGroup_Click(object sender, EventArgs e) { GroupSelection(false); }
         private void BringToFrontToolStripMenuItemClick(object sender, EventArgs e) { BringSelectionToFront(); }
         private void SendToBackToolStripMenuItemClick(object sender, EventArgs e) { SendSelectionToBack(); }
         private void DeleteToolStripMenuItemClick(object sender, EventArgs e) { DeleteSelection(); }

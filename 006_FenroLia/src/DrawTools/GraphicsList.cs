@@ -11,6 +11,7 @@ namespace DrawTools
     public class GraphicsList
     {
         private readonly QLabel label;
+        private int lastGroupID;
 
         public GraphicsList(QLabel label)
         {
@@ -58,6 +59,35 @@ namespace DrawTools
         public void UnlockSelected()
         {
             foreach (GraphicShape o in GetAllSelected()) o.Locked = false;
+        }
+
+        /// <summary>Selects or unselects the object along with the others of its outermost group.</summary>
+        public void SelectGroup(GraphicShape obj, bool selected)
+        {
+            foreach (GraphicShape o in label.qlabel)
+                if (o == obj || (obj.Group != null && o.Group != null && o.Group.RootGroupID == obj.Group.RootGroupID))
+                    o.Selected = selected;
+        }
+
+        /// <summary>An id above every group id on the label and every one given before (they may come back by undo).</summary>
+        public int NextGroupID()
+        {
+            foreach (GraphicShape o in label.qlabel)
+                if (o.Group != null) lastGroupID = System.Math.Max(lastGroupID, o.Group.RootGroupID);
+            return ++lastGroupID;
+        }
+
+        /// <summary>Gives the groups of objects coming onto the label new ids, so that they stay groups of their own.</summary>
+        public void NewGroups(List<GraphicShape> objects)
+        {
+            int offset = NextGroupID() - 1;
+            foreach (GraphicShape o in objects)
+            {
+                GroupItem g = o.Group;
+                if (g == null) continue;
+                o.Group = new GroupItem(g.GroupID + offset) { ParentGroupID = g.ParentGroupID == 0 ? 0 : g.ParentGroupID + offset, RootGroupID = g.RootGroupID + offset };
+                lastGroupID = System.Math.Max(lastGroupID, o.Group.RootGroupID);
+            }
         }
 
         /// <summary>Puts copies of the objects on top of the label, selected in place of what was.</summary>

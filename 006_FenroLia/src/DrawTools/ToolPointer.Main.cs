@@ -8,7 +8,7 @@ namespace DrawTools
     using QLabelSDK.Command;
 
     /// <summary>
-    /// The pointer: a click selects the object under it (Ctrl adds to the selection), a drag moves
+    /// The pointer: a click selects the object under it with the rest of its group (Ctrl adds to the selection), a drag moves
     /// the selected objects, a drag on a handle of a selected object resizes it, a drag on the
     /// empty label selects the objects the rubber band touches. Each move and resize is undoable.
     /// </summary>
@@ -43,7 +43,7 @@ namespace DrawTools
             if (o != null && !o.Selected)
             {
                 drawArea.GraphicsList.UnselectAll();
-                o.Selected = true;
+                drawArea.GraphicsList.SelectGroup(o, true);
             }
             drawArea.Refresh();
         }
@@ -72,11 +72,11 @@ namespace DrawTools
                 {
                     selectMode = SelectionMode.Move;
                     if (ctrl)
-                        o.Selected = !o.Selected;
+                        drawArea.GraphicsList.SelectGroup(o, !o.Selected);
                     else if (!o.Selected)
                     {
                         drawArea.GraphicsList.UnselectAll();
-                        o.Selected = true;
+                        drawArea.GraphicsList.SelectGroup(o, true);
                     }
                 }
                 else
@@ -135,7 +135,7 @@ namespace DrawTools
                     if (!RubberBand.IsEmpty)
                         foreach (GraphicShape o in drawArea.GraphicsList.List)
                             if (o.IntersectsWith(RubberBand) || RubberBand.IntersectsWith(DrawArea.ObjectBounds(o)))
-                                o.Selected = true;
+                                drawArea.GraphicsList.SelectGroup(o, true);
                     break;
                 case SelectionMode.Size:
                     resizedObject.Normalize();

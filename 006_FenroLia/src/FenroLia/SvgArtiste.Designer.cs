@@ -663,8 +663,10 @@ namespace FenroLia
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.mi_Group.Name = "mi_Group";
             this.mi_Group.Text = "Group";
+            this.mi_Group.Click += new System.EventHandler(this.mi_Group_Click);
             this.mi_UnGroup.Name = "mi_UnGroup";
             this.mi_UnGroup.Text = "Un Group";
+            this.mi_UnGroup.Click += new System.EventHandler(this.mi_UnGroup_Click);
             this.mi_Object.Name = "mi_Object";
             this.mi_Object.Text = "&Object";
             this.mi_Text.Name = "mi_Text";
@@ -1160,8 +1162,10 @@ namespace FenroLia
             this.MenuItm_Unlock.Click += new System.EventHandler(this.MenuItm_Unlock_Click);
             this.MenuItm_Group.Name = "MenuItm_Group";
             this.MenuItm_Group.Text = "Group";
+            this.MenuItm_Group.Click += new System.EventHandler(this.MenuItm_Group_Click);
             this.MenuItm_UnGroup.Name = "MenuItm_UnGroup";
             this.MenuItm_UnGroup.Text = "Un Group";
+            this.MenuItm_UnGroup.Click += new System.EventHandler(this.MenuItm_UnGroup_Click);
             this.MenuItm_DB_GoN.Name = "MenuItm_DB_GoN";
             this.MenuItm_DB_GoN.Text = "Database Go N";
             this.MenuItm_DB_ToFirst.Name = "MenuItm_DB_ToFirst";
@@ -1348,6 +1352,7 @@ namespace FenroLia
             this.MenuItm_PrinterText.Text = "Printer Text";
             this.MenuItm_Text.Name = "MenuItm_Text";
             this.MenuItm_Text.Text = "Text";
+            this.MenuItm_Text.ButtonClick += new System.EventHandler(this.ObjectSplitButton_ButtonClick);
             this.MenuItm_Text_WinText.Name = "MenuItm_Text_WinText";
             this.MenuItm_Text_WinText.Text = "Win Text";
             this.MenuItm_Text_TextBox.Name = "MenuItm_Text_TextBox";
@@ -1364,6 +1369,7 @@ namespace FenroLia
             this.MenuItm_Text_TtfList.Text = "TrueType List";
             this.MenuItm_Barcode.Name = "MenuItm_Barcode";
             this.MenuItm_Barcode.Text = "Barcode";
+            this.MenuItm_Barcode.ButtonClick += new System.EventHandler(this.ObjectSplitButton_ButtonClick);
             this.MenuItm_Barcode_1D.Name = "MenuItm_Barcode_1D";
             this.MenuItm_Barcode_1D.Text = "1D Barcode";
             this.MenuItm_Barcode_GS1DataBar.Name = "MenuItm_Barcode_GS1DataBar";
@@ -1392,6 +1398,7 @@ namespace FenroLia
             this.MenuItm_Barcode_DotCode.Text = "DotCode";
             this.MenuItm_Line.Name = "MenuItm_Line";
             this.MenuItm_Line.Text = "Line";
+            this.MenuItm_Line.ButtonClick += new System.EventHandler(this.ObjectSplitButton_ButtonClick);
             this.MenuItm_Line_H.Name = "MenuItm_Line_H";
             this.MenuItm_Line_H.Text = "Horizontal Line";
             this.MenuItm_Line_V.Name = "MenuItm_Line_V";
@@ -1400,6 +1407,7 @@ namespace FenroLia
             this.MenuItm_Line_O.Text = "Oblique Line";
             this.MenuItm_Shape.Name = "MenuItm_Shape";
             this.MenuItm_Shape.Text = "Shape";
+            this.MenuItm_Shape.ButtonClick += new System.EventHandler(this.ObjectSplitButton_ButtonClick);
             this.MenuItm_Shape_Rec.Name = "MenuItm_Shape_Rec";
             this.MenuItm_Shape_Rec.Text = "Rectangle";
             this.MenuItm_Shape_FillRec.Name = "MenuItm_Shape_FillRec";

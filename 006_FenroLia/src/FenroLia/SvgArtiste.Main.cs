@@ -413,6 +413,10 @@ namespace FenroLia
         private void MenuItm_UnselectAll_Click(object sender, EventArgs e) { OnCanvas(d => d.UnselectAll()); }
         private void MenuItm_Lock_Click(object sender, EventArgs e) { mi_LockObject_Click(sender, e); }
         private void MenuItm_Unlock_Click(object sender, EventArgs e) { mi_UnLockObject_Click(sender, e); }
+        private void mi_Group_Click(object sender, EventArgs e) { OnCanvas(d => d.GroupSelection(true)); }
+        private void MenuItm_Group_Click(object sender, EventArgs e) { OnCanvas(d => d.GroupSelection(true)); }
+        private void mi_UnGroup_Click(object sender, EventArgs e) { OnCanvas(d => d.GroupSelection(false)); }
+        private void MenuItm_UnGroup_Click(object sender, EventArgs e) { OnCanvas(d => d.GroupSelection(false)); }
         private void mi_CopyTo_Click(object sender, EventArgs e) { ShowCopyTo(); }
         private void MenuItm_CopyTo_Click(object sender, EventArgs e) { ShowCopyTo(); }
 
@@ -430,6 +434,7 @@ namespace FenroLia
                 {
                     List<GraphicShape> copies = source.drawArea.GraphicsList.GetAllSelected().ConvertAll(o => (GraphicShape)o.Clone());
                     target.drawArea.GraphicsList.UnselectAll();
+                    target.drawArea.GraphicsList.NewGroups(copies);
                     PasteCommand command = new PasteCommand(target.drawArea.GraphicsList.List, copies);
                     command.Execute();
                     target.drawArea.AddCommandToHistory(command);
@@ -502,6 +507,8 @@ namespace FenroLia
 
         private void mi_Table_Click(object sender, EventArgs e) { PickTable(); }
         private void MenuItm_Table_Click(object sender, EventArgs e) { PickTable(); }
+        /// <summary>The text, barcode, line and shape buttons of the object strip open their list of tools.</summary>
+        private void ObjectSplitButton_ButtonClick(object sender, EventArgs e) { ((ToolStripSplitButton)sender).ShowDropDown(); }
 
         private void PickTable()
         {

@@ -52,6 +52,8 @@ namespace QLabelSDK
         public bool Selected { get; set; }
         [XmlAttribute]
         public bool Locked { get; set; }
+        /// <summary>The groups the object is in (innermost, the one under the outermost, outermost); null when in none.</summary>
+        public GroupItem Group { get; set; }
 
         /// <summary>
         /// Printer dots in one unit at the given resolution, e.g. 8 for millimetres at 203 DPI.
