@@ -57,12 +57,12 @@ namespace FenroLia
             TxtValue.Location = new Point(8, 38);
             TxtValue.Width = 260;
             RbtnStart.Location = new Point(8, 68);
-            RbtnEnd.Location = new Point(96, 68);
-            RbtnCursor.Location = new Point(176, 68);
+            RbtnEnd.Location = new Point(120, 68);
+            RbtnCursor.Location = new Point(232, 68);
             BtnAdd.Location = new Point(8, 96);
             BtnAdd.Click += BtnAdd_Click;
             Controls.AddRange(new Control[] { CboAI, TxtValue, RbtnStart, RbtnEnd, RbtnCursor, BtnAdd });
-            ClientSize = new Size(280, 130);
+            ClientSize = new Size(344, 130);
         }
 
         private void BtnAdd_Click(object sender, EventArgs e)

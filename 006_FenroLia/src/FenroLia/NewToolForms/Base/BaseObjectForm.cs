@@ -73,7 +73,7 @@ namespace FenroLia.NewToolForms.Base
             tabControl1.Controls.Add(tabPageData);
             Controls.Add(tabControl1);
             Controls.Add(BasePreview);
-            Controls.SetChildIndex(PanelBottom, 0);
+            Controls.SetChildIndex(tabControl1, 0);   // docked last, so it fills what the preview and the buttons leave
             BtnOK.Click += BtnOK_Click;
             ClientSize = new Size(560, 520);
             ResumeLayout(false);

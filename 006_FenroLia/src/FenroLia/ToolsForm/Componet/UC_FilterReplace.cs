@@ -23,6 +23,7 @@ namespace FenroLia.ToolsForm.Componet
 
         public UC_FilterReplace()
         {
+            Size = new Size(440, 220);   // before the grid is added, so its anchors keep it inside
             Label lblRule = new Label { Text = "Filter", Location = new Point(8, 11), AutoSize = true };
             CboFilterRule.DropDownStyle = ComboBoxStyle.DropDownList;
             CboFilterRule.Location = new Point(80, 8);
@@ -38,7 +39,6 @@ namespace FenroLia.ToolsForm.Componet
             GridReplace.Columns.Add("ReplaceText", "Replace with");
             GridReplace.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             Controls.AddRange(new Control[] { lblRule, CboFilterRule, TxtFilterData, lblReplace, GridReplace });
-            Size = new Size(440, 220);
             CboFilterRule.SelectedIndexChanged += (s, e) => OnFilterChanged();
             TxtFilterData.TextChanged += (s, e) => OnFilterChanged();
             GridReplace.CellValueChanged += (s, e) => OnReplaceChanged();
