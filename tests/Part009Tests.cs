@@ -45,6 +45,7 @@ public class Part009Tests : IDisposable
         mono_runtime_set_main_args(1, new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gallarex.exe") });
         File.Delete(Log);
         Gallarex.Common.Common.PrinterName = null;
+        XDisplayAttribute.Open();
         host = new MDIMainForm();
         host.LoadMainForm(new Screen1());
         host.Show();

@@ -69,6 +69,8 @@ namespace AsyncSocket
                 return;
             }
 
+            // The pool opens a new connection on each call: the one it replaces is closed, not left open.
+            Close();
             BasSocket = BaseSocketPool.GetSocket(UseName, Timeout_Sec, IP, Port, EnableSSL);
             BasSocket.Open(IP, Port, OpenTimeout);
             BasSocket.Send_Async(ByteData);
@@ -81,6 +83,7 @@ namespace AsyncSocket
                 return null;
             }
 
+            Close();
             BasSocket = BaseSocketPool.GetSocket(UseName, Timeout_Sec, IP, Port, EnableSSL);
             BasSocket.Open(IP, Port, OpenTimeout);
             BasSocket.Send_Async(ByteData);
@@ -89,6 +92,7 @@ namespace AsyncSocket
 
         public SocketData Read()
         {
+            Close();
             BasSocket = BaseSocketPool.GetSocket(UseName, Timeout_Sec, IP, Port, EnableSSL);
             BasSocket.Open(IP, Port, OpenTimeout);
             return BasSocket.Read_Async();
