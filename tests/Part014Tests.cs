@@ -690,7 +690,7 @@ public class Part014PrintJobTests
             Assert.EndsWith("\r\nE\r\n", text);
             Assert.Contains(sent, b => b >= 0x80);    // the barcode's rows of dots
 
-            for (int i = 0; i < 100 && printer.Received.Single().Length < sent.Length; i++) Thread.Sleep(50);
+            for (int i = 0; i < 100 && printer.Received.Sum(r => r.Length) < sent.Length; i++) Thread.Sleep(50);
             Assert.Equal(sent, printer.Received.Single());
 
             Assert.True(job.openport());
