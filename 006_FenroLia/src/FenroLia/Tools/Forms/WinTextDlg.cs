@@ -60,7 +60,7 @@ namespace FenroLia.Tools.Forms
                 tabControl1.ColorScheme = colorScheme;
         }
 
-        /// <summary>The object's data, name, lock and print flags in the General tab; OK writes them back.</summary>
+        /// <summary>The object's data, name, font, rotation, lock and print flags in the General tab; OK writes them back.</summary>
         protected override void OnLoad(EventArgs e)
         {
             if (_qText != null)
@@ -69,8 +69,12 @@ namespace FenroLia.Tools.Forms
                 setComponentName.Text = _qText.ItemLabel;
                 langsetLock.Checked = _qText.Locked;
                 Chk_NoPrint.Checked = !_qText.IsPrint;
+                fontPicker1.Value = _qText.Font;
+                setRotateAngle.SelectedIndex = (int)_qText.Direction % 4;
                 langOK.Click += (s, a) =>
                 {
+                    _qText.Font = fontPicker1.Value;
+                    _qText.Direction = (QLabelSDK.Orientation)((int)_qText.Direction / 4 * 4 + setRotateAngle.SelectedIndex);
                     _qText.Data = setTextData.Text;
                     _qText.ItemLabel = setComponentName.Text;
                     _qText.Locked = langsetLock.Checked;
