@@ -139,6 +139,7 @@ namespace FenroLia
                 if (Holder(page).svgDrawForm != ws) continue;
                 // Mono enters the tab control again while the removed page is still its selected one: take the focus off first.
                 if (page.ContainsFocus && tabs.FindForm() != null) tabs.FindForm().ActiveControl = null;
+                if (tabs.TabPages.Count == 1) tabs.SelectedIndex = -1;   // else Mono looks for the selected page after the last is gone
                 tabs.TabPages.Remove(page);
                 page.Dispose();
                 break;
