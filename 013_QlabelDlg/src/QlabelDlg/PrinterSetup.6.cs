@@ -344,6 +344,15 @@ namespace QlabelDlg
             Lbl_BLE.Text = found.Count == 0 ? "No printer found" : found[0].Name;
         }
 
+        /// <summary>The designer's components (the status timer among them) go with the dialog.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>While the EPL session prints (the Print button hidden), the status line says so.</summary>
         private void Timer_Status_Tick(object sender, EventArgs e)
         {
