@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GlobalForm;
 using QLabelSDK;
 using Xunit;
+using static Helpers;
 
 public class Part004Tests
 {
@@ -16,16 +17,6 @@ public class Part004Tests
         string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ext);
         File.WriteAllText(path, text);
         return path;
-    }
-
-    static IEnumerable<Control> Descendants(Control c)
-    {
-        foreach (Control child in c.Controls)
-        {
-            yield return child;
-            foreach (Control d in Descendants(child))
-                yield return d;
-        }
     }
 
     static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
@@ -54,34 +45,6 @@ public class Part004Tests
         watchdog.Dispose();
         if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         return result;
-    }
-
-    // Answers the next modal window of this thread whose class is typeName (Mono's file dialog and message box).
-    static void WhenShown(string typeName, Action<Form> answer)
-    {
-        var timer = new Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
-        {
-            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == typeName && !f.InvokeRequired);
-            if (dlg == null) return;
-            timer.Dispose();
-            try { answer(dlg); }
-            catch (Exception) { dlg.Close(); }
-        };
-        timer.Start();
-    }
-
-    static void ChooseFile(Form fileDialog, string path)
-    {
-        Descendants(fileDialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-        Descendants(fileDialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
-    }
-
-    static string CloseMessage(Form box)
-    {
-        string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-        box.Close();
-        return text;
     }
 
     // ---- Job 1: FrmSimplePrompt ----

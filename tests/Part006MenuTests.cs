@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using FenroLia;
 using QLabelSDK;
 using Xunit;
+using static Helpers;
 
 /// <summary>
 /// The designer's printer jobs through its own menu items, the dialog each opens answered the
@@ -17,21 +18,6 @@ public class Part006MenuTests
     static T Field<T>(object owner, string name) where T : class
     {
         return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner) as T;
-    }
-
-    /// <summary>Answers the first dialog of type T (and, given a caption, with that caption) that opens; a modal loop runs the timer.</summary>
-    static void WhenShown<T>(Action<T> answer, string caption = null) where T : Form
-    {
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (caption == null || f.Text == caption));
-            if (dlg == null) return;
-            timer.Stop();
-            timer.Dispose();
-            answer(dlg);
-        };
-        timer.Start();
     }
 
     static SvgArtiste DesignerOn(StandInPrinter printer)

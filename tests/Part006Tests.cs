@@ -9,6 +9,7 @@ using DrawTools;
 using FenroLia;
 using QLabelSDK;
 using Xunit;
+using static Helpers;
 
 /// <summary>
 /// The designer's jobs through its main window and canvas as the program joins them: the
@@ -170,9 +171,6 @@ public class Part006Tests
         }
     }
 
-    static IEnumerable<Control> Descendants(Control c) =>
-        c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-
     /// <summary>
     /// Runs action while a timer answers the modal editor it opens: the editor's first data box gets
     /// data (or its Locked box is checked), then OK is clicked. Returns the editors met, by type name.
@@ -256,15 +254,7 @@ public class Part006Tests
             }
             Assert.Equal(commands, ws.printjob.ToString());
 
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                if (dlg == null) return;
-                timer.Dispose();
-                Descendants(dlg).OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
-            };
-            timer.Start();
+            WhenShown("DialogForm", dlg => Descendants(dlg).OfType<Button>().First(b => b.Text == "Cancel").PerformClick());
             Assert.False(designer.FileSave(ws));
             Assert.True(ws.Dirty);
             Assert.Equal("", ws.FileName);
@@ -274,21 +264,6 @@ public class Part006Tests
 
     static object Field(object o, string name) =>
         o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
-    /// <summary>Answers the next file dialog (Mono's DialogForm) with path.</summary>
-    static void AnswerFileDialog(string path)
-    {
-        var timer = new Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
-        {
-            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-            if (dlg == null) return;
-            timer.Dispose();
-            Descendants(dlg).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            Descendants(dlg).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
-        };
-        timer.Start();
-    }
 
     [Fact]
     public void Registration_WritesTheMachineIdToTheChosenFile()

@@ -10,21 +10,13 @@ using System.Threading;
 using LibFunc;
 using SnmpSharpNet;
 using Xunit;
+using static Helpers;
 
 // The trap test listens on UDP 6666, the manager's port; other tests that bind it belong in this collection.
 [Collection("UDP 6666")]
 public class Part008Tests
 {
     #region helpers
-
-    static int FreePort()
-    {
-        var l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        return port;
-    }
 
     /// <summary>Starts the service the way OnStart does, on free ports written to its INI.</summary>
     static BriveNorService.BriveNorService StartService(out int listenPort, out int snmpPort)

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Gallarex.InstallationForms;
 using Gallarex.MasterPage;
 using Xunit;
+using static Helpers;
 
 [CollectionDefinition("Part009", DisableParallelization = true)]
 public class Part009Collection { }
@@ -218,11 +219,9 @@ public class Part009Tests : IDisposable
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            // Mono's message box keeps its text in msgbox_text.
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
             if (box == null) return;
-            messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-            box.Close();
+            messages.Add(CloseMessage(box));
         };
         timer.Start();
         foreach (var (name, email) in new[] { (" ", "a@b.c"), ("Ann", " "), ("Ann", "ann@example") })

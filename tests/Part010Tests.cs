@@ -8,18 +8,10 @@ using AsyncSocket;
 using LibSocket;
 using StringParser;
 using Xunit;
+using static Helpers;
 
 public class Part010Tests
 {
-    static int FreePort()
-    {
-        var l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        return port;
-    }
-
     [Fact]
     public void Client_SendsToAndReadsFromALoopbackListener()
     {

@@ -1,10 +1,8 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -14,6 +12,7 @@ using QLabelSDK;
 using QLabelSDK.Variable;
 using QlabelDlg;
 using Xunit;
+using static Helpers;
 
 // The dialogs share PrintJob's statics (gQLabel, TempPrintBuf, Dpi) with the 014 tests.
 [Collection("QLabelSDK statics")]
@@ -24,26 +23,6 @@ public class Part013Tests
 
     static object Call(object o, string name, params object[] args) =>
         o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-
-    static int FreePort()
-    {
-        var l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        return port;
-    }
-
-    /// <summary>The printer stand-in on free ports; its received bytes go to dir.</summary>
-    static Process StartPrinter(int port, string dir)
-    {
-        var printer = Process.Start(new ProcessStartInfo("mono",
-            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterStandIn.exe") + " --bind 127.0.0.1 --data-port " + port +
-            " --status-port " + FreePort() + " --udp-port " + FreePort() + " --dir " + dir)
-        { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
-        Assert.StartsWith("[printer]", printer.StandardOutput.ReadLine());
-        return printer;
-    }
 
     static PrintJob NetworkJob(int port)
     {
@@ -71,46 +50,21 @@ public class Part013Tests
     [Fact]
     public void PrinterSetup_PrintsTheLabelToTheNetworkPrinter()
     {
-        string dir = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
-        int port = FreePort();
-        Process printer = StartPrinter(port, dir);
-        try
+        using (var printer = new StandInPrinter())
         {
-            var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = NetworkJob(port), workDir = dir, m_strPrintString = "" };
+            var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = NetworkJob(printer.DataPort), workDir = printer.Folder, m_strPrintString = "" };
             dlg.Show();
             Application.DoEvents();
             Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
             dlg.Close();
 
             // The job goes on its own connection (older firmware's UTF-8 switch commands on their own ones).
-            Func<string> job = () => Directory.Exists(dir) ? Directory.GetFiles(dir, "*_tcp" + port + "_*")
-                .Select(f => File.ReadAllText(f, Encoding.GetEncoding(28591))).FirstOrDefault(t => t.StartsWith("^Q")) : null;
+            Func<string> job = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).FirstOrDefault(t => t.StartsWith("^Q"));
             WaitFor(() => job() != null && job().EndsWith("\r\nE\r\n"));
             string sent = job();
             Assert.StartsWith("^Q30,3\r\n^W60\r\n", sent);
             Assert.Contains("\r\n^L\r\nLO16,8,200,3\r\n", sent);
         }
-        finally
-        {
-            printer.Kill();
-        }
-    }
-
-    static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
-        c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
-
-    /// <summary>Answers the next modal window of this thread whose class is typeName (Mono's file dialog and message box), as Part004Tests does.</summary>
-    static void WhenShown(string typeName, Action<Form> answer)
-    {
-        var timer = new System.Windows.Forms.Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
-        {
-            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == typeName && !f.InvokeRequired && f.Visible);
-            if (dlg == null) return;
-            timer.Dispose();
-            answer(dlg);
-        };
-        timer.Start();
     }
 
     [Fact]
@@ -122,11 +76,7 @@ public class Part013Tests
         var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = Path.GetTempPath(), m_strPrintString = "" };
         dlg.Show();
         Application.DoEvents();
-        WhenShown("DialogForm", d =>
-        {
-            Descendants(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-            Descendants(d).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-        });
+        AnswerFileDialog(file);
         Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
         dlg.Close();
 
@@ -140,13 +90,10 @@ public class Part013Tests
     [Fact]
     public void RecallLabelForm_ListsTheStoredLabelsAndRecallsOne()
     {
-        string dir = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
-        int port = FreePort();
-        Process printer = StartPrinter(port, dir);
-        try
+        using (var printer = new StandInPrinter())
         {
             // A label stored in the printer as ObjectDownload queues one: "^F" + name, then its commands.
-            PrintJob job = NetworkJob(port);
+            PrintJob job = NetworkJob(printer.DataPort);
             new PrinterControl(job).SendCommand("^FCRATE\r\n" + job.ToString(), false, "");
 
             var dlg = new RecallLabelForm(job);
@@ -158,14 +105,9 @@ public class Part013Tests
 
             Call(dlg, "Btn_Recall_Click", dlg, EventArgs.Empty);
             dlg.Close();
-            Func<string> recall = () => Directory.GetFiles(dir, "*_tcp" + port + "_*")
-                .Select(f => File.ReadAllText(f, Encoding.GetEncoding(28591))).FirstOrDefault(t => t.StartsWith("^K"));
+            Func<string> recall = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).FirstOrDefault(t => t.StartsWith("^K"));
             WaitFor(() => recall() != null);
             Assert.Equal("^KCRATE\r\nE\r\n~P1\r\n", recall());
-        }
-        finally
-        {
-            printer.Kill();
         }
     }
 
@@ -195,21 +137,14 @@ public class Part013Tests
     [Fact]
     public void ObjectMaintain_ListsThePrintersMemory()
     {
-        string dir = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
-        int port = FreePort();
-        Process printer = StartPrinter(port, dir);
-        try
+        using (var printer = new StandInPrinter())
         {
-            var dlg = new ObjectMaintain { printjob1 = NetworkJob(port), bVisible = false };
+            var dlg = new ObjectMaintain { printjob1 = NetworkJob(printer.DataPort), bVisible = false };
             dlg.Show();
             WaitFor(() => dlg.bClose);
             Assert.True(dlg.bClose);
             Assert.Equal(1024, dlg.nFreeMemory);       // the "1024 KB free" line of its ~MDIR reply
             dlg.Close();
-        }
-        finally
-        {
-            printer.Kill();
         }
     }
 

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+/// <summary>
+/// What the test files share: a free port, and answers to the dialogs a job opens (Mono's file dialog is
+/// a "DialogForm", its message box a "MessageBoxForm"). The files use them with <c>using static Helpers;</c>.
+/// </summary>
+static class Helpers
+{
+    public static int FreePort()
+    {
+        var l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        return port;
+    }
+
+    public static IEnumerable<Control> Descendants(Control c) =>
+        c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+    /// <summary>Answers the next window of this thread whose class is typeName; an answer that fails closes it.</summary>
+    public static void WhenShown(string typeName, Action<Form> answer) => Answer(f => f.GetType().Name == typeName, answer);
+
+    /// <summary>Answers the first window of type T (and, given a caption, with that caption) that opens.</summary>
+    public static void WhenShown<T>(Action<T> answer, string caption = null) where T : Form =>
+        Answer(f => f is T && (caption == null || f.Text == caption), f => answer((T)f));
+
+    // A modal loop runs the timer until the window is up.
+    static void Answer(Func<Form, bool> wanted, Action<Form> answer)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !f.InvokeRequired && f.Visible && wanted(f));
+            if (dlg == null) return;
+            timer.Dispose();
+            try { answer(dlg); }
+            catch (Exception) { dlg.Close(); }
+        };
+        timer.Start();
+    }
+
+    /// <summary>Types path into a file dialog and clicks its Open or Save button.</summary>
+    public static void ChooseFile(Form fileDialog, string path)
+    {
+        Descendants(fileDialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+        Descendants(fileDialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+    }
+
+    /// <summary>Answers the next file dialog with path.</summary>
+    public static void AnswerFileDialog(string path) => WhenShown("DialogForm", d => ChooseFile(d, path));
+
+    /// <summary>Closes a message box and gives its text.</summary>
+    public static string CloseMessage(Form box)
+    {
+        string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+        box.Close();
+        return text;
+    }
+}
+
+/// <summary>
+/// The printer stand-in of stubs/printer (PrinterStandIn.exe, built with the solution and copied beside the
+/// tests), started for one test on free ports of 127.0.0.1 unless options say otherwise, and stopped after it,
+/// its folder deleted.
+/// </summary>
+sealed class StandInPrinter : IDisposable
+{
+    readonly Process Process;
+    public readonly string Folder = Path.Combine(Path.GetTempPath(), "printer-" + Guid.NewGuid().ToString("N"));
+    public readonly int DataPort = Helpers.FreePort(), StatusPort = Helpers.FreePort();
+
+    /// <param name="options">Further options, e.g. "--udp-port", "8888"; a later option overrides an earlier one.</param>
+    public StandInPrinter(params string[] options)
+    {
+        int udpPort;
+        using (var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0))) udpPort = ((IPEndPoint)u.Client.LocalEndPoint).Port;
+        var args = new List<string> { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterStandIn.exe"),
+            "--data-port", DataPort.ToString(), "--status-port", StatusPort.ToString(), "--udp-port", udpPort.ToString(), "--dir", Folder };
+        args.AddRange(options);
+        Process = new Process { StartInfo = new ProcessStartInfo("mono", string.Join(" ", args.Select(a => "\"" + a + "\"")))
+            { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true } };
+        // It prints its "[printer] ..." line once every port is open.
+        var ready = new ManualResetEvent(false);
+        Process.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("[printer]")) ready.Set(); };
+        Process.Start();
+        Process.BeginOutputReadLine();
+        if (ready.WaitOne(20000)) return;
+        if (!Process.HasExited) Process.Kill();
+        if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
+        throw new TimeoutException("The printer stand-in did not start (a port in use?).");
+    }
+
+    /// <summary>What each connection to the data port brought, in the order they came.</summary>
+    public List<byte[]> Received => Kept("tcp" + DataPort);
+
+    /// <summary>What it kept of each connection or datagram on one port ("tcp9100", "udp8888"), oldest first.</summary>
+    public List<byte[]> Kept(string where) => Directory.GetFiles(Folder, "*_" + where + "_*.bin").OrderBy(f => f).Select(f =>
+    {
+        using (var fs = new FileStream(f, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+        using (var ms = new MemoryStream()) { fs.CopyTo(ms); return ms.ToArray(); }
+    }).ToList();
+
+    public void Dispose()
+    {
+        Process.StandardInput.WriteLine("quit");
+        if (!Process.WaitForExit(5000)) Process.Kill();
+        Process.Dispose();
+        Directory.Delete(Folder, true);
+    }
+}
