@@ -110,6 +110,9 @@ sealed class StandInPrinter : IDisposable
         using (var ms = new MemoryStream()) { fs.CopyTo(ms); return ms.ToArray(); }
     }).ToList();
 
+    /// <summary>A command on its standard input: "trap v1|v2c HOST PORT COMMUNITY [OID=VALUE ...]", "status NN", "state TEXT".</summary>
+    public void Command(string line) => Process.StandardInput.WriteLine(line);
+
     public void Dispose()
     {
         Process.StandardInput.WriteLine("quit");

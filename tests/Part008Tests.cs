@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Numerics;
 using System.Text;
 using System.Threading;
 using LibFunc;
@@ -58,33 +57,24 @@ public class Part008Tests
         Assert.True(done());
     }
 
-    // BER building blocks for the test packets.
-    static byte[] Tlv(int tag, params byte[][] parts)
+    /// <summary>The trap the printer stand-in sends on its "trap VERSION HOST PORT COMMUNITY ..." command, as it arrives.</summary>
+    static byte[] Trap(StandInPrinter printer, string version, string community, string rest = "")
     {
-        byte[] c = parts.SelectMany(p => p).ToArray();
-        byte[] len = c.Length < 128 ? new[] { (byte)c.Length } : new byte[] { 0x82, (byte)(c.Length >> 8), (byte)c.Length };
-        return new[] { (byte)tag }.Concat(len).Concat(c).ToArray();
-    }
-    static byte[] Int(BigInteger v, int tag = 2) => Tlv(tag, Enumerable.Reverse(v.ToByteArray()).ToArray());
-    static byte[] Str(string s) => Tlv(4, Encoding.UTF8.GetBytes(s));
-    static byte[] Oid(string oid)
-    {
-        long[] a = oid.Split('.').Select(long.Parse).ToArray();
-        var body = new List<byte>();
-        foreach (long x in new[] { a[0] * 40 + a[1] }.Concat(a.Skip(2)))
+        using (var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
         {
-            var sub = new List<byte> { (byte)(x & 0x7F) };
-            for (long y = x >> 7; y > 0; y >>= 7) sub.Insert(0, (byte)(0x80 | (y & 0x7F)));
-            body.AddRange(sub);
+            u.Client.ReceiveTimeout = 10000;
+            printer.Command("trap " + version + " 127.0.0.1 " + ((IPEndPoint)u.Client.LocalEndPoint).Port + " " + community + " " + rest);
+            IPEndPoint from = null;
+            return u.Receive(ref from);
         }
-        return Tlv(6, body.ToArray());
     }
-    static byte[] Vbs(params byte[][] vbs) => Tlv(0x30, vbs);
-    static byte[] Vb(string oid, byte[] value) => Tlv(0x30, Oid(oid), value);
-    static byte[] V1Trap(string community, byte[] agent, byte[] vbs) =>
-        Tlv(0x30, Int(0), Str(community), Tlv(0xA4, Oid("1.3.6.1.4.1.12345"), Tlv(0x40, agent), Int(6), Int(1), Int(4242, 0x43), vbs));
-    static byte[] V2Packet(int version, string community, int pduType, byte[] vbs) =>
-        Tlv(0x30, Int(version), Str(community), Tlv(pduType, Int(77), Int(0), Int(0), vbs));
+
+    /// <summary>The packet with the one run of bytes that matches find put in its place.</summary>
+    static byte[] Replace(byte[] packet, byte[] find, byte[] put)
+    {
+        int at = Enumerable.Range(0, packet.Length - find.Length + 1).Single(i => packet.Skip(i).Take(find.Length).SequenceEqual(find));
+        return packet.Take(at).Concat(put).Concat(packet.Skip(at + find.Length)).ToArray();
+    }
 
     #endregion helpers
 
@@ -117,6 +107,7 @@ public class Part008Tests
 
         string both = Encoding.UTF8.GetString(Call("<Req><ActionType>Print</ActionType></Req>\r\n<Req><Nope>").ByteData);
         Assert.Contains("<RespCode>1</RespCode>", both);
+        Assert.Contains("<ActionType>Print</ActionType>", both);      // copied from the Req by clsFunc.CloneData
         Assert.Contains("not supported", both);
         Assert.Contains("<RespCode>2</RespCode>", both);
 
@@ -194,27 +185,27 @@ public class Part008Tests
     {
         string community = "c" + Guid.NewGuid().ToString("N").Substring(0, 12);
         var service = StartService(out int listenPort, out int snmpPort);
+        using (var printer = new StandInPrinter())
         using (var manager = new UdpClient(new IPEndPoint(IPAddress.Any, 6666)))
-        using (var sender = new UdpClient())
         {
             try
             {
                 manager.Client.ReceiveTimeout = 5000;
-                byte[] v1 = V1Trap(community + "v1", new byte[] { 127, 0, 0, 1 }, Vbs(Vb("1.3.6.1.4.1.12345.1.1.0", Str("Paper Out"))));
-                byte[] v2 = V2Packet(1, community + "v2", 0xA7, Vbs(Vb("1.3.6.1.2.1.1.3.0", Int(4242, 0x43)), Vb("1.3.6.1.4.1.12345.1.2.0", Int(-3))));
-                sender.Send(v1, v1.Length, new IPEndPoint(IPAddress.Loopback, snmpPort));
-                sender.Send(v2, v2.Length, new IPEndPoint(IPAddress.Loopback, snmpPort));
+                printer.Command("trap v1 127.0.0.1 " + snmpPort + " " + community + "v1 enterprise=1.3.6.1.4.1.12345 1.3.6.1.4.1.12345.1.1.0=Paper Out");
+                printer.Command("trap v2c 127.0.0.1 " + snmpPort + " " + community + "v2 1.3.6.1.4.1.12345.1.2.0=i:-3");
 
+                // The v2c trap starts with sysUpTime and snmpTrapOID.
                 var messages = new List<string>();
                 IPEndPoint from = null;
-                for (int i = 0; i < 3; i++) messages.Add(Encoding.UTF8.GetString(manager.Receive(ref from)));
+                for (int i = 0; i < 4; i++) messages.Add(Encoding.UTF8.GetString(manager.Receive(ref from)));
                 Assert.Contains("S127.0.0.1," + community + "v1,1.3.6.1.4.1.12345.1.1.0,Paper Out", messages);
-                Assert.Contains("S127.0.0.1," + community + "v2,1.3.6.1.2.1.1.3.0,4242", messages);
+                Assert.Contains(messages, m => m.StartsWith("S127.0.0.1," + community + "v2,1.3.6.1.2.1.1.3.0,"));
+                Assert.Contains("S127.0.0.1," + community + "v2,1.3.6.1.6.3.1.1.4.1.0,1.3.6.1.4.1.0.0.1", messages);
                 Assert.Contains("S127.0.0.1," + community + "v2,1.3.6.1.4.1.12345.1.2.0,-3", messages);
 
                 var snmpDb = new DbCtrl_SNMP();
                 Assert.Equal("Paper Out", Assert.Single(snmpDb.Query(DateTime.Today, DateTime.Today, "", community + "v1", "")).Desc);
-                Assert.Equal(2, snmpDb.Query(DateTime.Today, DateTime.Today, "127.0.0.1", community + "v2", "").Count);
+                Assert.Equal(3, snmpDb.Query(DateTime.Today, DateTime.Today, "127.0.0.1", community + "v2", "").Count);
                 snmpDb.CloseDB();
             }
             finally { service.StopService(); }
@@ -225,16 +216,15 @@ public class Part008Tests
     public void V1Trap_DecodesAgentAddressCommunityAndEachValueType()
     {
         string longText = new string('x', 300);
-        byte[] packet = V1Trap("public", new byte[] { 10, 1, 2, 3 }, Vbs(
-            Vb("1.3.6.1.4.1.12345.1", Str(longText)),
-            Vb("1.3.6.1.4.1.12345.2", Tlv(4, new byte[] { 0xde, 0xad, 0x00, 0x01 })),
-            Vb("1.3.6.1.4.1.12345.3", Int(-129)),
-            Vb("1.3.6.1.4.1.12345.4", Int(4000000000, 0x41)),
-            Vb("1.3.6.1.4.1.12345.5", Int(ulong.MaxValue, 0x46)),
-            Vb("1.3.6.1.4.1.12345.6", Tlv(0x40, new byte[] { 192, 168, 0, 9 })),
-            Vb("1.3.6.1.4.1.12345.7", Oid("2.999.3")),
-            Vb("1.3.6.1.4.1.12345.8", Tlv(5)),
-            Vb("1.3.6.1.4.1.12345.9", Tlv(0x81))));
+        byte[] packet;
+        using (var printer = new StandInPrinter())
+            packet = Trap(printer, "v1", "public", "agent=10.1.2.3 1.3.6.1.4.1.12345.1=" + longText + " 1.3.6.1.4.1.12345.2=s:\u0001\u0002" +
+                " 1.3.6.1.4.1.12345.3=i:-129 1.3.6.1.4.1.12345.4=c:4000000000 1.3.6.1.4.1.12345.5=g:4000000000" +
+                " 1.3.6.1.4.1.12345.6=a:192.168.0.9 1.3.6.1.4.1.12345.7=o:2.999.3 1.3.6.1.4.1.12345.8=s: 1.3.6.1.4.1.12345.9=s:");
+        // The types the stand-in does not send: .5 a Counter64, .8 a NULL, .9 noSuchInstance.
+        packet = Replace(packet, new byte[] { 5, 0x42 }, new byte[] { 5, 0x46 });
+        packet = Replace(packet, new byte[] { 8, 4, 0 }, new byte[] { 8, 5, 0 });
+        packet = Replace(packet, new byte[] { 9, 4, 0 }, new byte[] { 9, 0x81, 0 });
 
         Assert.Equal((int)SnmpVersion.Ver1, SnmpPacket.GetProtocolVersion(packet, packet.Length));
         var trap = new SnmpV1TrapPacket();
@@ -242,14 +232,19 @@ public class Part008Tests
         Assert.Equal("public", trap.Community.ToString());
         Assert.Equal("10.1.2.3", trap.Pdu.AgentAddress.ToString());
         Assert.Equal(Enumerable.Range(1, 9).Select(i => "1.3.6.1.4.1.12345." + i), trap.Pdu.VbList.Select(v => v.Oid.ToString()));
-        Assert.Equal(new[] { longText, "de ad 00 01", "-129", "4000000000", "18446744073709551615", "192.168.0.9", "2.999.3", "Null", "noSuchInstance" },
+        Assert.Equal(new[] { longText, "01 02", "-129", "4000000000", "4000000000", "192.168.0.9", "2.999.3", "Null", "noSuchInstance" },
                      trap.Pdu.VbList.Select(v => v.Value.ToString()));
     }
 
     [Fact]
     public void BadPackets_AreRejected()
     {
-        byte[] v2 = V2Packet(1, "public", 0xA7, Vbs(Vb("1.3.6.1.2.1.1.5.0", Str("name"))));
+        byte[] v2, v1;
+        using (var printer = new StandInPrinter())
+        {
+            v2 = Trap(printer, "v2c", "public", "1.3.6.1.2.1.1.5.0=name");
+            v1 = Trap(printer, "v1", "public", "agent=10.1.2.3");
+        }
 
         // Cut short, or a length running past the end.
         Assert.Throws<SnmpDecodingException>(() => new SnmpV2Packet().decode(v2, v2.Length - 1));
@@ -260,10 +255,13 @@ public class Part008Tests
         Assert.Throws<SnmpDecodingException>(() => SnmpPacket.GetProtocolVersion(Encoding.ASCII.GetBytes("hello"), 5));
         // A v2c message is no v1 trap, and a v1 Trap-PDU inside a v2c message is no v2 PDU.
         Assert.Throws<SnmpDecodingException>(() => new SnmpV1TrapPacket().decode(v2, v2.Length));
-        byte[] v2WithV1Pdu = V2Packet(1, "public", 0xA4, Vbs());
+        byte[] v2WithV1Pdu = (byte[])v2.Clone();
+        v2WithV1Pdu[Array.IndexOf(v2, (byte)0xA7)] = 0xA4;
         Assert.Throws<SnmpDecodingException>(() => new SnmpV2Packet().decode(v2WithV1Pdu, v2WithV1Pdu.Length));
-        // An IpAddress must have four bytes.
-        byte[] badAgent = V1Trap("public", new byte[] { 10, 1, 2 }, Vbs());
+        // An IpAddress must have four bytes (the message and PDU lengths a byte shorter).
+        byte[] badAgent = Replace(v1, new byte[] { 0x40, 4, 10, 1, 2, 3 }, new byte[] { 0x40, 3, 10, 1, 2 });
+        badAgent[1]--;
+        badAgent[Array.IndexOf(badAgent, (byte)0xA4) + 1]--;
         Assert.Throws<SnmpDecodingException>(() => new SnmpV1TrapPacket().decode(badAgent, badAgent.Length));
     }
 
@@ -273,8 +271,12 @@ public class Part008Tests
         string community = "c" + Guid.NewGuid().ToString("N").Substring(0, 12);
         var host = new BriveNorService.HostControl();
         var from = new IPEndPoint(IPAddress.Loopback, 5000);
-        byte[] v3 = V2Packet(3, community, 0xA7, Vbs(Vb("1.3.6.1.2.1.1.5.0", Str("v3"))));
-        byte[] cut = V2Packet(1, community, 0xA7, Vbs(Vb("1.3.6.1.2.1.1.5.0", Str("cut")))).Take(30).ToArray();
+        byte[] v2;
+        using (var printer = new StandInPrinter())
+            v2 = Trap(printer, "v2c", community, "1.3.6.1.2.1.1.5.0=v3");
+        byte[] v3 = (byte[])v2.Clone();
+        v3[4] = 3;      // 30 len 02 01 version
+        byte[] cut = v2.Take(30).ToArray();
 
         Assert.Null(host.SNMP_CallBack(v3, from));
         Assert.Null(host.SNMP_CallBack(cut, from));
