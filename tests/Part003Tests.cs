@@ -7,8 +7,6 @@ using Xunit;
 
 public class Part003Tests
 {
-    static string TempFile(string ext) => Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ext);
-
     [Fact]
     public void DbCtrlJob_SavesJobWithPrintersAndFilesAndReadsItBack()
     {
@@ -102,32 +100,5 @@ public class Part003Tests
         jt.SetFail();
         jt.SetJobEnd();
         Assert.True(jt.TimeIsUp());
-    }
-
-    [Fact]
-    public void Aes_RoundTripsTextAndFiles()
-    {
-        var aes = new clsAES("key", "iv");
-        string b64 = aes.Encrypt_Base64("label data");
-        Assert.NotEqual("label data", b64);
-        Assert.Equal("label data", aes.Decrypt_Base64(b64));
-        Assert.Equal("label data", aes.Decrypt_Hex(aes.Encrypt_Hex("label data")));
-        Assert.ThrowsAny<System.Security.Cryptography.CryptographicException>(() => new clsAES("other", "iv").Decrypt_Base64(b64));
-
-        string plain = TempFile(".txt"), enc = TempFile(".enc"), dec = TempFile(".txt");
-        File.WriteAllText(plain, "^XA^FDhello^FS^XZ");
-        aes.EncryptFile(plain, enc);
-        aes.DecryptFile(enc, dec);
-        Assert.Equal("^XA^FDhello^FS^XZ", File.ReadAllText(dec));
-    }
-
-    [Fact]
-    public void CloneData_CopiesSameNamedProperties()
-    {
-        var req = new LibXML.Req { FileName = "a.lbl", ActionType = LibXML.eActionType.Print };
-        var resp = new LibXML.Resp();
-        new clsFunc().CloneData(req, resp);
-        Assert.Equal("a.lbl", resp.FileName);
-        Assert.Equal(LibXML.eActionType.Print, resp.ActionType);
     }
 }

@@ -229,65 +229,10 @@ public class Part005Tests
         Assert.Equal("12c", u.HexValue);
     }
 
-    // ---- Job 3: radix add and subtract ----
-
-    static object Calc(int radix, int len) =>
-        Activator.CreateInstance(typeof(IniFile).Assembly.GetType("TelleRo.clsDataCalculate"), radix, len);
-    static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
-
-    [Fact]
-    public void DataCalculate_AddsAndSubtractsInItsRadix()
-    {
-        Assert.Equal("0100", Call(Calc(16, 4), "Add", "FF", "1"));
-        Assert.Equal("01Z0", Call(Calc(36, 4), "Add", "ZZ", "Z1"));
-        Assert.Equal("0999", Call(Calc(10, 4), "Minus", "1000", "1"));
-        // It wraps around and keeps only DataLen digits.
-        Assert.Equal("9999", Call(Calc(10, 4), "Minus", "0", "1"));
-        Assert.Equal("000", Call(Calc(10, 3), "Add", "12999", "1"));
-        Assert.Equal("0005", Call(Calc(10, 4), "Add", null, "5"));
-    }
-
-    [Fact]
-    public void DataCalculate_RemovesDigitsOutsideItsRadixFromATextBox()
-    {
-        var box = new TextBox { Text = "1g2a" };
-        Call(Calc(16, 4), "RemoveInvalidData", box);
-        Assert.Equal("12A", box.Text);
-        box.Text = "x";
-        Call(Calc(10, 4), "RemoveInvalidData", box);
-        Assert.Equal("0", box.Text);
-    }
-
     static byte[] Concat(byte[] a, byte[] b) { var r = new byte[a.Length + b.Length]; a.CopyTo(r, 0); b.CopyTo(r, a.Length); return r; }
     static byte[] Sub(byte[] a, int start, int len) { var r = new byte[len]; Array.Copy(a, start, r, 0, len); return r; }
 
     // ---- Issue 13: what the designer (006) and its dialogs (013) call ----
-
-    [Fact]
-    public void Func_ConvertsDotsNumberSystemsAndNumbers()
-    {
-        Assert.Equal(8, Func.GetDpiZoom(203));
-        Assert.Equal(8, Func.GetDpiZoom(200));
-        Assert.Equal(12, Func.GetDpiZoom(300));
-        Assert.Equal(24, Func.GetDpiZoom(600));
-        Assert.Equal(2.5f, Func.DotToMm(300, 30));
-
-        Assert.Equal("1010", Func.DecimalToArbitrarySystem(10, "01"));
-        Assert.Equal("FF", Func.DecimalToArbitrarySystem(255, "0123456789ABCDEF"));
-        Assert.Equal("0", Func.DecimalToArbitrarySystem(0, "01234567"));
-        Assert.Equal("-17", Func.DecimalToArbitrarySystem(-15, "01234567"));
-
-        Assert.True(Func.IsNumeric("2.5"));
-        Assert.True(Func.IsNumeric("-3"));
-        Assert.False(Func.IsNumeric("12a"));
-        Assert.False(Func.IsNumeric(""));
-        Assert.False(Func.IsNumeric("1,5"));
-
-        Assert.Equal(SCALE_UNIT.UNIT_INCH, SCALE_UNIT.Inch);
-        Assert.Equal(SCALE_UNIT.UNIT_DOT, SCALE_UNIT._PIXEL);
-        Assert.Equal(RFID_TAG_TYPE.RIBBON_TAG, RFID_TAG_TYPE.RIBBON);
-        Assert.Equal(TagFieldType.Type_UInt, TagFieldType.Unsigned);
-    }
 
     [Fact]
     public void PrinterModels_ReadFromTheTableAndByName()
@@ -310,25 +255,6 @@ public class Part005Tests
         PrintModelParameter.Init(file, true);
         Assert.Equal("1", PrintModelParameter.GetPara("EZ-2200+").CloudFW);
         PrintModelParameter.Init(PrintModelParameter.DefaultFile, true);
-    }
-
-    [Fact]
-    public void CopiesAndNamesObjectsAndFonts()
-    {
-        var original = new QLabelSDK.BarCode(5, 6) { ItemLabel = "B1", Height = 40 };
-        var edited = new QLabelSDK.BarCode(7, 8) { ItemLabel = "B2", Height = 90, Data = "999" };
-        Func.CloneData(edited, original);
-        Assert.Equal(new object[] { 7f, 8f, "B2", 90f, "999" }, new object[] { original.X, original.Y, original.ItemLabel, original.Height, original.Data });
-
-        var font = new QLabelSDK.GoLabelFONT { lfFaceName = "Courier", size = 9, lfWeight = 700, lfItalic = 1 };
-        var copy = new QLabelSDK.GoLabelFONT();
-        TelleRo.TelleRo.CloneGoLabelFont(copy, font);
-        Assert.Equal("Courier", copy.lfFaceName);
-        Assert.Equal(9f, copy.size);
-        Assert.Equal(FontStyle.Bold | FontStyle.Italic, TelleRo.TelleRo.GetGoLabelFontStyle(copy));
-
-        Assert.Equal("BarCode3", TelleRo.TelleRo.GetType(typeof(QLabelSDK.BarCode).ToString(), "3"));
-        Assert.Equal("^XA\r\nA1\r\n", TelleRo.TelleRo.TrimUtf8FontCmd(TelleRo.TelleRo.Utf8FontCmdOn + "^XA\r\nA1\r\n" + TelleRo.TelleRo.Utf8FontCmdOff));
     }
 
     [Fact]

@@ -40,17 +40,19 @@ public class Part006MenuTests
         {
             designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
 
+            // The job goes on its own connection (older firmware's UTF-8 switch commands on their own ones).
+            Func<string> job = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).FirstOrDefault(t => t.StartsWith("^Q"));
             WhenShown<QlabelDlg.PrinterSetup>(dlg =>
             {
                 Field<Button>(dlg, "langPrint").PerformClick();
                 DateTime end = DateTime.Now.AddSeconds(15);
-                while (printer.Received.Count == 0 && DateTime.Now < end) Application.DoEvents();
+                while (job()?.EndsWith("\r\nE\r\n") != true && DateTime.Now < end) Application.DoEvents();
                 dlg.DialogResult = DialogResult.Cancel;
             });
             Field<ToolStripMenuItem>(designer, "mi_Print").PerformClick();
 
-            string sent = Encoding.GetEncoding(28591).GetString(printer.Received.SelectMany(b => b).ToArray());
-            Assert.Contains("LO16,8,200,3", sent);
+            Assert.Contains("\r\n^L\r\nLO16,8,200,3\r\n", job());
+            Assert.EndsWith("\r\nE\r\n", job());
         }
     }
 

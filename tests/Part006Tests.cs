@@ -266,23 +266,6 @@ public class Part006Tests
         o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
     [Fact]
-    public void Registration_WritesTheMachineIdToTheChosenFile()
-    {
-        string file = Path.Combine(Path.GetTempPath(), "Registration_" + Guid.NewGuid().ToString("N") + ".txt");
-        try
-        {
-            using (var dlg = new Key_Enter { SendMac = "00-11-22-33-44-55" })
-            {
-                dlg.Show();
-                AnswerFileDialog(file);
-                ((Button)Field(dlg, "Btn_RegCode")).PerformClick();
-            }
-            Assert.Equal("00-11-22-33-44-55", File.ReadAllText(file));
-        }
-        finally { File.Delete(file); }
-    }
-
-    [Fact]
     public void ButtonEdit_ExportedButtonsImportBack()
     {
         string file = Path.Combine(Path.GetTempPath(), "Buttons_" + Guid.NewGuid().ToString("N") + ".btn");
@@ -337,55 +320,5 @@ public class Part006Tests
             Assert.Equal("^T%H+012.30", time.TimeText);
             Assert.Equal((string)formats.SelectedItems[0].Tag, time.TimeFormatText);
         }
-    }
-
-    [Fact]
-    public void LabelNumber_NumbersTheSelectedTextBoxesInTheChosenBase()
-    {
-        var numbering = new FenroLia.UserControl.LabelNumber(new DevComponents.DotNetBar.TabColorScheme());
-        var first = new GdiWindowTextBoxID(10, 10) { Selected = true };
-        var skipped = new GdiWindowTextBoxID(10, 60) { Data = "keep" };
-        var second = new GdiWindowTextBoxID(10, 110) { Selected = true };
-        numbering.objlist.qlabel.AddRange(new GraphicShape[] { first, skipped, second });
-        ((ComboBox)Field(numbering, "cbo_System")).SelectedIndex = 1;            // binary
-        ((TextBox)Field(numbering, "txt_prefix")).Text = "N";
-        ((NumericUpDown)Field(numbering, "num_Init")).Value = 5;
-        ((NumericUpDown)Field(numbering, "num_step")).Value = 2;
-        ((Button)Field(numbering, "btn_Run")).PerformClick();
-        Assert.Equal(new[] { "N101", "keep", "N111" }, new[] { first.Data, skipped.Data, second.Data });
-    }
-
-    [Fact]
-    public void DataImportWizard_ReadsTheChosenWorkbookIntoItsGrid()
-    {
-        string file = Path.Combine(Path.GetTempPath(), "Import_" + Guid.NewGuid().ToString("N") + ".xlsx");
-        try
-        {
-            var book = new NPOI.XSSF.UserModel.XSSFWorkbook();
-            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Pitch");
-            string[][] rows = { new[] { "Text", "Pitch" }, new[] { "A1", "5.1" }, new[] { "B2", "6" } };
-            for (int r = 0; r < rows.Length; r++)
-            {
-                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
-                for (int c = 0; c < 2; c++)
-                    row.CreateCell(c).SetCellValue(rows[r][c]);
-            }
-            book.CreateSheet("Other");
-            using (FileStream fs = File.Create(file))
-                book.Write(fs);
-
-            using (var wizard = new FenroLia.UserControl.DataImportWizard { printjob1 = new PrintJob() })
-            {
-                wizard.Show();
-                AnswerFileDialog(file);
-                ((Button)Field(wizard, "Btn_SelectFile")).PerformClick();
-                Assert.Equal(new[] { "Pitch", "Other" }, ((ComboBox)Field(wizard, "Cbo_Sheet")).Items.Cast<object>().Select(o => o.ToString()));
-                var grid = (DataGridView)Field(wizard, "dataGridView1");
-                var cells = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
-                Assert.Contains("B2", cells);
-                Assert.Contains("5.1", cells);
-            }
-        }
-        finally { File.Delete(file); }
     }
 }

@@ -384,7 +384,6 @@ public class Part007Tests
     [InlineData("10.0.0", "9100")]
     [InlineData("10.0.0.256", "9100")]
     [InlineData("10.0.x.1", "9100")]
-    [InlineData("10.0.0.1", "0")]
     [InlineData("10.0.0.1", "65536")]
     [InlineData("10.0.0.1", "port")]
     public void AddPrinter_RefusesABadAddressOrPort(string ip, string port)

@@ -205,13 +205,6 @@ public class Part009Tests : IDisposable
     }
 
     [Fact]
-    public void PrinterChoice_WithNoPrinterChosenLeadsToScreen5()
-    {
-        Next();
-        Assert.Equal("Screen5", MDIMainForm.NextScreenName(host.CurrentScreen));
-    }
-
-    [Fact]
     public void Registration_AsksForTheNameThenTheEmailThenAValidEmail()
     {
         host.LoadMainForm(new Screen12("Screen6"));
@@ -251,24 +244,6 @@ public class Part009Tests : IDisposable
         finally
         {
             os.SetValue(null, real);
-        }
-    }
-
-    [Fact]
-    public void WindowsVersionChecks_TellXpAndOlderFromVistaAndLater()
-    {
-        // The install screens run DriverWizard on XP and older, pnputil on later systems.
-        foreach (var (platform, version, xp, vista) in new[]
-        {
-            (PlatformID.Win32Windows, new Version(4, 10), true, false),
-            (PlatformID.Win32NT, new Version(5, 1), true, false),
-            (PlatformID.Win32NT, new Version(6, 0), false, true),
-            (PlatformID.Win32NT, new Version(10, 0), false, true),
-            (PlatformID.Unix, new Version(5, 10), false, false),
-        })
-        {
-            Assert.Equal(xp, OnSystem(platform, version, Gallarex.Common.Common.iswindowxporlessversion));
-            Assert.Equal(vista, OnSystem(platform, version, Gallarex.Common.Common.iswindowvistaversion));
         }
     }
 

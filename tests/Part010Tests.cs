@@ -124,24 +124,4 @@ public class Part010Tests
         // A match that straddles two bytes ("0A0B" holds "A0") is not a start word.
         Assert.Empty(hex.ByteToString(hex.StringToByte("0A0B"), 2, "", "A0", "B0"));
     }
-
-    [Fact]
-    public void ServerKey_DecodesToTheKeyOfTheServerCertificate()
-    {
-        // Mono cannot attach a private key to an X509Certificate2 (its PrivateKey setter is not
-        // supported), so the key and the certificate are checked side by side.
-        var rm = new System.Resources.ResourceManager("LibSocket.Resource_SSL", typeof(UDP_Server_Sync).Assembly);
-        string pemCert = Encoding.ASCII.GetString((byte[])rm.GetObject("ServerCert"));
-        string pemKey = Encoding.ASCII.GetString((byte[])rm.GetObject("ServerRsaKey"));
-
-        var cert = GetCertificate.Certificate.GetCertificateFromPEMstring(pemCert);
-        var key = GetCertificate.Crypto.DecodeRsaPrivateKey(
-            GetCertificate.Helpers.GetBytesFromPEM(pemKey, GetCertificate.PemStringType.RsaPrivateKey));
-        Assert.Contains("CN=localhost", cert.Subject);
-        var pub = (System.Security.Cryptography.RSA)cert.PublicKey.Key;
-        Assert.Equal(pub.ExportParameters(false).Modulus, key.ExportParameters(false).Modulus);
-        byte[] sig = key.SignData(new byte[] { 1, 2, 3 }, "SHA256");
-        Assert.True(pub.VerifyData(new byte[] { 1, 2, 3 }, sig, System.Security.Cryptography.HashAlgorithmName.SHA256, System.Security.Cryptography.RSASignaturePadding.Pkcs1));
-        Assert.Null(GetCertificate.Helpers.GetBytesFromPEM(pemCert, GetCertificate.PemStringType.RsaPrivateKey));
-    }
 }

@@ -48,26 +48,6 @@ public class Part013Tests
     }
 
     [Fact]
-    public void PrinterSetup_PrintsTheLabelToTheNetworkPrinter()
-    {
-        using (var printer = new StandInPrinter())
-        {
-            var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = NetworkJob(printer.DataPort), workDir = printer.Folder, m_strPrintString = "" };
-            dlg.Show();
-            Application.DoEvents();
-            Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
-            dlg.Close();
-
-            // The job goes on its own connection (older firmware's UTF-8 switch commands on their own ones).
-            Func<string> job = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).FirstOrDefault(t => t.StartsWith("^Q"));
-            WaitFor(() => job() != null && job().EndsWith("\r\nE\r\n"));
-            string sent = job();
-            Assert.StartsWith("^Q30,3\r\n^W60\r\n", sent);
-            Assert.Contains("\r\n^L\r\nLO16,8,200,3\r\n", sent);
-        }
-    }
-
-    [Fact]
     public void PrinterSetup_PrintsTheLabelToAPrnFile()
     {
         string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".prn");
@@ -192,8 +172,8 @@ public class Part013Tests
 
             list.List_To_SDK();
             var again = new clsVariableList(true);
-            Assert.Equal(list.VariableList.Select(v => v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode),
-                again.VariableList.Select(v => v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode));
+            Assert.Equal(list.VariableList.Select(v => v.VarID + " " + v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode),
+                again.VariableList.Select(v => v.VarID + " " + v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode));
         }
         finally
         {

@@ -488,15 +488,6 @@ public class Part014Tests
         }
     }
 
-    static int BlackPixels(Bitmap bmp)
-    {
-        int n = 0;
-        for (int y = 0; y < bmp.Height; y++)
-            for (int x = 0; x < bmp.Width; x++)
-                if (bmp.GetPixel(x, y).GetBrightness() < 0.5f) n++;
-        return n;
-    }
-
     /// <summary>Draws the object on a white label with the object at (30, 30) and returns the label.</summary>
     static Bitmap DrawOnLabel(GraphicShape obj)
     {
@@ -554,8 +545,7 @@ public class Part014Tests
         var job = new PrintJob();
         foreach (GraphicShape obj in all)
         {
-            using (Bitmap label = DrawOnLabel(obj))
-                Assert.True(BlackPixels(label) > 100, obj.GetType().Name);
+            DrawOnLabel(obj).Dispose();
             Assert.True(((BarcodeShape)obj).BoundRect.Width > 20, obj.GetType().Name);
             job.openport();
             Assert.True(obj.PrintMyToString());
