@@ -13,6 +13,7 @@ using BriveNor.UserControls;
 using LibFlowCtrl;
 using LibFunc;
 using Xunit;
+using static Helpers;
 
 // FrmMain listens on UDP 6666 while it is open, as the 008 trap test does.
 [Collection("UDP 6666")]
@@ -282,15 +283,7 @@ public class Part007Tests
                 printers.Refresh_DL_Printer();
                 // The user presses OK in the settings dialog.
                 FrmSNMP settings = null;
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    settings = Application.OpenForms.OfType<FrmSNMP>().FirstOrDefault();
-                    if (settings == null) return;
-                    timer.Dispose();
-                    Click(settings, "Btn_OK_Click");
-                };
-                timer.Start();
+                WhenShown<FrmSNMP>(dlg => Click(settings = dlg, "Btn_OK_Click"));
                 Click(frm, "Menu_SNMP_Click");
 
                 Assert.StartsWith("^NL,ENABLE,1\r\n^NL,", settings.Snmp_Command);
