@@ -474,4 +474,58 @@ public class Part007Tests
     }
 
     #endregion
+
+    /// <summary>Searches from the Search page until the one printer that answers shows.</summary>
+    static DataGridView Searched(FrmMain frm)
+    {
+        var grid = (DataGridView)Get(frm, "Grid_Search");
+        Click(frm, "Btn_Search_Click");
+        Assert.True(WaitFor(() => grid.RowCount == 1));
+        return grid;
+    }
+
+    [Fact]
+    public void Search_StatusAsksEachPrinterFoundAndShowsItsState()
+    {
+        using (var printer = new StandInPrinter("--bind", "0.0.0.0", "--udp-port", "8888"))
+        {
+            var frm = new FrmMain();
+            frm.Show();
+            try
+            {
+                DataGridView grid = Searched(frm);
+                Click(frm, "Btn_Status_Click");
+                Assert.True(WaitFor(() => "Ready".Equals(grid.Rows[0].Cells["Col_Status"].Value)));
+                Assert.Equal("~S,CHECK\r\n", Encoding.ASCII.GetString(Assert.Single(printer.Received)));
+            }
+            finally { frm.Close(); }
+        }
+    }
+
+    [Fact]
+    public void Search_AddPrinterPutsTheChosenPrinterInTheChosenGroup()
+    {
+        string name = Unique("Grp"), group = GoInfo.Info.AppDataPath + "Group/" + name;
+        Directory.CreateDirectory(group);
+        using (var printer = new StandInPrinter("--bind", "0.0.0.0", "--udp-port", "8888"))
+        {
+            var frm = new FrmMain();
+            frm.Show();
+            try
+            {
+                DataGridView grid = Searched(frm);
+                var groups = (UC_PrinterGroup)Get(frm, "UC_Printer");
+                groups.ActionNode = Node(groups.PrinterTree.Nodes, name);
+                grid.Rows[0].Selected = true;
+                Click(frm, "Btn_AddPrinter_Click");
+                Assert.Equal(printer.DataPort, new clsIniFile(group + "/127.0.0.1 (02-00-00-00-00-01).Print").ReadInt("Info", "Port", 0));
+                Assert.NotNull(Node(groups.PrinterTree.Nodes, "127.0.0.1 (02-00-00-00-00-01)"));
+            }
+            finally
+            {
+                frm.Close();
+                Directory.Delete(group, true);
+            }
+        }
+    }
 }
