@@ -87,4 +87,47 @@ public class Part006MenuTests
             Assert.True(replyShown);
         }
     }
+
+    [Fact]
+    public void PageSetupItem_ResizesTheLabel()
+    {
+        using (var designer = new SvgArtiste())
+        {
+            designer.Show();
+            Application.DoEvents();
+            WorkSpace ws = designer.Labels.GetCurrentForm();
+            WhenShown<QlabelDlg.PageSetup>(dlg =>
+            {
+                Field<NumericUpDown>(dlg, "setLabelWidth").Value = 80;
+                Field<NumericUpDown>(dlg, "setLabelLength").Value = 30;
+                Field<Button>(dlg, "Btn_OK").PerformClick();
+            });
+            Field<ToolStripMenuItem>(designer, "mi_PageSetup").PerformClick();
+
+            Assert.InRange(ws.printjob.Setup.LabelWidth, 79.9f, 80.1f);      // whole dots
+            Assert.InRange(ws.printjob.Setup.LabelLength, 29.9f, 30.1f);
+            Assert.True(ws.Dirty);
+        }
+    }
+
+    [Fact]
+    public void FindPrinterItem_ListsThePrinterThatAnswersTheSearch()
+    {
+        using (var printer = new StandInPrinter("--bind", "0.0.0.0", "--udp-port", "8888"))
+        using (var designer = DesignerOn(printer))
+        {
+            object[] found = null;
+            WhenShown<QlabelDlg.ScanConnectedPrinter>(dlg =>
+            {
+                // The search listens for 3 seconds.
+                while (Field<Timer>(dlg, "timer1").Enabled) Application.DoEvents();
+                found = Field<DataGridView>(dlg, "dataGridView1").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray()).FirstOrDefault();
+                dlg.Close();
+            });
+            Field<ToolStripMenuItem>(designer, "mi_Net_FindPrinter").PerformClick();
+
+            Assert.Equal(new object[] { "Network", "STANDIN", "02-00-00-00-00-01", "127.0.0.1", printer.DataPort.ToString() }, found);
+        }
+    }
 }
