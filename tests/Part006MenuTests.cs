@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -114,6 +115,42 @@ public class Part006MenuTests
             Field<ToolStripMenuItem>(designer, "mi_Net_FindPrinter").PerformClick();
 
             Assert.Equal(new object[] { "Network", "STANDIN", "02-00-00-00-00-01", "127.0.0.1", printer.DataPort.ToString() }, found);
+        }
+    }
+
+    [Fact]
+    public void DatabaseItems_ReadACsvFileAndGoToTheNextLastAndFoundRecord()
+    {
+        string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+        File.WriteAllText(csv, "Code,Name\r\nA1,Bolt\r\nB2,Nut\r\nC3,Washer\r\nD4,Screw\r\n");
+        try
+        {
+            using (var designer = new SvgArtiste())
+            {
+                designer.Show();
+                Application.DoEvents();
+                Func<string, string> shownAfter = item =>
+                {
+                    Field<ToolStripMenuItem>(designer, item).PerformClick();
+                    return Field<Label>(designer, "Lbl_Db_Record_Now").Text + "/" + Field<Label>(designer, "Lbl_Db_Record_Total").Text + " " + QLabel.DataRow["Name"];
+                };
+                AnswerFileDialog(csv);
+                WhenShown<QlabelDlg.AskCsvDelimiter>(ask => ask.DialogResult = DialogResult.OK);      // comma
+                Assert.Equal("1/4 Bolt", shownAfter("mi_Database"));
+                Assert.Equal("2/4 Nut", shownAfter("mi_GotoNextRecord"));
+                Assert.Equal("4/4 Screw", shownAfter("mi_GotoLastRecord"));
+                WhenShown<QlabelDlg.SearchRecord>(search =>
+                {
+                    search.Cbo_Field.SelectedIndex = 1;
+                    search.Txt_Value.Text = "Washer";
+                    search.DialogResult = DialogResult.OK;
+                });
+                Assert.Equal("3/4 Washer", shownAfter("mi_GotoRecord"));
+            }
+        }
+        finally
+        {
+            File.Delete(csv);
         }
     }
 }
