@@ -1,3 +1,5 @@
+// Stands in for the advertisement window (an ad service, not rebuilt) that the designer opens around a
+// preview or a PDF print: a plain window with a Close button. Built into TelleRo (005) from here.
 using System.Drawing;
 using System.Windows.Forms;
 
