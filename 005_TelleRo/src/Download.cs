@@ -1,5 +1,10 @@
 using System;
 using System.Text;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Rendering;
+using DevComponents.DotNetBar.SuperGrid;
+using DevComponents.DotNetBar.SuperGrid.Style;
+using DevComponents.DotNetBar.Editors;
 using System.IO;
 using System.Windows.Forms;
 using QLabelSDK;
