@@ -97,7 +97,7 @@ namespace Gallarex.InstallationForms
                 // flags are set again below. With StartupPath C:\App this runs cmd.exe /C
                 // "C:\App\Download\Drivers\Seagull-Driver\driver.exe"; the quotes keep paths with
                 // spaces whole.
-                process.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe", "/C " + "\"" + System.Windows.Forms.Application.StartupPath.ToString() + @"\Download\Drivers\Seagull-Driver\driver.exe" + "\" ");
+                process.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe ", "/C " + "\"" + System.Windows.Forms.Application.StartupPath.ToString() + @"\Download\Drivers\Seagull-Driver\driver.exe" + "\" ");
 
 
                 process.StartInfo.RedirectStandardInput = true;

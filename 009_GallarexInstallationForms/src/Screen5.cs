@@ -324,11 +324,13 @@ namespace Gallarex.InstallationForms
             // install the INF with pnputil.
             if (Common.Common.iswindowxporlessversion())
             {
-                Process_InstallDriver.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe", "/C \"" + Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\DriverWizard.exe\" install /autodetect");
+                Process_InstallDriver.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe ", "/C \"" + Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\DriverWizard.exe\" install /autodetect");
             }
             else
             {
-                Process_InstallDriver.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe", " /C pnputil -i -a \"" + Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\EVDANIA.inf\" ");
+                // Mono splits this command line by shell rules before cmd.exe starts, and an unpaired quote stops
+                // the start: the first quote, which cmd strips with the last one, is left out.
+                Process_InstallDriver.StartInfo = new System.Diagnostics.ProcessStartInfo("cmd.exe ", " /C pnputil -i -a \"" + Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\EVDANIA.inf\" ");
             }
 
             // Assigning a new ProcessStartInfo discarded the settings made above, so the window

@@ -286,11 +286,13 @@ namespace Gallarex.InstallationForms
             // install the INF package through pnputil.
             if (Common.Common.iswindowxporlessversion())
             {
-                Process_InstallDriver.StartInfo = new ProcessStartInfo("cmd.exe", "/C \"" + System.Windows.Forms.Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\DriverWizard.exe\" install /autodetect");
+                Process_InstallDriver.StartInfo = new ProcessStartInfo("cmd.exe ", "/C \"" + System.Windows.Forms.Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\DriverWizard.exe\" install /autodetect");
             }
             else
             {                
-                    Process_InstallDriver.StartInfo = new ProcessStartInfo("cmd.exe", "/C pnputil -i -a \"" + System.Windows.Forms.Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\MEVA.inf\" ");                
+                    // Mono splits this command line by shell rules before cmd.exe starts, and an unpaired quote stops
+                    // the start: the first quote, which cmd strips with the last one, is left out.
+                    Process_InstallDriver.StartInfo = new ProcessStartInfo("cmd.exe ", "/C pnputil -i -a \"" + System.Windows.Forms.Application.StartupPath.ToString() + "\\Download\\Drivers\\Driver-Other\\MEVA.inf\" ");                
             }
                        
                    
