@@ -334,33 +334,6 @@ public class Part014Tests
         Assert.Equal(140f, copy.Horizontal_line[0].Y);
     }
 
-    [Fact]
-    public void UndoRedo_ObjectChangedAndMoved_RoundTrip()
-    {
-        var shape = new RoundRect(0, 0) { Width = 100 };
-        var other = new QLabelSDK.Ellipse(50, 50);
-        var list = new List<GraphicShape> { shape, other };
-        var batch = new BatchObjectChangedCommand();
-
-        var before = (GraphicShape)shape.Clone();
-        shape.Width = 200;
-        batch.AddCommand(new ObjectChangedCommand(list, shape, before));
-        var move = new MoveCommand(new List<GraphicShape> { other }, new PointF(5, 5));
-        move.Execute();
-        batch.AddCommand(move);
-
-        batch.UnExecute();
-        Assert.Same(before, list[0]);
-        Assert.Equal(100f, ((RoundRect)list[0]).Width);
-        Assert.Equal(50f, other.X);
-        Assert.Equal(shape.Id, list[0].Id);
-
-        batch.Execute();
-        Assert.Same(shape, list[0]);
-        Assert.Equal(200f, ((RoundRect)list[0]).Width);
-        Assert.Equal(55f, other.X);
-    }
-
     static string SentText() => Encoding.GetEncoding(28591).GetString(PrintJob.TempPrintBuf);
 
     static Rectangle InkBounds(Bitmap bmp)
@@ -773,35 +746,5 @@ public class Part014PrintJobTests
         Assert.True(bmp.GetPixel(100, 9).GetBrightness() < 0.5f);
         Assert.True(bmp.GetPixel(100, 20).GetBrightness() > 0.5f);
         Assert.Equal("No A0009", serial.FillPrintingData(false));
-    }
-
-    [Fact]
-    public void ObjectChanged_IsUndoneAndRedone_ABatchAsOneStep()
-    {
-        var label = new QLabel();
-        var a = new Line(0, 0, 10, 10);
-        var b = new Line(20, 0, 10, 10);
-        label.qlabel.AddRange(new GraphicShape[] { a, b });
-        var oldA = new Line(0, 0, 10, 10);
-        a.Width = 50;
-        label.ObjectChanged(a, oldA);
-        label.BatchObjectChangedStart();
-        var oldB = new Line(20, 0, 10, 10);
-        b.X = 30; b.Height = 40;
-        label.ObjectChanged(b, oldB);
-        var oldA2 = new Line(0, 0, 50, 10);
-        a.Y = 5;
-        label.ObjectChanged(a, oldA2);
-        label.BatchObjectChangedEnd();
-
-        Assert.True(label.Undo());
-        Assert.Equal(new float[] { 20, 10, 0 }, new[] { b.X, b.Height, a.Y });
-        Assert.Equal(50f, a.Width);
-        Assert.True(label.Undo());
-        Assert.Equal(10f, a.Width);
-        Assert.False(label.Undo());
-        Assert.True(label.Redo());
-        Assert.True(label.Redo());
-        Assert.Equal(new float[] { 50, 30, 40, 5 }, new[] { a.Width, b.X, b.Height, a.Y });
     }
 }

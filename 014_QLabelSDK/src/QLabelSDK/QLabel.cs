@@ -82,13 +82,12 @@ namespace QLabelSDK
 
         #region Undo and redo
         private readonly Stack<ICommand> undoCommands = new Stack<ICommand>();
-        private readonly Stack<ICommand> redoCommands = new Stack<ICommand>();
         private BatchObjectChangedCommand batch;
 
         /// <summary>
-        /// Records that obj changed from old (a clone taken before the change): Undo gives obj
-        /// back the properties that differ. Between BatchObjectChangedStart and End the changes
-        /// are one step.
+        /// Records that obj changed from old (a clone taken before the change): a command that
+        /// gives obj back the properties that differ. Between BatchObjectChangedStart and End the
+        /// changes are one step.
         /// </summary>
         public void ObjectChanged(GraphicShape obj, GraphicShape old)
         {
@@ -128,28 +127,6 @@ namespace QLabelSDK
         private void AddCommand(ICommand command)
         {
             undoCommands.Push(command);
-            redoCommands.Clear();
-        }
-
-        /// <summary>Takes back the last recorded change; false when there is none.</summary>
-        public bool Undo()
-        {
-            if (undoCommands.Count == 0)
-                return false;
-            ICommand command = undoCommands.Pop();
-            command.UnExecute();
-            redoCommands.Push(command);
-            return true;
-        }
-
-        public bool Redo()
-        {
-            if (redoCommands.Count == 0)
-                return false;
-            ICommand command = redoCommands.Pop();
-            command.Execute();
-            undoCommands.Push(command);
-            return true;
         }
         #endregion
 
