@@ -341,7 +341,8 @@ public class Part005Tests
         job.Label.qlabel.Add(new QLabelSDK.RichTextImage { ItemLabel = "R1" });
         var names = new System.Collections.ArrayList();
         var tags = new System.Collections.ArrayList();
-        TelleRo.TelleRo.GetObjectNameList(job, names, tags, "B2", job.Label.VariableFormat, QLabelSDK.eLinkMode.OriginalData);
+        QLabelSDK.PrintJob.gQLabel = job.Label;
+        GlobalForm.LinkedVar.GetObjectNameList(names, tags, "B2", job.Label.VariableFormat, QLabelSDK.eLinkMode.OriginalData);
         Assert.Equal(new object[] { "B1" }, names.ToArray());
         Assert.Equal(new object[] { "111" }, tags.ToArray());
 

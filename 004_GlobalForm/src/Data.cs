@@ -217,13 +217,16 @@ namespace GlobalForm
             return true;
         }
         // 获取列表的内容
-        private static void GetObjectNameList(ArrayList mArrayList, ArrayList mtagList, string excludeName, string[] variableFormat)
+        public static void GetObjectNameList(ArrayList mArrayList, ArrayList mtagList, string excludeName, string[] variableFormat, eLinkMode linkMode = eLinkMode.DisplayData)
         {
 
             // Fills two parallel lists that share an index: object labels and their current
-            // printing data. When labels repeat, only the first object counts, and RichTextImage
-            // objects are left out. Any exception is shown in a message box, and the lists keep
-            // what was added so far.
+            // printing data (their data as written for eLinkMode.OriginalData). When labels repeat,
+            // only the first object counts; RichTextImage objects and the object named excludeName
+            // are left out. Any exception is shown in a message box, and the lists keep what was
+            // added so far.
+            mArrayList.Clear();
+            mtagList.Clear();
             try
             {
                 Hashtable hs = new Hashtable();//用来验证object有没有加进去
@@ -236,12 +239,12 @@ namespace GlobalForm
                             continue;
 
                         string label = ((GraphicShape)(PrintJob.gQLabel.qlabel[i])).ItemLabel;
-                        if (!hs.ContainsKey(label))
+                        if (!hs.ContainsKey(label) && label != excludeName)
                         {
                             hs[label] = true;
                             Graphic gra = (Graphic)(PrintJob.gQLabel.qlabel[i]);
                             mArrayList.Add(label);
-                            mtagList.Add(gra.FillPrintingData(false));
+                            mtagList.Add(linkMode == eLinkMode.DisplayData ? gra.FillPrintingData(false) : gra.Data);
                         }
                     }
                 }

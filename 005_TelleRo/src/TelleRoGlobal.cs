@@ -152,26 +152,6 @@ namespace TelleRo
             return false;
         }
 
-        /// <summary>
-        /// The objects of the job another object can take its data from, in two lists sharing an
-        /// index: Names gets each object's name (the first object of a name; rich text objects and
-        /// the object named ExcludeName left out), Tags its data, as printed (eLinkMode.DisplayData)
-        /// or as written (OriginalData).
-        /// </summary>
-        public static void GetObjectNameList(PrintJob Job, ArrayList Names, ArrayList Tags, string ExcludeName, string[] VariableFormat, eLinkMode LinkMode)
-        {
-            Names.Clear();
-            Tags.Clear();
-            foreach (GraphicShape shape in Job.Label.qlabel)
-            {
-                Graphic obj = shape as Graphic;
-                if (obj == null || obj is RichTextImage || obj.ItemLabel == ExcludeName || Names.Contains(obj.ItemLabel))
-                    continue;
-                Names.Add(obj.ItemLabel);
-                Tags.Add(LinkMode == eLinkMode.DisplayData ? obj.FillPrintingData(false) : obj.Data);
-            }
-        }
-
         /// <summary>The data, as printed, of each object of the job that has data, once each.</summary>
         public static string[] GetObjectDataList(PrintJob Job)
         {
@@ -187,25 +167,13 @@ namespace TelleRo
         }
 
         /// <summary>
-        /// The number of the linked variable Data is ("^V" and two digits, from MaxVariable -
-        /// LinkedVariable up), -1 when it is none.
-        /// </summary>
-        private static int LinkedVariableID(string Data)
-        {
-            if (Data == null || Data.Length != 4 || !Data.StartsWith("^V") || !char.IsDigit(Data[2]) || !char.IsDigit(Data[3]))
-                return -1;
-            int id = int.Parse(Data.Substring(2));
-            return id >= QLabel.MaxVariable - QLabel.LinkedVariable ? id : -1;
-        }
-
-        /// <summary>
         /// Whether Data takes its value from another object of the job: it is a linked variable
         /// whose format ("...,prefix:ObjectName,...") names an object the job holds.
         /// </summary>
         public static bool globalCheckIsDataSourceFromObjectData(string Data, PrintJob Job)
         {
-            int id = LinkedVariableID(Data);
-            if (id < 0 || string.IsNullOrEmpty(Job.Label.VariableFormat[id])) return false;
+            int id = 0;
+            if (Data == null || !GlobalForm.LinkedVar.IsLinkVarObject(Data, ref id) || string.IsNullOrEmpty(Job.Label.VariableFormat[id])) return false;
             string[] fields = Job.Label.VariableFormat[id].Split(',');
             if (fields.Length < 2) return false;
             string[] name = fields[1].Split(':');
@@ -225,7 +193,8 @@ namespace TelleRo
             foreach (GraphicShape shape in Job.Label.qlabel)
             {
                 Graphic obj = shape as Graphic;
-                if (obj == null || LinkedVariableID(obj.Data) != VariableID) continue;
+                int id = 0;
+                if (obj == null || obj.Data == null || !GlobalForm.LinkedVar.IsLinkVarObject(obj.Data, ref id) || id != VariableID) continue;
                 // Each barcode class has its own IsCodeValid(); other objects take any data.
                 MethodInfo isValid = obj.GetType().GetMethod("IsCodeValid", Type.EmptyTypes);
                 if (isValid == null || (bool)isValid.Invoke(obj, null)) continue;

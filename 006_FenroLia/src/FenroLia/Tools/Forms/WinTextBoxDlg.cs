@@ -1153,7 +1153,7 @@ namespace FenroLia.Tools.Forms
             rbtn.Checked = true;
             _qText.LinkMode = (linkDataSelector1.RBtn_DispData.Checked) ? eLinkMode.DISPLAYED_VALUE : eLinkMode.ORIGINAL_VALUE;
 
-            TelleRo.TelleRo.GetObjectNameList(printjob1, mArrayList, tagList, _qText.ItemLabel, printjob1.Label.VariableFormat, _qText.LinkMode);
+            GlobalForm.LinkedVar.GetObjectNameList(mArrayList, tagList, _qText.ItemLabel, printjob1.Label.VariableFormat, _qText.LinkMode);
             // The links are rebuilt right away for the new mode, and the resulting data is copied
             // back into the working clone.
             addDataSourceFromObjectVariable();
@@ -1185,7 +1185,7 @@ namespace FenroLia.Tools.Forms
             originalData = _qText.Data;                //原始資料備份
 
             //取得Object物件列表
-            TelleRo.TelleRo.GetObjectNameList(printjob1, mArrayList, tagList, _qText.ItemLabel, printjob1.Label.VariableFormat, _qText.LinkMode);  
+            GlobalForm.LinkedVar.GetObjectNameList(mArrayList, tagList, _qText.ItemLabel, printjob1.Label.VariableFormat, _qText.LinkMode);  
 
             // With no other named objects to link to, the linked-object option stays disabled.
             if (mArrayList.Count == 0)
