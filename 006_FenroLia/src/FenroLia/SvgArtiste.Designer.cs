@@ -1440,6 +1440,7 @@ namespace FenroLia
             this.MenuItm_RTFKeyword.Text = "RTF Keyword";
             this.MenuItm_RFID.Name = "MenuItm_RFID";
             this.MenuItm_RFID.Text = "RFID";
+            this.MenuItm_RFID.ButtonClick += new System.EventHandler(this.ObjectSplitButton_ButtonClick);
             this.MenuItm_RFID_DataEditor.Name = "MenuItm_RFID_DataEditor";
             this.MenuItm_RFID_DataEditor.Text = "RFID Data Editor";
             this.MenuItm_RFID_PrinterTool.Name = "MenuItm_RFID_PrinterTool";

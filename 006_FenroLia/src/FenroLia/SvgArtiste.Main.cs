@@ -507,7 +507,7 @@ namespace FenroLia
 
         private void mi_Table_Click(object sender, EventArgs e) { PickTable(); }
         private void MenuItm_Table_Click(object sender, EventArgs e) { PickTable(); }
-        /// <summary>The text, barcode, line and shape buttons of the object strip open their list of tools.</summary>
+        /// <summary>The text, barcode, line, shape and RFID buttons of the object strip open their list (under Mono a click on the arrow opens nothing).</summary>
         private void ObjectSplitButton_ButtonClick(object sender, EventArgs e) { ((ToolStripSplitButton)sender).ShowDropDown(); }
 
         private void PickTable()
