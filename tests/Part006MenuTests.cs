@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using FenroLia;
+using PdfSharp.Pdf.IO;
 using QLabelSDK;
 using Xunit;
 
@@ -30,6 +33,24 @@ public class Part006MenuTests
             timer.Stop();
             timer.Dispose();
             answer(dlg);
+        };
+        timer.Start();
+    }
+
+    static IEnumerable<Control> Descendants(Control c) =>
+        c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+    /// <summary>Answers the next file dialog (Mono's DialogForm) with path.</summary>
+    static void AnswerFileDialog(string path)
+    {
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+            if (dlg == null) return;
+            timer.Dispose();
+            Descendants(dlg).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Descendants(dlg).OfType<Button>().First(b => b.Text == "Save").PerformClick();
         };
         timer.Start();
     }
@@ -85,6 +106,28 @@ public class Part006MenuTests
 
             Assert.Equal("~S,CHECK\r\n", Encoding.ASCII.GetString(Assert.Single(printer.Received)));
             Assert.True(replyShown);
+        }
+    }
+
+    [Fact]
+    public void PrintToPdfItem_WritesTheLabelToTheChosenFile_OnePageALabel()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "Label_" + Guid.NewGuid().ToString("N") + ".pdf");
+        try
+        {
+            using (var designer = new SvgArtiste())
+            {
+                designer.Show();
+                Application.DoEvents();
+                designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
+                AnswerFileDialog(file);
+                Field<ToolStripMenuItem>(designer, "mi_PrintPDF").PerformClick();
+            }
+            Assert.Equal(1, PdfReader.Open(file, PdfDocumentOpenMode.Import).PageCount);
+        }
+        finally
+        {
+            File.Delete(file);
         }
     }
 }

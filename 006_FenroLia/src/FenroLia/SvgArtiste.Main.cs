@@ -213,30 +213,22 @@ namespace FenroLia
             }
         }
 
+        /// <summary>Writes the current label to a PDF file through the print setup's Save PDF (013 PrinterSetup.PrintToPDF, which asks for the file).</summary>
         private void PrintToPDF()
         {
             PrintJob job = GetPrintJob();
             if (job == null) return;
-            using (SaveFileDialog dlg = new SaveFileDialog())
+            using (QlabelDlg.PrinterSetup dlg = new QlabelDlg.PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()))
             {
-                dlg.Filter = "PDF (*.pdf)|*.pdf";
-                dlg.FileName = Path.GetFileNameWithoutExtension(qTabControl.SelectedTab.Text.TrimEnd('*')) + ".pdf";
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                PrintDoc.PrinterSettings.PrintToFile = true;
-                PrintDoc.PrinterSettings.PrintFileName = dlg.FileName;
-                PrintDoc.Print();
-                PrintDoc.PrinterSettings.PrintToFile = false;
+                dlg.printjob1 = job;
+                dlg.LabelName = Path.GetFileNameWithoutExtension(CurrentLabelName());
+                dlg.PrintToPDF();
             }
         }
 
-        /// <summary>PrintToPDF with the page the size of the label in dots.</summary>
+        /// <summary>PrintToPDF: its page is the label's size in either drawing mode.</summary>
         private void PrintToPDF_DirectDrawing()
         {
-            PrintJob job = GetPrintJob();
-            if (job == null) return;
-            float zoom = TelleRo.Func.GetDpiZoom(PrintJob.Dpi);
-            PrintDoc.DefaultPageSettings.PaperSize = new System.Drawing.Printing.PaperSize("Custom",
-                (int)Math.Round(job.Setup.LabelWidth * zoom), (int)Math.Round(job.Setup.LabelLength * zoom));
             PrintToPDF();
         }
 

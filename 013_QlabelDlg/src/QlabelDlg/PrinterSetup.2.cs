@@ -224,7 +224,7 @@ namespace QlabelDlg
         /// Renders the label, or the chosen database records, to bitmaps and writes one PDF page
         /// per bitmap. Any exception is shown in a message box.
         /// </summary>
-        void PrintToPDF()
+        public void PrintToPDF()
         {
             try
             {
