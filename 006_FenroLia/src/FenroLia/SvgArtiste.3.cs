@@ -66,11 +66,8 @@ namespace FenroLia
             Join(VariableDlg, mi_Object_Variable, MenuItm_Variable);
             Join(() => OnDialog(new PlatformVariableCalculate()), mi_Object_ValCal, MenuItm_VarCal, MenuItm_ScaleWizard);
             Join(RtfKeywordDlg, mi_RTFKeyword, MenuItm_RTFKeyword);
-            Join(VariableExport, mi_Object_VarExport, MenuItm_VarExport);
-            Join(VariableImport, mi_Object_VarImport, MenuItm_VarImport);
 
             Join(GlobalSetupDlg, mi_GlobalSetup, Quick_GlobalSetup);
-            Join(() => OnDialog(new TelleRo.Adv_Customize(GetPrintJob() == null ? 0 : (int)GetPrintJob().Setup.LabelWidth)), mi_Customize);
             Join(() => OnDialog(new ButtonEdit()), mi_ButtonEdit);
             Join(LoadDefaultPrinterModel, mi_LoadDefaultPrinterModel);
             Join(About, mi_About, MenuItm_Info);
@@ -351,73 +348,13 @@ namespace FenroLia
             LabelRefresh();
         }
 
-        /// <summary>The RTF keyword styles, kept in RTF_Keyword.use under the user's application data.</summary>
+        /// <summary>The RTF keyword styles, kept in RTF_Keyword.use under the user's application data by the RTF editor's own save.</summary>
         private void RtfKeywordDlg()
         {
             using (Frm_RtfKeyword dlg = new Frm_RtfKeyword())
             {
-                for (int i = 0; i < clsRtfKeyword.Count; i++)
-                    dlg.Grid_Keyword.Rows.Add(clsRtfKeyword.Keyword[i].Text, clsRtfKeyword.Keyword[i].FontName, clsRtfKeyword.Keyword[i].FontSize,
-                        clsRtfKeyword.Keyword[i].Bold ? "Y" : "N", clsRtfKeyword.Keyword[i].Italic ? "Y" : "N",
-                        clsRtfKeyword.Keyword[i].Underline ? "Y" : "N", clsRtfKeyword.Keyword[i].Strikeout ? "Y" : "N");
-                dlg.ResetRowNumber();
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), TelleRo.TelleRo.CompanyName, TelleRo.TelleRo.ProgramName);
-                Directory.CreateDirectory(folder);
-                List<string> lines = new List<string> { "RTF Keyword,Font Name,Font Size,Bold,Italic,Underline,Strikeout" };
-                clsRtfKeyword.Clear();
-                foreach (DataGridViewRow row in dlg.Grid_Keyword.Rows)
-                {
-                    string[] cells = new string[7];
-                    for (int c = 0; c < cells.Length; c++) cells[c] = (row.Cells[c].Value ?? "").ToString().Trim();
-                    float size;
-                    if (!float.TryParse(cells[2], out size)) size = 12;
-                    clsRtfKeyword.Add(cells[0], cells[1], size, cells[3] == "Y", cells[4] == "Y", cells[5] == "Y", cells[6] == "Y");
-                    lines.Add(string.Join(",", cells));
-                }
-                File.WriteAllLines(Path.Combine(folder, "RTF_Keyword.use"), lines, Encoding.Unicode);
-            }
-        }
-
-        /// <summary>The label's variables to a text file: "Fnn=" each format, "O=" each option, "P=" each calculation.</summary>
-        private void VariableExport()
-        {
-            PrintJob job = GetPrintJob();
-            if (job == null) return;
-            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "*.var|*.var", FileName = CurrentLabelName() + ".var" })
-            {
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                List<string> lines = new List<string>();
-                for (int i = 0; i < job.Label.VariableFormat.Length; i++)
-                    if (job.Label.VariableFormat[i] != null) lines.Add("F" + i.ToString("00") + "=" + job.Label.VariableFormat[i]);
-                job.Label.VariableOption.ForEach(o => lines.Add("O=" + o));
-                job.Label.VariableOpFormat.ForEach(o => lines.Add("P=" + o));
-                File.WriteAllLines(dlg.FileName, lines, Encoding.UTF8);
-            }
-        }
-
-        /// <summary>Replaces the label's variables with those of a file VariableExport wrote.</summary>
-        private void VariableImport()
-        {
-            PrintJob job = GetPrintJob();
-            if (job == null) return;
-            using (OpenFileDialog dlg = new OpenFileDialog { Filter = "*.var|*.var" })
-            {
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                QLabel label = job.Label;
-                Array.Clear(label.VariableFormat, 0, label.VariableFormat.Length);
-                label.VariableOption.Clear();
-                label.VariableOpFormat.Clear();
-                foreach (string line in File.ReadAllLines(dlg.FileName, Encoding.UTF8))
-                {
-                    int index;
-                    if (line.StartsWith("O=")) label.VariableOption.Add(line.Substring(2));
-                    else if (line.StartsWith("P=")) label.VariableOpFormat.Add(line.Substring(2));
-                    else if (line.Length > 4 && line[0] == 'F' && line[3] == '=' && int.TryParse(line.Substring(1, 2), out index) && index < label.VariableFormat.Length)
-                        label.VariableFormat[index] = line.Substring(4);
-                }
-                _svgMainFiles.GetCurrentForm().Dirty = true;
-                LabelRefresh();
+                Tools.Forms.RichTextImageIDDlg.FillKeywords(dlg);
+                if (dlg.ShowDialog(this) == DialogResult.OK) Tools.Forms.RichTextImageIDDlg.SaveKeywords(dlg);
             }
         }
         #endregion

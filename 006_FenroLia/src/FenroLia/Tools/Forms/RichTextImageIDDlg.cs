@@ -1154,9 +1154,8 @@ namespace FenroLia.Tools.Forms
         }
 
         /// <summary>
-        /// Edits the shared keyword styles. On OK the list is rebuilt from the grid and written as
-        /// comma-separated lines to a file under the user's application data folder. Cancel leaves
-        /// both the list and the file untouched.
+        /// Edits the shared keyword styles and this object's keyword switches. On OK the list is
+        /// saved (SaveKeywords). Cancel leaves both the list and the file untouched.
         /// </summary>
         private void Btn_Keyword_Click(object sender, EventArgs e)
         {
@@ -1168,20 +1167,7 @@ namespace FenroLia.Tools.Forms
                 dlg.Chk_ChgName.Checked = _retText.bChangeFontName;
                 dlg.Chk_CaseSensitive.Checked = _retText.bCaseSensitive;
                 dlg.Grid_Keyword.Rows.Clear();
-                int Count = clsRtfKeyword.Count;
-                for (int i = 0; i < Count; i++)
-                {
-                    dlg.Grid_Keyword.Rows.Add();
-                    int last=dlg.Grid_Keyword.Rows.Count-1;
-                    dlg.Grid_Keyword.Rows[last].Cells["Col_Text"].Value = clsRtfKeyword.Keyword[i].Text;
-                    dlg.Grid_Keyword.Rows[last].Cells["Col_FontName"].Value = clsRtfKeyword.Keyword[i].FontName;
-                    dlg.Grid_Keyword.Rows[last].Cells["Col_FontSize"].Value = clsRtfKeyword.Keyword[i].FontSize;
-                    dlg.Grid_Keyword.Rows[last].Cells["Col_Bold"].Value = clsRtfKeyword.Keyword[i].Bold ? "Y" : "N";
-                    dlg.Grid_Keyword.Rows[last].Cells["Col_Italic"].Value = clsRtfKeyword.Keyword[i].Italic ? "Y" : "N";
-                    dlg.Grid_Keyword.Rows[last].Cells["Col_Underline"].Value = clsRtfKeyword.Keyword[i].Underline ? "Y" : "N";
-                    dlg.Grid_Keyword.Rows[last].Cells["Col_Strikeout"].Value = clsRtfKeyword.Keyword[i].Strikeout ? "Y" : "N";
-                }
-                dlg.ResetRowNumber();
+                FillKeywords(dlg);
                 if (dlg.ShowDialog() != DialogResult.OK) return;
                 _retText.bEnable = dlg.Chk_Enable.Checked;
                 _retText.bChangeFontSize = dlg.Chk_ChgSize.Checked;
@@ -1189,43 +1175,71 @@ namespace FenroLia.Tools.Forms
                 _retText.bCaseSensitive = dlg.Chk_CaseSensitive.Checked;
 
 
-                string FolderName = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\" + TelleRo.TelleRo.CompanyName + "\\" + TelleRo.TelleRo.ProgramName;
-                string fileName = FolderName + @"\RTF_Keyword.use";
-
-                if (!System.IO.Directory.Exists(FolderName)) System.IO.Directory.CreateDirectory(FolderName);
-                StreamWriter sw;
-                sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Unicode);
-                string CurrLine = "RTF Keyword,Font Name,Font Size,Bold,Italic,Underline,Strikeout";
-                sw.WriteLine(CurrLine);
-
-                clsRtfKeyword.Clear();
-                for (int i = 0; i < dlg.Grid_Keyword.RowCount; i++)
-                {
-                    string KeyWord = dlg.Grid_Keyword.Rows[i].Cells[0].Value.ToString();
-                    string FontName = dlg.Grid_Keyword.Rows[i].Cells[1].Value.ToString();
-                    float FontSize;
-                    // A size that does not parse falls back to 12. Only the exact text "Y", after
-                    // trimming, counts as true for a style flag.
-                    if (!float.TryParse(dlg.Grid_Keyword.Rows[i].Cells[2].Value.ToString(), out FontSize))
-                        FontSize = 12;
-                    bool Bold = dlg.Grid_Keyword.Rows[i].Cells[3].Value.ToString().Trim() == "Y" ? true : false;
-                    bool Italic = dlg.Grid_Keyword.Rows[i].Cells[4].Value.ToString().Trim() == "Y" ? true : false;
-                    bool Underline = dlg.Grid_Keyword.Rows[i].Cells[5].Value.ToString().Trim() == "Y" ? true : false;
-                    bool Strikeout = dlg.Grid_Keyword.Rows[i].Cells[6].Value.ToString().Trim() == "Y" ? true : false;
-                    clsRtfKeyword.Add(KeyWord, FontName, FontSize, Bold, Italic, Underline, Strikeout);
-
-                    // Cells are joined with commas and no quoting, so a comma inside a keyword or
-                    // font name would move the later fields along.
-                    CurrLine = dlg.Grid_Keyword.Rows[i].Cells[0].Value.ToString();
-                    for (int j = 1; j < dlg.Grid_Keyword.ColumnCount; j++) CurrLine += "," + dlg.Grid_Keyword.Rows[i].Cells[j].Value.ToString();
-                    sw.WriteLine(CurrLine);
-                }
-                sw.Close();
+                SaveKeywords(dlg);
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
             }
+        }
+
+        /// <summary>The shared keyword styles into the keyword dialog's grid.</summary>
+        internal static void FillKeywords(Frm_RtfKeyword dlg)
+        {
+            int Count = clsRtfKeyword.Count;
+            for (int i = 0; i < Count; i++)
+            {
+                dlg.Grid_Keyword.Rows.Add();
+                int last=dlg.Grid_Keyword.Rows.Count-1;
+                dlg.Grid_Keyword.Rows[last].Cells["Col_Text"].Value = clsRtfKeyword.Keyword[i].Text;
+                dlg.Grid_Keyword.Rows[last].Cells["Col_FontName"].Value = clsRtfKeyword.Keyword[i].FontName;
+                dlg.Grid_Keyword.Rows[last].Cells["Col_FontSize"].Value = clsRtfKeyword.Keyword[i].FontSize;
+                dlg.Grid_Keyword.Rows[last].Cells["Col_Bold"].Value = clsRtfKeyword.Keyword[i].Bold ? "Y" : "N";
+                dlg.Grid_Keyword.Rows[last].Cells["Col_Italic"].Value = clsRtfKeyword.Keyword[i].Italic ? "Y" : "N";
+                dlg.Grid_Keyword.Rows[last].Cells["Col_Underline"].Value = clsRtfKeyword.Keyword[i].Underline ? "Y" : "N";
+                dlg.Grid_Keyword.Rows[last].Cells["Col_Strikeout"].Value = clsRtfKeyword.Keyword[i].Strikeout ? "Y" : "N";
+            }
+            dlg.ResetRowNumber();
+        }
+
+        /// <summary>
+        /// The shared keyword list is rebuilt from the keyword dialog's grid and written as
+        /// comma-separated lines to a file under the user's application data folder.
+        /// </summary>
+        internal static void SaveKeywords(Frm_RtfKeyword dlg)
+        {
+            string FolderName = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\" + TelleRo.TelleRo.CompanyName + "\\" + TelleRo.TelleRo.ProgramName;
+            string fileName = FolderName + @"\RTF_Keyword.use";
+
+            if (!System.IO.Directory.Exists(FolderName)) System.IO.Directory.CreateDirectory(FolderName);
+            StreamWriter sw;
+            sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Unicode);
+            string CurrLine = "RTF Keyword,Font Name,Font Size,Bold,Italic,Underline,Strikeout";
+            sw.WriteLine(CurrLine);
+
+            clsRtfKeyword.Clear();
+            for (int i = 0; i < dlg.Grid_Keyword.RowCount; i++)
+            {
+                string KeyWord = dlg.Grid_Keyword.Rows[i].Cells[0].Value.ToString();
+                string FontName = dlg.Grid_Keyword.Rows[i].Cells[1].Value.ToString();
+                float FontSize;
+                // A size that does not parse falls back to 12. Only the exact text "Y", after
+                // trimming, counts as true for a style flag.
+                if (!float.TryParse(dlg.Grid_Keyword.Rows[i].Cells[2].Value.ToString(), out FontSize))
+                    FontSize = 12;
+                bool Bold = dlg.Grid_Keyword.Rows[i].Cells[3].Value.ToString().Trim() == "Y" ? true : false;
+                bool Italic = dlg.Grid_Keyword.Rows[i].Cells[4].Value.ToString().Trim() == "Y" ? true : false;
+                bool Underline = dlg.Grid_Keyword.Rows[i].Cells[5].Value.ToString().Trim() == "Y" ? true : false;
+                bool Strikeout = dlg.Grid_Keyword.Rows[i].Cells[6].Value.ToString().Trim() == "Y" ? true : false;
+                clsRtfKeyword.Add(KeyWord, FontName, FontSize, Bold, Italic, Underline, Strikeout);
+
+                // Cells are joined with commas and no quoting, so a comma inside a keyword or
+                // font name would move the later fields along.
+                CurrLine = dlg.Grid_Keyword.Rows[i].Cells[0].Value.ToString();
+                for (int j = 1; j < dlg.Grid_Keyword.ColumnCount; j++) CurrLine += "," + dlg.Grid_Keyword.Rows[i].Cells[j].Value.ToString();
+                sw.WriteLine(CurrLine);
+            }
+            sw.Close();
         }
 
         #region Windows Form Designer generated code
