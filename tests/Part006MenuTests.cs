@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -10,6 +9,7 @@ using FenroLia;
 using PdfSharp.Pdf.IO;
 using QLabelSDK;
 using Xunit;
+using static Helpers;
 
 /// <summary>
 /// The designer's printer jobs through its own menu items, the dialog each opens answered the
@@ -20,39 +20,6 @@ public class Part006MenuTests
     static T Field<T>(object owner, string name) where T : class
     {
         return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner) as T;
-    }
-
-    /// <summary>Answers the first dialog of type T (and, given a caption, with that caption) that opens; a modal loop runs the timer.</summary>
-    static void WhenShown<T>(Action<T> answer, string caption = null) where T : Form
-    {
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (caption == null || f.Text == caption));
-            if (dlg == null) return;
-            timer.Stop();
-            timer.Dispose();
-            answer(dlg);
-        };
-        timer.Start();
-    }
-
-    static IEnumerable<Control> Descendants(Control c) =>
-        c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-
-    /// <summary>Answers the next file dialog (Mono's DialogForm) with path.</summary>
-    static void AnswerFileDialog(string path)
-    {
-        var timer = new Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
-        {
-            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-            if (dlg == null) return;
-            timer.Dispose();
-            Descendants(dlg).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            Descendants(dlg).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-        };
-        timer.Start();
     }
 
     static SvgArtiste DesignerOn(StandInPrinter printer)
@@ -75,17 +42,19 @@ public class Part006MenuTests
         {
             designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
 
+            // The job goes on its own connection (older firmware's UTF-8 switch commands on their own ones).
+            Func<string> job = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).FirstOrDefault(t => t.StartsWith("^Q"));
             WhenShown<QlabelDlg.PrinterSetup>(dlg =>
             {
                 Field<Button>(dlg, "langPrint").PerformClick();
                 DateTime end = DateTime.Now.AddSeconds(15);
-                while (printer.Received.Count == 0 && DateTime.Now < end) Application.DoEvents();
+                while (job()?.EndsWith("\r\nE\r\n") != true && DateTime.Now < end) Application.DoEvents();
                 dlg.DialogResult = DialogResult.Cancel;
             });
             Field<ToolStripMenuItem>(designer, "mi_Print").PerformClick();
 
-            string sent = Encoding.GetEncoding(28591).GetString(printer.Received.SelectMany(b => b).ToArray());
-            Assert.Contains("LO16,8,200,3", sent);
+            Assert.Contains("\r\n^L\r\nLO16,8,200,3\r\n", job());
+            Assert.EndsWith("\r\nE\r\n", job());
         }
     }
 

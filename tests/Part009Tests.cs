@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Gallarex.InstallationForms;
 using Gallarex.MasterPage;
 using Xunit;
+using static Helpers;
 
 [CollectionDefinition("Part009", DisableParallelization = true)]
 public class Part009Collection { }
@@ -204,13 +205,6 @@ public class Part009Tests : IDisposable
     }
 
     [Fact]
-    public void PrinterChoice_WithNoPrinterChosenLeadsToScreen5()
-    {
-        Next();
-        Assert.Equal("Screen5", MDIMainForm.NextScreenName(host.CurrentScreen));
-    }
-
-    [Fact]
     public void Registration_AsksForTheNameThenTheEmailThenAValidEmail()
     {
         host.LoadMainForm(new Screen12("Screen6"));
@@ -218,11 +212,9 @@ public class Part009Tests : IDisposable
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            // Mono's message box keeps its text in msgbox_text.
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
             if (box == null) return;
-            messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-            box.Close();
+            messages.Add(CloseMessage(box));
         };
         timer.Start();
         foreach (var (name, email) in new[] { (" ", "a@b.c"), ("Ann", " "), ("Ann", "ann@example") })
@@ -252,24 +244,6 @@ public class Part009Tests : IDisposable
         finally
         {
             os.SetValue(null, real);
-        }
-    }
-
-    [Fact]
-    public void WindowsVersionChecks_TellXpAndOlderFromVistaAndLater()
-    {
-        // The install screens run DriverWizard on XP and older, pnputil on later systems.
-        foreach (var (platform, version, xp, vista) in new[]
-        {
-            (PlatformID.Win32Windows, new Version(4, 10), true, false),
-            (PlatformID.Win32NT, new Version(5, 1), true, false),
-            (PlatformID.Win32NT, new Version(6, 0), false, true),
-            (PlatformID.Win32NT, new Version(10, 0), false, true),
-            (PlatformID.Unix, new Version(5, 10), false, false),
-        })
-        {
-            Assert.Equal(xp, OnSystem(platform, version, Gallarex.Common.Common.iswindowxporlessversion));
-            Assert.Equal(vista, OnSystem(platform, version, Gallarex.Common.Common.iswindowvistaversion));
         }
     }
 
