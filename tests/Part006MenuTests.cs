@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using FenroLia;
+using PdfSharp.Pdf.IO;
 using QLabelSDK;
 using Xunit;
 using static Helpers;
@@ -153,6 +154,28 @@ public class Part006MenuTests
         finally
         {
             File.Delete(csv);
+        }
+    }
+
+    [Fact]
+    public void PrintToPdfItem_WritesTheLabelToTheChosenFile_OnePageALabel()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "Label_" + Guid.NewGuid().ToString("N") + ".pdf");
+        try
+        {
+            using (var designer = new SvgArtiste())
+            {
+                designer.Show();
+                Application.DoEvents();
+                designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
+                AnswerFileDialog(file);
+                Field<ToolStripMenuItem>(designer, "mi_PrintPDF").PerformClick();
+            }
+            Assert.Equal(1, PdfReader.Open(file, PdfDocumentOpenMode.Import).PageCount);
+        }
+        finally
+        {
+            File.Delete(file);
         }
     }
 }
