@@ -82,7 +82,7 @@ namespace QlabelDlg
         {
             string name = string.IsNullOrEmpty(currentLabel) ? "LABEL" + random1.Next(1000) : Path.GetFileNameWithoutExtension(currentLabel);
             string file = WorkFile(name + ".LBL");
-            File.WriteAllText(file, "^F" + name + "\r\n" + printjob1.ToString(), Encoding.Default);
+            File.WriteAllText(file, "^F" + name + "\r\n" + printjob1.ToString(), Encoding.GetEncoding(28591));   // one byte a character, as ToString holds them
             Queue("LBL", name, file);
         }
 
