@@ -46,14 +46,10 @@ namespace QlabelDlg
             int a, b, c, d, w, h;
             float W, H;
             bool passed = true;
-            // Width is always scaled by the DPI divisor. Length is scaled only when the unit is
-            // not millimeter.
+            // Width and length are scaled by the DPI divisor into dots, the objects' unit.
             float divisor = TelleRo.Func.GetDpiZoom((int)printjob1.Setup.Dpi);
             W = (printjob1.Setup.LabelWidth * divisor);
-            if (printjob1.Setup.UnitType == QLabelSDK.Unit.Millimeter)
-                H = printjob1.Setup.LabelLength;
-            else
-                H = (printjob1.Setup.LabelLength * divisor);
+            H = (printjob1.Setup.LabelLength * divisor);
             // Both side margins are subtracted from the width, but only the bottom margin from the
             // height.
             W = W - (printjob1.Setup.LeftMargin + printjob1.Setup.Layout.RightMargin);
