@@ -76,7 +76,7 @@ namespace QlabelDlg
         public PlatformVariableCalculate()
         {
             InitializeComponent();
-            System.Windows.Forms.GroupBoxRenderer.RenderMatchingApplicationState = false;
+            System.Windows.Forms.GroupBoxRenderer.RenderMatchingApplicationState = !System.Windows.Forms.VisualStyles.VisualStyleRenderer.IsSupported;
 
             // Display-type strings are read from the VariableCalculate resources, not from this
             // form's own.
