@@ -4,7 +4,8 @@
 //   TCP data port (9100): ~S,CHECK, ^XGET,CONFIG, ^XGET,TPHRESISTANCE (007 UC_Terminal, clsPrinterData,
 //                         001 SocketControl.Query) and ~MDIR (013 ObjectSync/ObjectMaintain through SocketSDK,
 //                         014 PrinterControl): it lists the labels stored with ^F<name> ... E, and ~MGETF,<name>
-//                         gets a stored label's commands back (014 PrinterControl, 013 ObjectSync).
+//                         gets a stored label's commands back (014 PrinterControl, 013 ObjectSync); FK"<name>" and
+//                         ~MDELF,<name> delete a stored label (013 ObjectMaintain).
 //   TCP status port (4900): "printer state" gets one line, the state (014 SocketSDK.CheckPrinterStatus).
 //   UDP search port (8888): a search datagram gets the search reply at <sender>:6666 (013 ScanConnectedPrinter).
 using System;
@@ -241,6 +242,14 @@ namespace PrinterStandIn
             }
             else if (cmd.StartsWith("~MGETF,"))
                 lock (Labels) Labels.TryGetValue(cmd.Substring(7), out reply);
+            // Deleting a stored label (013 ObjectMaintain): FK"<name>" ("*" every label), or ~MDELF,<name>. No reply.
+            else if (cmd.StartsWith("~MDELF,") || (cmd.StartsWith("FK\"") && cmd.EndsWith("\"") && cmd.Length > 3))
+            {
+                string name = cmd.StartsWith("FK") ? cmd.Substring(3, cmd.Length - 4) : cmd.Substring(7);
+                lock (Labels) { if (name == "*") Labels.Clear(); else Labels.Remove(name); }
+                Log(where, cmd + " -> deleted");
+                return true;
+            }
             if (reply == null) return false;
             byte[] bytes = Encoding.ASCII.GetBytes(reply);
             ns.Write(bytes, 0, bytes.Length);
