@@ -29,6 +29,7 @@ namespace QlabelDlg
             SetPrinterInterfaceInitialValue();
             SetPrinterSetupInitialValue();
             Load_Database_Cut();
+            Load_Database_Grid();
             langsetSaveSerial.Checked = Properties.Settings.Default.langsetSaveSerial;
             langsetShowOutRangeAlert.Checked = bShowOutRangeAlertMsg;
             langsetAutoDetectPrinter.Checked = bAutoDetectPrinter;
@@ -36,6 +37,19 @@ namespace QlabelDlg
             bFormLoad = false;
             m_bFormLoad = true;
             Timer_Status.Enabled = true;
+        }
+
+        /// <summary>
+        /// The Database tab lists the label's records, each behind a check box (column 0, its header the
+        /// check-all box); Shown ticks those of m_strPrintString.
+        /// </summary>
+        private void Load_Database_Grid()
+        {
+            IntPtr window = dataGridView1.Handle;   // made now: Mono rebinds a grid whose window comes with its tab's first show, and its ticks are lost
+            dgvColumnHeader = new DGVColumnHeader();
+            // Read-only: dataGridView1_CellClick ticks; Mono's own tick on the click would undo it.
+            dataGridView1.Columns.Add(new DataGridViewCheckBoxColumn { HeaderCell = dgvColumnHeader, HeaderText = "", Width = 40, ReadOnly = true });
+            dataGridView1.DataSource = printjob1.Label.DataSource;
         }
 
         /// <summary>
@@ -131,14 +145,37 @@ namespace QlabelDlg
             return false;
         }
 
-        /// <summary>Sends the label through the job on a worker thread, pumping messages until it ends.</summary>
+        /// <summary>
+        /// Sends the label through the job on a worker thread, pumping messages until it ends: once, or
+        /// once a record of m_PrintString (0-based, "0-2,5") with that record's data.
+        /// </summary>
         private bool RunPrintJob()
         {
             m_bRunJobStatus = true;
             m_RunJobResetEvent.Reset();
             Thread t = new Thread(() =>
             {
-                try { m_bRunJobStatus = printjob1.Print(); }
+                try
+                {
+                    DataTable table = printjob1.Label.DataSource;
+                    if (m_PrintString == "" || table == null) m_bRunJobStatus = printjob1.Print();
+                    else
+                    {
+                        DataRow keep = QLabel.DataRow;
+                        List<byte> sent = new List<byte>();
+                        string all = m_PrintString.ToUpper() == "ALL" ? "0-" + (table.Rows.Count - 1) : m_PrintString;
+                        List<int> records = runlen_decode(all, table.Rows.Count).ToList();
+                        for (int i = 0; i < records.Count; i++)
+                            if (records[i] == 1)
+                            {
+                                QLabel.DataRow = table.Rows[i];
+                                m_bRunJobStatus &= printjob1.Print();
+                                sent.AddRange(PrintJob.TempPrintBuf);
+                            }
+                        QLabel.DataRow = keep;
+                        PrintJob.TempPrintBuf = sent.ToArray();   // a print to file writes every record's label
+                    }
+                }
                 catch (Exception ex) { m_bRunJobStatus = false; LogLib.Log.Debug("RunPrintJob: " + ex.Message); }
                 m_RunJobResetEvent.Set();
             });
@@ -185,7 +222,7 @@ namespace QlabelDlg
             OnPrint_Network_Print();
         }
 
-        /// <summary>The grid's rows as a table, in their shown order, without the rows the user unticked.</summary>
+        /// <summary>The grid's rows as a table, in their shown order, ticked or not: the record string picks those to print.</summary>
         private DataTable filterTable(DataGridView grid)
         {
             DataTable source = printjob1.Label.DataSource;

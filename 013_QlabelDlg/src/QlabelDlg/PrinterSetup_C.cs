@@ -820,10 +820,8 @@ namespace QlabelDlg
                         string cs = dataGridView1.Rows[i].Cells[0].EditedFormattedValue.ToString();
                         if (i == e.RowIndex)
                         {
-                            if (cs == "False")
-                                dataGridView1.Rows[i].Cells[0].Value = cs = "True";
-                            else
-                                dataGridView1.Rows[e.RowIndex].Cells[0].Value = cs = "False";
+                            cs = cs == "False" ? "True" : "False";
+                            dataGridView1.Rows[i].Cells[0].Value = cs == "True";   // a bool: Mono draws a "True" string unticked
                         }
                         switch (nCheckState)
                         {
