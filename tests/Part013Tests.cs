@@ -190,4 +190,54 @@ public class Part013Tests
         Assert.Equal("1-3,5", Call(dlg, "Base_0To1_DbString", "0-2,4"));
         dlg.Dispose();
     }
+    [Fact]
+    public void ObjectDownload_StoresTheLabelInThePrinter()
+    {
+        using (var printer = new StandInPrinter())
+        {
+            PrintJob job = NetworkJob(printer.DataPort);
+            job.Label.qlabel.Add(new BarCode(20, 60) { Data = "A1B2C3" });        // a picture: bytes of 0x80 and more
+            var dlg = new ObjectDownload { printjob1 = job, downloadDir = Path.Combine(printer.Folder, "pc"), currentLabel = "CRATE.ezpx" };
+            dlg.Show();
+            dlg.langsetLabel_Click(dlg, EventArgs.Empty);
+            dlg.langsetStartDownload_Click(dlg, EventArgs.Empty);
+            dlg.Close();
+
+            Assert.Contains("CRATE", new PrinterControl(job).GetFileList("LBL").Select(f => f.Name));
+            byte[] label = Encoding.GetEncoding(28591).GetBytes("^FCRATE\r\n" + job.ToString());
+            Assert.Contains(printer.Received, b => b.SequenceEqual(label));
+        }
+    }
+
+    [Fact]
+    public void PrinterSetup_PrintsEachChosenRecordAsItsLabel()
+    {
+        using (var printer = new StandInPrinter())
+        {
+            PrintJob job = NetworkJob(printer.DataPort);
+            job.Label.qlabel.Add(new Text(20, 30) { Data = "Fruit ^F00" });
+            var records = new System.Data.DataTable();
+            records.Columns.Add("Name");
+            foreach (string name in new[] { "Apple", "Pear", "Plum" }) records.Rows.Add(name);
+            job.Label.DataSource = QLabel.sDataSource = records;
+            try
+            {
+                // The first and the third record chosen (0-based, as the designer hands the record list on).
+                var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = printer.Folder, m_strPrintString = "0,2", m_bUseDatabase = true };
+                dlg.Show();
+                Application.DoEvents();
+                Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+
+                Func<string[]> labels = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).Where(t => t.StartsWith("^Q") && t.EndsWith("E\r\n")).ToArray();
+                WaitFor(() => labels().Length == 2);
+                Assert.Equal(new[] { "Fruit Apple", "Fruit Plum" }, labels().Select(t => t.Split('\n').First(l => l.StartsWith("AA")).Trim().Split(',').Last()));
+                Assert.Equal(3, job.Label.DataSource.Rows.Count);        // the label keeps its records
+            }
+            finally
+            {
+                QLabel.sDataSource = null;
+            }
+        }
+    }
 }
