@@ -210,4 +210,46 @@ public class Part013Tests
         Assert.Equal("1-3,5", Call(dlg, "Base_0To1_DbString", "0-2,4"));
         dlg.Dispose();
     }
+
+    [Fact]
+    public void UsbDisk_AddLabelWritesTheStorageFileOfTheJob()
+    {
+        // The USB disk folder, as its Set button saves it.
+        string disk = Path.Combine(Path.GetTempPath(), "udisk-" + Guid.NewGuid().ToString("N"));
+        var ini = new TelleRo.IniFile(Path.Combine(TelleRo.TelleRo.AppDataFolder_AppData, "UDisk.ini"));
+        string saved = TelleRo.UDisk.UDiskPath_Read();
+        Directory.CreateDirectory(TelleRo.TelleRo.AppDataFolder_AppData);
+        ini.WriteString("UDisk", "Path", disk);
+        try
+        {
+            using (var designer = new FenroLia.SvgArtiste())
+            {
+                designer.Show();
+                Application.DoEvents();
+                FenroLia.WorkSpace ws = designer.Labels.GetCurrentForm();
+                ws.printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
+                WhenShown("ObjectMaintain_USB", dlg =>
+                {
+                    // A click on the label row chooses it; Add writes the current label.
+                    var tree = (DevComponents.AdvTree.AdvTree)Field(dlg, "objTree");
+                    tree.SelectedNode = (DevComponents.AdvTree.Node)Field(dlg, "Node_Label");
+                    typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(tree.SelectedNode, MouseButtons.Left, 1, 0, 0) });
+                    ((Button)Field(dlg, "Btn_Add")).PerformClick();
+                    dlg.Close();
+                });
+                ((ToolStripMenuItem)Field(ws.drawArea, "mi_UsbSetup")).PerformClick();
+
+                // A 512-byte header, then the stored label ("^F" + name, its commands) up to its last E.
+                string job = "^FLabel1\r\n" + ws.printjob.ToString();
+                byte[] file = File.ReadAllBytes(Path.Combine(disk, "LABELDIR", "LBL", "Label1.LBL"));
+                Assert.Equal(Encoding.GetEncoding(28591).GetBytes(job.Substring(0, job.LastIndexOf('E'))), file.Skip(512));
+            }
+        }
+        finally
+        {
+            ini.WriteString("UDisk", "Path", saved);
+            if (Directory.Exists(disk)) Directory.Delete(disk, true);
+        }
+    }
 }
