@@ -28,7 +28,7 @@ namespace QlabelDlg
         public bool bPrinterEnable = true;
         public CheckBox Chk_TO_UDISK = new CheckBox { Text = "To USB disk", Dock = DockStyle.Top };
         public DataSet downloadDS = new DataSet();
-        private string m_UDiskPath = "";
+        private string m_UDiskPath = UDisk.UDiskPath_Read();      // the USB disk folder the user set up
         private readonly DataGridView Grd_Objects = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
 
         public ObjectDownload()
