@@ -52,6 +52,9 @@ static class Helpers
     /// <summary>Types path into a file dialog and clicks its Open or Save button.</summary>
     public static void ChooseFile(Form fileDialog, string path)
     {
+        // Mono's dialog opens on the folder it last showed (~/.mono/mwf_config), on the Desktop folder once that is
+        // gone, as a test's temporary folder is; and it refuses any file name while the folder it shows is missing.
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         Descendants(fileDialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
         Descendants(fileDialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
     }
