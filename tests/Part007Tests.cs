@@ -305,9 +305,7 @@ public class Part007Tests
             frm.Show();
             try
             {
-                var grid = (DataGridView)Get(frm, "Grid_Search");
-                Click(frm, "Btn_Search_Click");
-                Assert.True(WaitFor(() => grid.RowCount == 1));
+                DataGridView grid = Searched(frm);
                 Assert.Equal(new object[] { "127.0.0.1", printer.DataPort.ToString(), "02-00-00-00-00-01", "STANDIN", "V1.00" },
                     grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(5).Select(c => c.Value));
                 Assert.Equal("Where is Gallarex Printer?", Encoding.UTF8.GetString(Assert.Single(printer.Kept("udp8888"))));
