@@ -178,4 +178,32 @@ public class Part006MenuTests
             File.Delete(file);
         }
     }
+
+    [Fact]
+    public void PrinterSetupItem_ClosedOnARecordList_ShowsTheRecordItLeavesTheLabelOn()
+    {
+        string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+        File.WriteAllText(csv, "Code,Name\r\nA1,Bolt\r\nB2,Nut\r\nC3,Washer\r\n");
+        try
+        {
+            using (var designer = new SvgArtiste())
+            {
+                designer.Show();
+                Application.DoEvents();
+                designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Text(20, 30) { Data = "^F01" });
+                AnswerFileDialog(csv);
+                WhenShown<QlabelDlg.AskCsvDelimiter>(ask => ask.DialogResult = DialogResult.OK);
+                Field<ToolStripMenuItem>(designer, "mi_Database").PerformClick();
+                // The print setup's record list is ALL, and the dialog leaves the label on its last record.
+                WhenShown<QlabelDlg.PrinterSetup>(dlg => Field<Button>(dlg, "langExit").PerformClick());
+                Field<ToolStripMenuItem>(designer, "mi_PrinterSetup").PerformClick();
+
+                Assert.Equal("3/3 Washer", Field<Label>(designer, "Lbl_Db_Record_Now").Text + "/" + Field<Label>(designer, "Lbl_Db_Record_Total").Text + " " + QLabel.DataRow["Name"]);
+            }
+        }
+        finally
+        {
+            File.Delete(csv);
+        }
+    }
 }

@@ -165,6 +165,7 @@ namespace FenroLia
             OnDialog(dlg);
             bShowOutRangeAlertMsg = dlg.bShowOutRangeAlertMsg;
             ShowBasicInfo();
+            ShowRecord(job.Label.RowIndex);
         }
         #endregion
 
