@@ -282,4 +282,39 @@ public class Part013Tests
             if (Directory.Exists(disk)) Directory.Delete(disk, true);
         }
     }
+
+    [Fact]
+    public void ObjectMaintain_DeletesTheTickedLabelFromThePrinter()
+    {
+        using (var printer = new StandInPrinter())
+        using (var designer = new FenroLia.SvgArtiste())
+        {
+            designer.Show();
+            Application.DoEvents();
+            PrintJob job = designer.Labels.GetCurrentForm().printjob;
+            job.CommunicationType = CommunicationType.Network;
+            job.NetworkIPAddress = IPAddress.Loopback.Address;
+            job.NetworkPort = printer.DataPort;
+            new PrinterControl(job).SendCommand("^FCRATE\r\n" + job.ToString(), false, "");
+            string memory = null;
+            WhenShown("ObjectMaintain", dlg =>
+            {
+                var labels = (DevComponents.AdvTree.Node)Field(dlg, "labelNode");
+                var progress = (Control)Field(dlg, "progressBar");
+                WaitFor(() => labels.Nodes.Count == 1 && !progress.Visible);
+                memory = ((DevComponents.AdvTree.Node)Field(dlg, "freeNode")).Cells[1].Text;
+                // A click on the label's row ticks it; Delete sends its delete and asks for the memory again.
+                var tree = (DevComponents.AdvTree.AdvTree)Field(dlg, "objTree");
+                typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(labels.Nodes[0], MouseButtons.Left, 1, 0, 0) });
+                ((Button)Field(dlg, "langsetDelete")).PerformClick();
+                WaitFor(() => printer.Received.Count(b => Encoding.ASCII.GetString(b).Contains("~MDIR")) == 2 && !progress.Visible);
+                dlg.Close();
+            });
+            ((ToolStripMenuItem)Field(designer, "mi_DeleteFromPrinter")).PerformClick();
+
+            Assert.Equal("Flash", memory);
+            Assert.Empty(new PrinterControl(job).GetFileList("LBL"));
+        }
+    }
 }

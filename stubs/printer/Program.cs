@@ -230,11 +230,11 @@ namespace PrinterStandIn
             else if (cmd == "~S,CHECK") reply = StatusCode + "\r\n";
             else if (cmd == "^XGET,CONFIG") reply = Config();
             else if (cmd == "^XGET,TPHRESISTANCE") reply = "Bad Dot: 0\r\n";
-            // The memory: one single-word line, a "name LBL size unit" line a stored label, and the
-            // closing "KB free" line the readers wait for.
+            // The memory: its name as the third word of a line (where 013 ObjectMaintain reads FLASH), a
+            // "name LBL size unit" line a stored label, and the closing "KB free" line the readers wait for.
             else if (cmd == "~MDIR")
             {
-                reply = "FLASH\r\n";
+                reply = "Memory type: FLASH\r\n";
                 lock (Labels)
                     foreach (KeyValuePair<string, string> l in Labels)
                         reply += l.Key + " LBL " + ((l.Value.Length + 1023) / 1024) + " KB\r\n";
