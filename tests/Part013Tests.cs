@@ -282,4 +282,33 @@ public class Part013Tests
             if (Directory.Exists(disk)) Directory.Delete(disk, true);
         }
     }
+
+    [Fact]
+    public void VariableCalculation_SavesTheExpressionAsTyped()
+    {
+        using (var designer = new FenroLia.SvgArtiste())
+        {
+            designer.Show();
+            Application.DoEvents();
+            WhenShown<PlatformVariableCalculate>(dlg =>
+            {
+                var op = (ComboBox)Field(dlg, "varOperator");
+                op.SelectedIndex = op.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("+");
+                // Each operand a fixed value: the whole number in the left box, the decimals in the right one.
+                string[][] typed = { new[] { "12", "5" }, new[] { "3", "25" } };
+                string[] groups = { "TaregroupPanel1", "Operand2groupPanel" };
+                for (int g = 0; g < 2; g++)
+                {
+                    TextBox[] boxes = ((Control)Field(dlg, groups[g])).Controls.OfType<TextBox>().OrderBy(b => b.Left).ToArray();
+                    boxes[0].Text = typed[g][0];
+                    boxes[1].Text = typed[g][1];
+                }
+                ((Button)Field(dlg, "langOK")).PerformClick();
+            });
+            ((ToolStripMenuItem)Field(designer, "mi_Object_ValCal")).PerformClick();
+
+            // The first free variable holds the result; "V#OP+" is what LibModel's clsVariableCalList reads as Add.
+            Assert.Contains("10,V#OP+|V00|SW-12.5|3.25,jl8", designer.Labels.GetCurrentForm().printjob.Label.VariableFormat);
+        }
+    }
 }
