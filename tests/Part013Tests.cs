@@ -311,4 +311,49 @@ public class Part013Tests
             Assert.Contains("10,V#OP+|V00|SW-12.5|3.25,jl8", designer.Labels.GetCurrentForm().printjob.Label.VariableFormat);
         }
     }
+
+    [Fact]
+    public void Download_IsRecordedInTheDownloadList_AndSyncShowsItUnderTheProgramsName()
+    {
+        string programName = TelleRo.TelleRo.ProgramName;
+        using (var printer = new StandInPrinter())
+        using (var designer = new FenroLia.SvgArtiste())
+        {
+            try
+            {
+                TelleRo.TelleRo.ProgramName = "FenroLia";
+                FenroLia.SvgArtiste.downloadDir = Path.Combine(printer.Folder, "Download");
+                designer.Show();
+                Application.DoEvents();
+                PrintJob job = designer.Labels.GetCurrentForm().printjob;
+                job.CommunicationType = CommunicationType.Network;
+                job.NetworkIPAddress = IPAddress.Loopback.Address;
+                job.NetworkPort = printer.DataPort;
+                WhenShown<ObjectDownload>(dlg =>
+                {
+                    dlg.langsetLabel_Click(dlg, EventArgs.Empty);
+                    dlg.langsetStartDownload_Click(dlg, EventArgs.Empty);
+                    dlg.Close();
+                });
+                ((ToolStripMenuItem)Field(designer, "mi_DownloadToPrinter")).PerformClick();
+
+                string[] shown = null;
+                WhenShown<ObjectSync>(dlg =>
+                {
+                    var grid = (DataGridView)Field(dlg, "downloadObjectList");
+                    WaitFor(() => grid.Rows.Count > 0);
+                    shown = new[] { grid.Columns[2].HeaderText }.Concat(grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(4).Select(c => c.Value.ToString())).ToArray();
+                    dlg.Close();
+                });
+                ((ToolStripMenuItem)Field(designer, "mi_SyncToPrinter")).PerformClick();
+
+                // The program's column ticks what the download list holds, the printer's what its memory holds.
+                Assert.Equal(new[] { "FenroLia", "LBL", "Label1", "V", "V" }, shown);
+            }
+            finally
+            {
+                TelleRo.TelleRo.ProgramName = programName;
+            }
+        }
+    }
 }

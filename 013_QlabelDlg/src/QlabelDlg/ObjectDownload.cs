@@ -13,9 +13,10 @@ namespace QlabelDlg
     /// <summary>
     /// Queues objects for the printer's memory and downloads them: the current label (langsetLabel), pictures
     /// (langsetImage, turned into one-bit bitmaps), bitmap fonts (langsetFont) and dBase files (langsetDBF).
-    /// langsetStartDownload sends the queue (downloadDS, table 0: Type, Name, File) to the printer, or, with
-    /// Chk_TO_UDISK checked, writes each object into the LABELDIR tree of the USB disk (LBL, IMG, FNT, DBF)
-    /// in the printer's storage format.
+    /// langsetStartDownload sends the queue (downloadDS, table 0: Type, Name, File) to the printer and records
+    /// each label, image and dBase file sent in the designer's download list (ds), or, with Chk_TO_UDISK
+    /// checked, writes each object into the LABELDIR tree of the USB disk (LBL, IMG, FNT, DBF) in the printer's
+    /// storage format.
     /// </summary>
     public class ObjectDownload : DevComponents.DotNetBar.Office2007Form
     {
@@ -83,6 +84,8 @@ namespace QlabelDlg
             string name = string.IsNullOrEmpty(currentLabel) ? "LABEL" + random1.Next(1000) : Path.GetFileNameWithoutExtension(currentLabel);
             string file = WorkFile(name + ".LBL");
             File.WriteAllText(file, "^F" + name + "\r\n" + printjob1.ToString(), Encoding.GetEncoding(28591));   // one byte a character, as ToString holds them
+            using (Bitmap preview = printjob1.PrintToImage()[0])
+                preview.Save(WorkFile(name + ".bmp"), ImageFormat.Bmp);      // its picture, the memory dialog's preview
             Queue("LBL", name, file);
         }
 
@@ -189,7 +192,23 @@ namespace QlabelDlg
             sender1.printjob1 = printjob1;
             sender1.bStart = bPrinterEnable;
             sender1.ShowDialog(this);
+            foreach (DataRow row in queue.Rows)
+                if (!sender1.FailedFiles.Contains(row["File"].ToString()))
+                    Record(row["Type"].ToString(), row["Name"].ToString(), row["File"].ToString());
             sender1.Dispose();
+        }
+
+        /// <summary>
+        /// Records a sent object in its table of the download list (IMG, LBL, DBF, keyed by NameID; fonts have
+        /// slot tables of their own): the file sent and, for a label or image, its picture, both relative to
+        /// the download folder, as ObjectSync and ObjectMaintain read them.
+        /// </summary>
+        private void Record(string type, string name, string file)
+        {
+            if (ds == null || !ds.Tables.Contains(type)) return;
+            DataRow row = ds.Tables[type].Rows.Find(name) ?? ds.Tables[type].Rows.Add(name);
+            row["FullPath"] = Path.GetFileName(file);
+            row["DispPath"] = type == "DBF" ? "" : name + ".bmp";
         }
 
         private void SaveToUDisk(DataTable queue)

@@ -1040,8 +1040,9 @@ namespace QlabelDlg
                         {
                             // Image.FromFile keeps the file open until the image is disposed. The
                             // mouse-leave handler disposes it, which releases the cached file
-                            // again.
-                            System.Drawing.Image image = System.Drawing.Image.FromFile(path);
+                            // again. The backslashes become this system's separator, since the
+                            // GDI+ file loader under Mono takes the path as it is.
+                            System.Drawing.Image image = System.Drawing.Image.FromFile(path.Replace('\\', Path.DirectorySeparatorChar));
                             this.objectView.Image = image;
                             int Label_W = 0;
                             int Label_H = 0;
