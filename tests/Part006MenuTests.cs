@@ -163,15 +163,21 @@ public class Part006MenuTests
         string file = Path.Combine(Path.GetTempPath(), "Label_" + Guid.NewGuid().ToString("N") + ".pdf");
         try
         {
+            PrintJob job;
             using (var designer = new SvgArtiste())
             {
                 designer.Show();
                 Application.DoEvents();
-                designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
+                job = designer.Labels.GetCurrentForm().printjob;
+                job.Label.qlabel.Add(new Line(16, 8, 200, 3));
                 AnswerFileDialog(file);
                 Field<ToolStripMenuItem>(designer, "mi_PrintPDF").PerformClick();
             }
-            Assert.Equal(1, PdfReader.Open(file, PdfDocumentOpenMode.Import).PageCount);
+            PdfSharp.Pdf.PdfDocument pdf = PdfReader.Open(file, PdfDocumentOpenMode.Import);
+            Assert.Equal(1, pdf.PageCount);
+            // The page is the label's size (millimetres) in points, 1/72 inch.
+            Assert.Equal(new[] { Math.Round(job.Setup.LabelWidth * 72 / 25.4, 1), Math.Round(job.Setup.LabelLength * 72 / 25.4, 1) },
+                new[] { Math.Round(pdf.Pages[0].Width.Point, 1), Math.Round(pdf.Pages[0].Height.Point, 1) });
         }
         finally
         {

@@ -259,14 +259,15 @@ namespace QlabelDlg
                 sfdlg.FileName = m_LabelName + ".pdf";
                 if (sfdlg.ShowDialog() != DialogResult.OK) return;
 
-                // Label sizes are converted with 75/25.4, e.g. 100 gives about 295.3. A length in
-                // DOT units is divided by m_divisor first, e.g. 800 / 8 = 100.
-                float width = (float)(printjob1.Setup.LabelWidth * 75.0 / 25.4);
+                // Label sizes in millimetres become PDF points (1/72 inch) with 72/25.4, e.g. 100
+                // gives about 283.5. A length in DOT units is divided by m_divisor first, e.g.
+                // 800 / 8 = 100.
+                float width = (float)(printjob1.Setup.LabelWidth * 72.0 / 25.4);
                 float height;
                 if (printjob1.Setup.UnitType == QLabelSDK.Unit.DOT)
-                    height = (float)(printjob1.Setup.LabelLength / this.m_divisor * 75.0 / 25.4);
+                    height = (float)(printjob1.Setup.LabelLength / this.m_divisor * 72.0 / 25.4);
                 else
-                    height = (float)(printjob1.Setup.LabelLength * 75.0 / 25.4);
+                    height = (float)(printjob1.Setup.LabelLength * 72.0 / 25.4);
 
                 clsPDF.text.Rectangle pageSize = new clsPDF.text.Rectangle(width, height);
                 // Zero margins let the image placed at (0,0) fill the whole page.
