@@ -317,4 +317,78 @@ public class Part013Tests
             Assert.Empty(new PrinterControl(job).GetFileList("LBL"));
         }
     }
+
+    [Fact]
+    public void VariableCalculation_SavesTheExpressionAsTyped()
+    {
+        using (var designer = new FenroLia.SvgArtiste())
+        {
+            designer.Show();
+            Application.DoEvents();
+            WhenShown<PlatformVariableCalculate>(dlg =>
+            {
+                var op = (ComboBox)Field(dlg, "varOperator");
+                op.SelectedIndex = op.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("+");
+                // Each operand a fixed value: the whole number in the left box, the decimals in the right one.
+                string[][] typed = { new[] { "12", "5" }, new[] { "3", "25" } };
+                string[] groups = { "TaregroupPanel1", "Operand2groupPanel" };
+                for (int g = 0; g < 2; g++)
+                {
+                    TextBox[] boxes = ((Control)Field(dlg, groups[g])).Controls.OfType<TextBox>().OrderBy(b => b.Left).ToArray();
+                    boxes[0].Text = typed[g][0];
+                    boxes[1].Text = typed[g][1];
+                }
+                ((Button)Field(dlg, "langOK")).PerformClick();
+            });
+            ((ToolStripMenuItem)Field(designer, "mi_Object_ValCal")).PerformClick();
+
+            // The first free variable holds the result; "V#OP+" is what LibModel's clsVariableCalList reads as Add.
+            Assert.Contains("10,V#OP+|V00|SW-12.5|3.25,jl8", designer.Labels.GetCurrentForm().printjob.Label.VariableFormat);
+        }
+    }
+
+    [Fact]
+    public void Download_IsRecordedInTheDownloadList_AndSyncShowsItUnderTheProgramsName()
+    {
+        string programName = TelleRo.TelleRo.ProgramName;
+        using (var printer = new StandInPrinter())
+        using (var designer = new FenroLia.SvgArtiste())
+        {
+            try
+            {
+                TelleRo.TelleRo.ProgramName = "FenroLia";
+                FenroLia.SvgArtiste.downloadDir = Path.Combine(printer.Folder, "Download");
+                designer.Show();
+                Application.DoEvents();
+                PrintJob job = designer.Labels.GetCurrentForm().printjob;
+                job.CommunicationType = CommunicationType.Network;
+                job.NetworkIPAddress = IPAddress.Loopback.Address;
+                job.NetworkPort = printer.DataPort;
+                WhenShown<ObjectDownload>(dlg =>
+                {
+                    dlg.langsetLabel_Click(dlg, EventArgs.Empty);
+                    dlg.langsetStartDownload_Click(dlg, EventArgs.Empty);
+                    dlg.Close();
+                });
+                ((ToolStripMenuItem)Field(designer, "mi_DownloadToPrinter")).PerformClick();
+
+                string[] shown = null;
+                WhenShown<ObjectSync>(dlg =>
+                {
+                    var grid = (DataGridView)Field(dlg, "downloadObjectList");
+                    WaitFor(() => grid.Rows.Count > 0);
+                    shown = new[] { grid.Columns[2].HeaderText }.Concat(grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(4).Select(c => c.Value.ToString())).ToArray();
+                    dlg.Close();
+                });
+                ((ToolStripMenuItem)Field(designer, "mi_SyncToPrinter")).PerformClick();
+
+                // The program's column ticks what the download list holds, the printer's what its memory holds.
+                Assert.Equal(new[] { "FenroLia", "LBL", "Label1", "V", "V" }, shown);
+            }
+            finally
+            {
+                TelleRo.TelleRo.ProgramName = programName;
+            }
+        }
+    }
 }
