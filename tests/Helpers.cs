@@ -10,8 +10,9 @@ using System.Threading;
 using System.Windows.Forms;
 
 /// <summary>
-/// What the test files share: a free port, and answers to the dialogs a job opens (Mono's file dialog is
-/// a "DialogForm", its message box a "MessageBoxForm"). The files use them with <c>using static Helpers;</c>.
+/// What the test files share: free ports, temporary files, private members, waiting, the designer's start, a
+/// label to print, and answers to the dialogs a job opens (Mono's file dialog is a "DialogForm", its message box
+/// a "MessageBoxForm"). The files use them with <c>using static Helpers;</c>.
 /// </summary>
 static class Helpers
 {
@@ -24,8 +25,79 @@ static class Helpers
         return port;
     }
 
+    public static int FreeUdpPort()
+    {
+        using (var u = new UdpClient(0)) return ((IPEndPoint)u.Client.LocalEndPoint).Port;
+    }
+
+    /// <summary>A new path in the temporary folder ending in ext; given text, the file is written with it.</summary>
+    public static string TempFile(string ext, string text = null)
+    {
+        string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ext);
+        if (text != null) File.WriteAllText(path, text);
+        return path;
+    }
+
+    /// <summary>A field of o, private or public.</summary>
+    public static object Field(object o, string name) =>
+        o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+    public static T Field<T>(object o, string name) where T : class => Field(o, name) as T;
+
+    /// <summary>Calls a method of o, private or public.</summary>
+    public static object Call(object o, string name, params object[] args) =>
+        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+    /// <summary>Pumps the UI thread until done holds (grids and dialogs are filled through Invoke and timers), ms at most; whether it holds.</summary>
+    public static bool WaitFor(Func<bool> done, int ms = 20000)
+    {
+        DateTime end = DateTime.Now.AddMilliseconds(ms);
+        while (!done() && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            Thread.Sleep(20);
+        }
+        return done();
+    }
+
+    /// <summary>The one control of that name inside parent.</summary>
+    public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
     public static IEnumerable<Control> Descendants(Control c) =>
         c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+    /// <summary>The designer's main window, shown; its recent files go to a list of the test's own, not to the user's RecentFiles.txt.</summary>
+    public static FenroLia.SvgArtiste StartDesigner()
+    {
+        var designer = new FenroLia.SvgArtiste();
+        designer.Show();
+        Application.DoEvents();
+        typeof(FenroLia.SvgArtiste).GetField("mruManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(designer, new FenroLia.MRUManager(designer,
+            new[] { new ToolStripMenuItem() }, null, Path.Combine(Path.GetTempPath(), "Part006_" + Guid.NewGuid().ToString("N") + ".txt")));
+        return designer;
+    }
+
+    /// <summary>A 60 x 30 mm EZPL label at 203 dpi holding one line, 200 x 3 dots at 16,8.</summary>
+    public static QLabelSDK.PrintJob LineLabel()
+    {
+        QLabelSDK.PrintJob.printerLanguage = QLabelSDK.PrinterLanguage.EZPL;
+        QLabelSDK.PrintJob.Dpi = 203;
+        var job = new QLabelSDK.PrintJob();
+        job.Setup.LabelWidth = 60;
+        job.Setup.LabelLength = 30;
+        job.Label.qlabel.Add(new QLabelSDK.Line(16, 8, 200, 3));
+        return job;
+    }
+
+    /// <summary>The line label, sent over the network to port of this machine.</summary>
+    public static QLabelSDK.PrintJob NetworkJob(int port)
+    {
+        QLabelSDK.PrintJob job = LineLabel();
+        job.CommunicationType = QLabelSDK.CommunicationType.Network;
+        job.NetworkIPAddress = IPAddress.Loopback.Address;
+        job.NetworkPort = port;
+        return job;
+    }
 
     /// <summary>Answers the next window of this thread whose class is typeName; an answer that fails closes it.</summary>
     public static void WhenShown(string typeName, Action<Form> answer) => Answer(f => f.GetType().Name == typeName, answer);
@@ -65,7 +137,7 @@ static class Helpers
     /// <summary>Closes a message box and gives its text.</summary>
     public static string CloseMessage(Form box)
     {
-        string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+        string text = (string)Field(box, "msgbox_text");
         box.Close();
         return text;
     }
@@ -85,10 +157,8 @@ sealed class StandInPrinter : IDisposable
     /// <param name="options">Further options, e.g. "--udp-port", "8888"; a later option overrides an earlier one.</param>
     public StandInPrinter(params string[] options)
     {
-        int udpPort;
-        using (var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0))) udpPort = ((IPEndPoint)u.Client.LocalEndPoint).Port;
         var args = new List<string> { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterStandIn.exe"),
-            "--data-port", DataPort.ToString(), "--status-port", StatusPort.ToString(), "--udp-port", udpPort.ToString(), "--dir", Folder };
+            "--data-port", DataPort.ToString(), "--status-port", StatusPort.ToString(), "--udp-port", Helpers.FreeUdpPort().ToString(), "--dir", Folder };
         args.AddRange(options);
         Process = new Process { StartInfo = new ProcessStartInfo("mono", string.Join(" ", args.Select(a => "\"" + a + "\"")))
             { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true } };

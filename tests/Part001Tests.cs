@@ -29,7 +29,7 @@ public class Part001Tests
             Assert.True(done.WaitOne(10000));
             Assert.True(last.DL_OK);
             Assert.Equal("2 / 2", last.Status);
-            for (int i = 0; i < 100 && (flow.bRunning || printer.Received.Sum(r => r.Length) < 3018); i++) Thread.Sleep(50);
+            WaitFor(() => !flow.bRunning && printer.Received.Sum(r => r.Length) >= 3018, 5000);
             Assert.False(flow.bRunning);
             Assert.Equal(new string('A', 3000) + "^XA^FDsecond^FS^XZ", System.Text.Encoding.ASCII.GetString(Assert.Single(printer.Received)));
         }

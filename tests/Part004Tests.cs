@@ -12,15 +12,6 @@ using static Helpers;
 
 public class Part004Tests
 {
-    static string TempFile(string ext, string text)
-    {
-        string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ext);
-        File.WriteAllText(path, text);
-        return path;
-    }
-
-    static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-
     // A key typed into a control reaches the code through the control's KeyPress event.
     static void Press(Control c, char key) =>
         typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyPressEventArgs(key) });
@@ -154,7 +145,7 @@ public class Part004Tests
             Assert.False(dlg.Chk_RFID.Enabled);
             Find<Button>(dlg, "Btn_Cancel").PerformClick();
         });
-        Assert.Equal(dlg.Controls.Find("listView_Msg", true).Cast<ListView>().Single().Columns[0].Text, message);
+        Assert.Equal(Find<ListView>(dlg, "listView_Msg").Columns[0].Text, message);
         Assert.Equal("[Function]\r\nRFID=false\r\n", File.ReadAllText(prog));
     }
 

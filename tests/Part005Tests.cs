@@ -11,11 +11,10 @@ using System.Windows.Forms;
 using RFID;
 using TelleRo;
 using Xunit;
+using static Helpers;
 
 public class Part005Tests
 {
-    static string TempFile(string ext) => Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ext);
-
     // The 512-byte storage header the UDisk writer puts in front of the data.
     static string HeaderName(byte[] f) => Encoding.ASCII.GetString(f, 0, Array.IndexOf(f, (byte)0));
     static string HeaderMark(byte[] f) => Encoding.ASCII.GetString(f, 256, 5);

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using FenroLia;
@@ -17,16 +16,9 @@ using static Helpers;
 /// </summary>
 public class Part006MenuTests
 {
-    static T Field<T>(object owner, string name) where T : class
-    {
-        return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner) as T;
-    }
-
     static SvgArtiste DesignerOn(StandInPrinter printer)
     {
-        var designer = new SvgArtiste();
-        designer.Show();
-        Application.DoEvents();
+        SvgArtiste designer = StartDesigner();
         PrintJob job = designer.Labels.GetCurrentForm().printjob;
         job.CommunicationType = CommunicationType.Network;
         job.NetworkIPAddress = IPAddress.Loopback.Address;
@@ -47,8 +39,7 @@ public class Part006MenuTests
             WhenShown<QlabelDlg.PrinterSetup>(dlg =>
             {
                 Field<Button>(dlg, "langPrint").PerformClick();
-                DateTime end = DateTime.Now.AddSeconds(15);
-                while (job()?.EndsWith("\r\nE\r\n") != true && DateTime.Now < end) Application.DoEvents();
+                WaitFor(() => job()?.EndsWith("\r\nE\r\n") == true, 15000);
                 dlg.DialogResult = DialogResult.Cancel;
             });
             Field<ToolStripMenuItem>(designer, "mi_Print").PerformClick();
@@ -81,10 +72,8 @@ public class Part006MenuTests
     [Fact]
     public void PageSetupItem_ResizesTheLabel()
     {
-        using (var designer = new SvgArtiste())
+        using (var designer = StartDesigner())
         {
-            designer.Show();
-            Application.DoEvents();
             WorkSpace ws = designer.Labels.GetCurrentForm();
             WhenShown<QlabelDlg.PageSetup>(dlg =>
             {
@@ -124,14 +113,11 @@ public class Part006MenuTests
     [Fact]
     public void DatabaseItems_ReadACsvFileAndGoToTheNextLastAndFoundRecord()
     {
-        string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
-        File.WriteAllText(csv, "Code,Name\r\nA1,Bolt\r\nB2,Nut\r\nC3,Washer\r\nD4,Screw\r\n");
+        string csv = TempFile(".csv", "Code,Name\r\nA1,Bolt\r\nB2,Nut\r\nC3,Washer\r\nD4,Screw\r\n");
         try
         {
-            using (var designer = new SvgArtiste())
+            using (var designer = StartDesigner())
             {
-                designer.Show();
-                Application.DoEvents();
                 Func<string, string> shownAfter = item =>
                 {
                     Field<ToolStripMenuItem>(designer, item).PerformClick();
@@ -160,13 +146,11 @@ public class Part006MenuTests
     [Fact]
     public void PrintToPdfItem_WritesTheLabelToTheChosenFile_OnePageALabel()
     {
-        string file = Path.Combine(Path.GetTempPath(), "Label_" + Guid.NewGuid().ToString("N") + ".pdf");
+        string file = TempFile(".pdf");
         try
         {
-            using (var designer = new SvgArtiste())
+            using (var designer = StartDesigner())
             {
-                designer.Show();
-                Application.DoEvents();
                 designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
                 AnswerFileDialog(file);
                 Field<ToolStripMenuItem>(designer, "mi_PrintPDF").PerformClick();

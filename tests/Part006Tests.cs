@@ -31,17 +31,6 @@ public class Part006Tests
         Mouse(d, "OnMouseUp", x1, y1);
     }
 
-    static SvgArtiste StartDesigner()
-    {
-        var designer = new SvgArtiste();
-        designer.Show();
-        Application.DoEvents();
-        // the recent files go to a list of the test's own, not to the user's RecentFiles.txt
-        typeof(SvgArtiste).GetField("mruManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(designer, new MRUManager(designer,
-            new[] { new ToolStripMenuItem() }, null, Path.Combine(Path.GetTempPath(), "Part006_" + Guid.NewGuid().ToString("N") + ".txt")));
-        return designer;
-    }
-
     [Fact]
     public void RectangleTool_PlacesMovesAndResizes_EachStepUndoable()
     {
@@ -141,7 +130,7 @@ public class Part006Tests
     [Fact]
     public void SavedLabel_ClosesAndOpensAgainUnchanged()
     {
-        string file = Path.Combine(Path.GetTempPath(), "Part006_" + Guid.NewGuid().ToString("N") + TelleRo.TelleRo.ProgramExt);
+        string file = TempFile(TelleRo.TelleRo.ProgramExt);
         try
         {
             using (var designer = StartDesigner())
@@ -262,13 +251,10 @@ public class Part006Tests
         }
     }
 
-    static object Field(object o, string name) =>
-        o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
     [Fact]
     public void ButtonEdit_ExportedButtonsImportBack()
     {
-        string file = Path.Combine(Path.GetTempPath(), "Buttons_" + Guid.NewGuid().ToString("N") + ".btn");
+        string file = TempFile(".btn");
         try
         {
             using (var dlg = new FenroLia.NewToolForms.Tools.ButtonEdit())

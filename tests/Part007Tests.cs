@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using BriveNor;
 using BriveNor.UserControls;
@@ -21,34 +20,9 @@ public class Part007Tests
 {
     #region helpers
 
-    static object Get(object o, string name) =>
-        o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
-    static object Call(object o, string name, params object[] args) =>
-        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-
     static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
 
-    /// <summary>Pumps the UI thread until cond holds (the grids are filled through Invoke).</summary>
-    static bool WaitFor(Func<bool> cond, int ms = 10000)
-    {
-        for (int t = 0; t < ms; t += 20)
-        {
-            Application.DoEvents();
-            if (cond()) return true;
-            Thread.Sleep(20);
-        }
-        return cond();
-    }
-
     static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-    static string TempFile(string text)
-    {
-        string f = Path.Combine(Path.GetTempPath(), Unique("dl") + ".prn");
-        File.WriteAllText(f, text);
-        return f;
-    }
 
     static TreeNode Node(TreeNodeCollection nodes, string text) =>
         nodes.Cast<TreeNode>().Select(n => n.Text == text ? n : Node(n.Nodes, text)).FirstOrDefault(n => n != null);
@@ -102,9 +76,9 @@ public class Part007Tests
             RunProgram(frm =>
             {
                 title = frm.Text;
-                var tabs = (TabControl)Get(frm, "TabCtrl_Main");
+                var tabs = (TabControl)Field(frm, "TabCtrl_Main");
                 pages = tabs.TabPages.Count;
-                printerPageHostsGroups = tabs.TabPages[0] == ((Control)Get(frm, "UC_Printer")).Parent;
+                printerPageHostsGroups = tabs.TabPages[0] == ((Control)Field(frm, "UC_Printer")).Parent;
             });
         }
         finally { File.Delete(ini); }
@@ -165,7 +139,7 @@ public class Part007Tests
 
         uc.RefreshTree();
         uc.ActionNode = Node(uc.ProfileTree.Nodes, name);
-        uc.AddFile(TempFile("^XA^FDlabel^FS^XZ"));
+        uc.AddFile(TempFile(".prn", "^XA^FDlabel^FS^XZ"));
         string copied = Directory.GetFiles(folder).Single();
 
         var rename = new FrmAddFile(folder) { Rename = true };
@@ -192,11 +166,11 @@ public class Part007Tests
             frm.Show();
             try
             {
-                var printers = (UC_DownloadPrinter)Get(frm, "UC_DL_Printer");
-                var files = (UC_DownloadFile)Get(frm, "UC_DL_File");
+                var printers = (UC_DownloadPrinter)Field(frm, "UC_DL_Printer");
+                var files = (UC_DownloadFile)Field(frm, "UC_DL_File");
                 printers.PrinterList.Add(new DL_Info_Printer(0, "127.0.0.1", printer.DataPort));
                 printers.Refresh_DL_Printer();
-                string a = TempFile("FIRST"), b = TempFile("SECOND");
+                string a = TempFile(".prn", "FIRST"), b = TempFile(".prn", "SECOND");
                 files.FileList.Add(new DL_Info_File(a));
                 files.FileList.Add(new DL_Info_File(b));
 
@@ -220,7 +194,7 @@ public class Part007Tests
             .WriteString("PrintService", "ListenPort", ((IPEndPoint)service.LocalEndpoint).Port.ToString());
         try
         {
-            string file = TempFile("LABEL"), name = Unique("Job");
+            string file = TempFile(".prn", "LABEL"), name = Unique("Job");
             CommonAction.AddJob(JobForm(name, new DL_Info_Printer(0, "127.0.0.1", 9100), null));
             Assert.Null(SavedJob(name));
             Assert.False(service.Pending());
@@ -256,7 +230,7 @@ public class Part007Tests
                 UC_Terminal uc = frm.TerminalList[0];
                 uc.Txt_IP.Text = "127.0.0.1";
                 uc.Txt_Port.Text = printer.DataPort.ToString();
-                var reply = (TextBox)Get(uc, "Txt_Reply");
+                var reply = (TextBox)Field(uc, "Txt_Reply");
 
                 Click(uc, "Btn_PrinterStatus_Click");
                 Assert.Contains("Ready", reply.Text);
@@ -278,7 +252,7 @@ public class Part007Tests
             frm.Show();
             try
             {
-                var printers = (UC_DownloadPrinter)Get(frm, "UC_DL_Printer");
+                var printers = (UC_DownloadPrinter)Field(frm, "UC_DL_Printer");
                 printers.PrinterList.Add(new DL_Info_Printer(0, "127.0.0.1", printer.DataPort));
                 printers.Refresh_DL_Printer();
                 // The user presses OK in the settings dialog.
@@ -323,7 +297,7 @@ public class Part007Tests
         try
         {
             Call(frm, "Udp_ReplyFunc", Encoding.UTF8.GetBytes("S10.0.0.7," + community + ",1.3.6.1.4.1.1,Paper Out, tray 2"), null);
-            var snmp = (UC_SNMP)Get(frm, "UC_Snmp");
+            var snmp = (UC_SNMP)Field(frm, "UC_Snmp");
             DataGridViewRow live = snmp.Grid_RealTime.Rows[0];
             Assert.Equal(community, live.Cells["Col_Community"].Value);
             Assert.Equal("Paper Out, tray 2", live.Cells["Col_Desc"].Value);
@@ -333,7 +307,7 @@ public class Part007Tests
             db.AddData("10.0.0.8", community, "1.3.6.1.4.1.2", "Ribbon Out");
             db.AddData("10.0.0.8", "other", "1.3.6.1.4.1.2", "Ribbon Out");
             db.CloseDB();
-            ((TextBox)Get(snmp, "Txt_Community")).Text = community;
+            ((TextBox)Field(snmp, "Txt_Community")).Text = community;
             Click(snmp, "Btn_Query_Click");
             Assert.Equal(2, snmp.Grid_Query_Raw.RowCount);
             Assert.Equal("10.0.0.8", snmp.Grid_GroupBy.Columns[1].HeaderText);
@@ -355,8 +329,8 @@ public class Part007Tests
     public void AddJob_StoresTheDateTextOfEachJobType(string type, int index, string date)
     {
         string name = Unique("Job");
-        FrmJobSetting frm = JobForm(name, new DL_Info_Printer(0, "127.0.0.1", 9100), TempFile("X"));
-        ((RadioButton)Get(frm, "RBtn_" + type)).Checked = true;
+        FrmJobSetting frm = JobForm(name, new DL_Info_Printer(0, "127.0.0.1", 9100), TempFile(".prn", "X"));
+        ((RadioButton)Field(frm, "RBtn_" + type)).Checked = true;
         frm.DateTime_OnceDate.Value = new DateTime(2030, 5, 6);
         foreach (DateTimePicker t in new[] { frm.DateTime_OnceTime, frm.DateTime_DailyTime, frm.DateTime_WeeklyTime, frm.DateTime_MonthlyTime })
             t.Value = new DateTime(2030, 5, 6, 7, 45, 0);
@@ -444,8 +418,8 @@ public class Part007Tests
     {
         var frm = new FrmSNMP();
         frm.IpInput_TrapIP.Text = "192.168.1.20";
-        ((TextBox)Get(frm, "Txt_Community")).Text = "lab";
-        ((CheckBox)Get(frm, "Chk_Enable_03")).Checked = false;
+        ((TextBox)Field(frm, "Txt_Community")).Text = "lab";
+        ((CheckBox)Field(frm, "Chk_Enable_03")).Checked = false;
         Click(frm, "Btn_OK_Click");
         string expected = "^NL,ENABLE,1\r\n^NL,192.168.1.20,lab,lab\r\n";
         for (int i = 0; i < 10; i++) expected += "^NR,1," + i + "," + (i == 3 ? "0" : "1") + "\r\n";
@@ -458,7 +432,7 @@ public class Part007Tests
     {
         var frm = new FrmSNMP();
         frm.RBtn_Enable.Checked = false;
-        ((RadioButton)Get(frm, "RBtn_Disable")).Checked = true;
+        ((RadioButton)Field(frm, "RBtn_Disable")).Checked = true;
         Click(frm, "Btn_OK_Click");
         Assert.Equal("^NL,ENABLE,0\r\n", frm.Snmp_Command);
     }
@@ -468,7 +442,7 @@ public class Part007Tests
     /// <summary>Searches from the Search page until the one printer that answers shows.</summary>
     static DataGridView Searched(FrmMain frm)
     {
-        var grid = (DataGridView)Get(frm, "Grid_Search");
+        var grid = (DataGridView)Field(frm, "Grid_Search");
         Click(frm, "Btn_Search_Click");
         Assert.True(WaitFor(() => grid.RowCount == 1));
         return grid;
@@ -504,7 +478,7 @@ public class Part007Tests
             try
             {
                 DataGridView grid = Searched(frm);
-                var groups = (UC_PrinterGroup)Get(frm, "UC_Printer");
+                var groups = (UC_PrinterGroup)Field(frm, "UC_Printer");
                 groups.ActionNode = Node(groups.PrinterTree.Nodes, name);
                 grid.Rows[0].Selected = true;
                 Click(frm, "Btn_AddPrinter_Click");

@@ -21,7 +21,7 @@ public class Part008Tests
     static BriveNorService.BriveNorService StartService(out int listenPort, out int snmpPort)
     {
         listenPort = FreePort();
-        using (var u = new UdpClient(0)) { snmpPort = ((IPEndPoint)u.Client.LocalEndPoint).Port; }
+        snmpPort = FreeUdpPort();
         var ini = new clsIniFile(AppDomain.CurrentDomain.BaseDirectory + GoInfo.Info.ServiceName + ".ini");
         ini.WriteString("PrintService", "ListenPort", listenPort.ToString());
         ini.WriteString("PrintService", "SnmpPort", snmpPort.ToString());
@@ -48,13 +48,6 @@ public class Part008Tests
             }
             return reply.ToString();
         }
-    }
-
-    static void WaitFor(Func<bool> done, int seconds = 15)
-    {
-        DateTime end = DateTime.Now.AddSeconds(seconds);
-        while (!done() && DateTime.Now < end) Thread.Sleep(100);
-        Assert.True(done());
     }
 
     /// <summary>The trap the printer stand-in sends on its "trap VERSION HOST PORT COMMUNITY ..." command, as it arrives.</summary>
@@ -130,7 +123,7 @@ public class Part008Tests
             Assert.DoesNotContain(service.Host.JobList, j => j.JobInfo.JobName == name);
 
             SendToService(listenPort, "<RefreshJobList>1</RefreshJobList>", null);
-            WaitFor(() => service.Host.JobList.Any(j => j.JobInfo.JobName == name), 5);
+            Assert.True(WaitFor(() => service.Host.JobList.Any(j => j.JobInfo.JobName == name), 5000));
         }
         finally
         {
@@ -167,7 +160,7 @@ public class Part008Tests
                 service.Host.JobList.Single(j => j.JobInfo.JobName == name).Config.LastTime = DateTime.Now.AddDays(-1);
 
                 string id = db.QueryJobList(true, true, true).Single(j => j.JobName == name).ID.ToString();
-                WaitFor(() => db.QueryList_FinalRunResult(id).Count == 2 && !db.QueryJobList(false, false, false).Any(j => j.JobName == name));
+                Assert.True(WaitFor(() => db.QueryList_FinalRunResult(id).Count == 2 && !db.QueryJobList(false, false, false).Any(j => j.JobName == name)));
                 Assert.Equal(new[] { "127.0.0.1 Y", "127.0.0.2 N" }, db.QueryList_FinalRunResult(id).Select(r => r.IP + " " + r.Result).OrderBy(r => r));
                 Thread.Sleep(2500);
                 Assert.Equal(File.ReadAllBytes(file1).Concat(File.ReadAllBytes(file2)), Assert.Single(printer.Received));

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using Gallarex.InstallationForms;
 using Gallarex.MasterPage;
@@ -61,8 +60,6 @@ public class Part009Tests : IDisposable
 
     static string[] LogLines() => File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];
 
-    static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
     static void Click(Control parent, string name)
     {
         Find<Button>(parent, name).PerformClick();
@@ -84,17 +81,6 @@ public class Part009Tests : IDisposable
         }
     }
 
-    static void PumpUntil(Func<bool> done, int seconds = 20)
-    {
-        DateTime end = DateTime.Now.AddSeconds(seconds);
-        while (!done() && DateTime.Now < end)
-        {
-            Application.DoEvents();
-            Thread.Sleep(20);
-        }
-        Assert.True(done());
-    }
-
     void Next() { host.btnNext.PerformClick(); Application.DoEvents(); }
 
     void Back() { host.btnBack.PerformClick(); Application.DoEvents(); }
@@ -110,7 +96,7 @@ public class Part009Tests : IDisposable
         Next();
         Assert.Equal("Screenwithflash", Screen);
         Assert.False(host.btnNext.Enabled);
-        PumpUntil(() => host.btnNext.Enabled);
+        Assert.True(WaitFor(() => host.btnNext.Enabled));
         string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
         Assert.Equal(new[]
         {
@@ -166,7 +152,7 @@ public class Part009Tests : IDisposable
         Click(host.CurrentScreen, "btnQuickStart");
         Assert.Equal("Other6", Screen);
         Click(host.CurrentScreen, "btnBP500L");
-        PumpUntil(() => LogLines().Last().EndsWith("/Download/QuickGuides/en-US/MBP_1000_1100P.pdf"));
+        Assert.True(WaitFor(() => LogLines().Last().EndsWith("/Download/QuickGuides/en-US/MBP_1000_1100P.pdf")));
         Back();
         Click(host.CurrentScreen, "btnUsersManuals");
         Assert.Equal("Other8", Screen);
@@ -191,7 +177,7 @@ public class Part009Tests : IDisposable
         Assert.Same(host, video.Owner);
         Click(video, "btnCalibration");
         Assert.True(video.IsDisposed);
-        PumpUntil(() => LogLines().Length == 1);
+        Assert.True(WaitFor(() => LogLines().Length == 1));
         Assert.EndsWith("/Download/Video/Calibration/en-US/ez1100__Eng_calibration.wmv", LogLines()[0]);
 
         host.LoadMainForm(new Other10());
@@ -199,7 +185,7 @@ public class Part009Tests : IDisposable
         AccessoriesPopUp2 accessories = Application.OpenForms.OfType<AccessoriesPopUp2>().Single();
         Assert.False(Find<Button>(accessories, "btnCfCard").Visible);
         Click(accessories, "btnCutter");
-        PumpUntil(() => LogLines().Length == 2);
+        Assert.True(WaitFor(() => LogLines().Length == 2));
         Assert.EndsWith("/Download/Accessories/Cutter Installation.pdf", LogLines()[1]);
         Assert.Equal("Other5", MDIMainForm.BackScreenName(host.CurrentScreen));
     }
@@ -252,7 +238,7 @@ public class Part009Tests : IDisposable
         File.Delete(Log);
         Gallarex.Common.Common.PrinterName = "EZ1100";
         host.LoadMainForm(screen());
-        PumpUntil(() => host.btnNext.Enabled);
+        Assert.True(WaitFor(() => host.btnNext.Enabled));
         return LogLines();
     });
 
@@ -291,7 +277,7 @@ public class Part009Tests : IDisposable
                 PlaceProgram(exe, "#!/bin/sh\necho \"started $0\" >> \"$WINDOWS_PROGRAMS_LOG\"\n");
                 host.LoadMainForm(new Screen15());
                 Click(host.CurrentScreen, "btnStartQLabel");
-                PumpUntil(() => LogLines().Length == 1, 5);
+                Assert.True(WaitFor(() => LogLines().Length == 1, 5000));
                 Assert.Equal("started " + exe.Replace('\\', '/'), LogLines()[0]);
                 File.Delete(exe);
                 Directory.Delete(drive, true);

@@ -87,8 +87,8 @@ public class Part010Tests
     [Fact]
     public void UdpServer_RepliesWithWhatItsReplyFuncGives()
     {
-        var udp = new UDP_Server_Sync(0 + FreeUdpPort());
-        int port = lastUdpPort;
+        int port = FreeUdpPort();
+        var udp = new UDP_Server_Sync(port);
         udp.ReplyFunc = (data, ep) => data.Length == 0 ? null : Encoding.ASCII.GetBytes("got " + data.Length);
         Assert.True(udp.Start());
         try
@@ -102,13 +102,6 @@ public class Part010Tests
             }
         }
         finally { udp.Stop(); }
-    }
-
-    static int lastUdpPort;
-    static int FreeUdpPort()
-    {
-        using (var u = new UdpClient(0)) { lastUdpPort = ((IPEndPoint)u.Client.LocalEndPoint).Port; }
-        return lastUdpPort;
     }
 
     [Fact]

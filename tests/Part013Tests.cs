@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using LibModel.Variable;
 using QLabelSDK;
@@ -18,39 +16,10 @@ using static Helpers;
 [Collection("QLabelSDK statics")]
 public class Part013Tests
 {
-    static object Field(object o, string name) =>
-        o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
-    static object Call(object o, string name, params object[] args) =>
-        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-
-    static PrintJob NetworkJob(int port)
-    {
-        PrintJob.printerLanguage = PrinterLanguage.EZPL;
-        PrintJob.Dpi = 203;
-        var job = new PrintJob();
-        job.Setup.LabelWidth = 60;
-        job.Setup.LabelLength = 30;
-        job.Label.qlabel.Add(new Line(16, 8, 200, 3));
-        job.CommunicationType = CommunicationType.Network;
-        job.NetworkIPAddress = IPAddress.Loopback.Address;
-        job.NetworkPort = port;
-        return job;
-    }
-
-    static void WaitFor(Func<bool> done)
-    {
-        for (int i = 0; i < 200 && !done(); i++)
-        {
-            Application.DoEvents();
-            Thread.Sleep(50);
-        }
-    }
-
     [Fact]
     public void PrinterSetup_PrintsTheLabelToAPrnFile()
     {
-        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".prn");
+        string file = TempFile(".prn");
         PrintJob job = NetworkJob(9100);
         job.CommunicationType = CommunicationType.PrintToFile;
         var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = Path.GetTempPath(), m_strPrintString = "" };
@@ -133,7 +102,7 @@ public class Part013Tests
     {
         PrintJob job = NetworkJob(9100);
         job.Setup.Description = "Crate\r\nline 2";
-        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + TelleRo.TelleRo.ProgramExt);
+        string file = TempFile(TelleRo.TelleRo.ProgramExt);
         QLabelTools.XMLSave(job, file);
 
         var dlg = new OpenLabelFileDialog();
@@ -252,10 +221,8 @@ public class Part013Tests
         ini.WriteString("UDisk", "Path", disk);
         try
         {
-            using (var designer = new FenroLia.SvgArtiste())
+            using (var designer = StartDesigner())
             {
-                designer.Show();
-                Application.DoEvents();
                 FenroLia.WorkSpace ws = designer.Labels.GetCurrentForm();
                 ws.printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
                 WhenShown("ObjectMaintain_USB", dlg =>

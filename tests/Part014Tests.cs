@@ -11,6 +11,7 @@ using QLabelSDK;
 using QLabelSDK.Command;
 using QLabelSDK.Variable;
 using Xunit;
+using static Helpers;
 
 [Collection("QLabelSDK statics")]
 public class Part014Tests
@@ -624,12 +625,7 @@ public class Part014PrintJobTests
 {
     static PrintJob TwoObjectLabel()
     {
-        PrintJob.printerLanguage = PrinterLanguage.EZPL;
-        PrintJob.Dpi = 203;
-        var job = new PrintJob();
-        job.Setup.LabelWidth = 60;
-        job.Setup.LabelLength = 30;
-        job.Label.qlabel.Add(new Line(16, 8, 200, 3));
+        PrintJob job = LineLabel();
         job.Label.qlabel.Add(new BarCode(20, 40) { Data = "A1B2C3", Symbology = BarCodeType.Code128 });
         return job;
     }
@@ -653,7 +649,7 @@ public class Part014PrintJobTests
             Assert.EndsWith("\r\nE\r\n", text);
             Assert.Contains(sent, b => b >= 0x80);    // the barcode's rows of dots
 
-            for (int i = 0; i < 100 && printer.Received.Sum(r => r.Length) < sent.Length; i++) Thread.Sleep(50);
+            WaitFor(() => printer.Received.Sum(r => r.Length) >= sent.Length, 5000);
             Assert.Equal(sent, printer.Received.Single());
 
             Assert.True(job.openport());
