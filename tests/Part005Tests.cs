@@ -73,11 +73,14 @@ public class Part005Tests
     }
 
     [Fact]
-    public void UDiskFontTTF_TakesNameAndSizeFromTheHeaderLine()
+    public void UDiskFontTTF_TakesNameAndSizeFromTheHeaderLine_AndItsStorageFileIsRemovedAfter()
     {
-        string src = TempFile(".cmd");
+        // Beside the font, as the USB disk dialog writes it and then removes it.
+        string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Directory.CreateDirectory(dir);
+        string src = Path.Combine(dir, "TA_DownloadTTF.dat");
         File.WriteAllBytes(src, Encoding.ASCII.GetBytes("~HFA01,ARIAL,5\r12345TAIL"));
-        string dst = TempFile(".USB");
+        string dst = src + ".USB";
         string saveName = "";
         __FILETYPE type = __FILETYPE.TXT;
         new UDisk_Font_TTF(src, dst, ref saveName, ref type);
@@ -88,6 +91,8 @@ public class Part005Tests
         AssertStorageFile(f, "ARIAL", __FILETYPE.TTF, 5);
         Assert.Equal('A', SpecialID(f));
         Assert.Equal("12345", Encoding.ASCII.GetString(Data(f)));
+        UDisk.UDiskFunc_DelTempFile(dir);
+        Assert.Equal(new[] { src }, Directory.GetFiles(dir));
     }
 
     [Fact]
@@ -280,20 +285,6 @@ public class Part005Tests
         // Typed data may name the ordinary variables only; the linked ones come through the data source.
         Assert.True(TelleRo.TelleRo.IsVariableRangeValid("Lot ^V05", "Lot 12"));
         Assert.False(TelleRo.TelleRo.IsVariableRangeValid("Lot ^V95", "Lot 111"));
-    }
-
-    [Fact]
-    public void UDisk_MakesTheLabelFoldersAndRemovesTheStorageFiles()
-    {
-        string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        Assert.True(UDisk.UDiskFunc_CreateDir(root));
-        foreach (string dir in new[] { "LBL", "IMG", "FNT", "ASIAFONT", "TTF", "TTABLE", "DBF" })
-            Assert.True(Directory.Exists(Path.Combine(root, "LABELDIR", dir)));
-
-        File.WriteAllText(Path.Combine(root, "font.USB"), "x");
-        File.WriteAllText(Path.Combine(root, "font.ttf"), "x");
-        UDisk.UDiskFunc_DelTempFile(root);
-        Assert.Equal(new[] { Path.Combine(root, "font.ttf") }, Directory.GetFiles(root));
     }
 
     [Fact]

@@ -270,25 +270,6 @@ public class Part007Tests
     }
 
     [Fact]
-    public void Search_AsksOnUdp8888AndShowsEachPrinterThatAnswers()
-    {
-        // The manager broadcasts to UDP 8888 and hears the answers on UDP 6666, ports its code fixes.
-        using (var printer = new StandInPrinter("--bind", "0.0.0.0", "--udp-port", "8888"))
-        {
-            var frm = new FrmMain();
-            frm.Show();
-            try
-            {
-                DataGridView grid = Searched(frm);
-                Assert.Equal(new object[] { "127.0.0.1", printer.DataPort.ToString(), "02-00-00-00-00-01", "STANDIN", "V1.00" },
-                    grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(5).Select(c => c.Value));
-                Assert.Equal("Where is Gallarex Printer?", Encoding.UTF8.GetString(Assert.Single(printer.Kept("udp8888"))));
-            }
-            finally { frm.Close(); }
-        }
-    }
-
-    [Fact]
     public void Snmp_NoteFromTheServiceShowsLiveAndTheHistoryQueriesTheDatabase()
     {
         string community = Unique("c");
@@ -449,8 +430,9 @@ public class Part007Tests
     }
 
     [Fact]
-    public void Search_StatusAsksEachPrinterFoundAndShowsItsState()
+    public void Search_ShowsEachPrinterThatAnswersOnUdp8888_AndStatusAsksItsState()
     {
+        // The manager broadcasts to UDP 8888 and hears the answers on UDP 6666, ports its code fixes.
         using (var printer = new StandInPrinter("--bind", "0.0.0.0", "--udp-port", "8888"))
         {
             var frm = new FrmMain();
@@ -458,6 +440,9 @@ public class Part007Tests
             try
             {
                 DataGridView grid = Searched(frm);
+                Assert.Equal(new object[] { "127.0.0.1", printer.DataPort.ToString(), "02-00-00-00-00-01", "STANDIN", "V1.00" },
+                    grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(5).Select(c => c.Value));
+                Assert.Equal("Where is Gallarex Printer?", Encoding.UTF8.GetString(Assert.Single(printer.Kept("udp8888"))));
                 Click(frm, "Btn_Status_Click");
                 Assert.True(WaitFor(() => "Ready".Equals(grid.Rows[0].Cells["Col_Status"].Value)));
                 Assert.Equal("~S,CHECK\r\n", Encoding.ASCII.GetString(Assert.Single(printer.Received)));

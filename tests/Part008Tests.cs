@@ -230,12 +230,13 @@ public class Part008Tests
     }
 
     [Fact]
-    public void BadPackets_AreRejected()
+    public void BadPackets_AreRejected_AndTheServiceIgnoresThemAndUnknownVersions()
     {
+        string community = "c" + Guid.NewGuid().ToString("N").Substring(0, 12);
         byte[] v2, v1;
         using (var printer = new StandInPrinter())
         {
-            v2 = Trap(printer, "v2c", "public", "1.3.6.1.2.1.1.5.0=name");
+            v2 = Trap(printer, "v2c", community, "1.3.6.1.2.1.1.5.0=name");
             v1 = Trap(printer, "v1", "public", "agent=10.1.2.3");
         }
 
@@ -256,17 +257,10 @@ public class Part008Tests
         badAgent[1]--;
         badAgent[Array.IndexOf(badAgent, (byte)0xA4) + 1]--;
         Assert.Throws<SnmpDecodingException>(() => new SnmpV1TrapPacket().decode(badAgent, badAgent.Length));
-    }
 
-    [Fact]
-    public void SnmpCallBack_IgnoresUnknownVersionsAndBadPackets()
-    {
-        string community = "c" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        // The service drops what it cannot read, cut short or of a version it does not know, and stores nothing.
         var host = new BriveNorService.HostControl();
         var from = new IPEndPoint(IPAddress.Loopback, 5000);
-        byte[] v2;
-        using (var printer = new StandInPrinter())
-            v2 = Trap(printer, "v2c", community, "1.3.6.1.2.1.1.5.0=v3");
         byte[] v3 = (byte[])v2.Clone();
         v3[4] = 3;      // 30 len 02 01 version
         byte[] cut = v2.Take(30).ToArray();

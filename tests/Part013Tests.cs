@@ -152,14 +152,6 @@ public class Part013Tests
     }
 
     [Fact]
-    public void PrinterSetup_RecordStrings_CountFromOneForTheUserAndFromZeroForTheJob()
-    {
-        var dlg = new PrinterSetup();
-        Assert.Equal("0-2,4", Call(dlg, "Base_1To0_DbString", "1-3,5"));
-        Assert.Equal("1-3,5", Call(dlg, "Base_0To1_DbString", "0-2,4"));
-        dlg.Dispose();
-    }
-    [Fact]
     public void ObjectDownload_StoresTheLabelInThePrinter()
     {
         using (var printer = new StandInPrinter())
@@ -187,21 +179,22 @@ public class Part013Tests
             job.Label.qlabel.Add(new Text(20, 30) { Data = "Fruit ^F00" });
             var records = new System.Data.DataTable();
             records.Columns.Add("Name");
-            foreach (string name in new[] { "Apple", "Pear", "Plum" }) records.Rows.Add(name);
+            foreach (string name in new[] { "Apple", "Pear", "Plum", "Fig" }) records.Rows.Add(name);
             job.Label.DataSource = QLabel.sDataSource = records;
             try
             {
-                // The first and the third record chosen (0-based, as the designer hands the record list on).
-                var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = printer.Folder, m_strPrintString = "0,2", m_bUseDatabase = true };
+                // The first to the second record and the fourth chosen (0-based, as the designer hands the record list on;
+                // the dialog shows it counted from 1, "1-2,4", and turns that back for the job).
+                var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = printer.Folder, m_strPrintString = "0-1,3", m_bUseDatabase = true };
                 dlg.Show();
                 Application.DoEvents();
                 Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
                 dlg.Close();
 
                 Func<string[]> labels = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).Where(t => t.StartsWith("^Q") && t.EndsWith("E\r\n")).ToArray();
-                WaitFor(() => labels().Length == 2);
-                Assert.Equal(new[] { "Fruit Apple", "Fruit Plum" }, labels().Select(t => t.Split('\n').First(l => l.StartsWith("AA")).Trim().Split(',').Last()));
-                Assert.Equal(3, job.Label.DataSource.Rows.Count);        // the label keeps its records
+                WaitFor(() => labels().Length == 3);
+                Assert.Equal(new[] { "Fruit Apple", "Fruit Pear", "Fruit Fig" }, labels().Select(t => t.Split('\n').First(l => l.StartsWith("AA")).Trim().Split(',').Last()));
+                Assert.Equal(4, job.Label.DataSource.Rows.Count);        // the label keeps its records
             }
             finally
             {
@@ -241,6 +234,8 @@ public class Part013Tests
                 string job = "^FLabel1\r\n" + ws.printjob.ToString();
                 byte[] file = File.ReadAllBytes(Path.Combine(disk, "LABELDIR", "LBL", "Label1.LBL"));
                 Assert.Equal(Encoding.GetEncoding(28591).GetBytes(job.Substring(0, job.LastIndexOf('E'))), file.Skip(512));
+                foreach (string dir in new[] { "LBL", "IMG", "FNT", "ASIAFONT", "TTF", "TTABLE", "DBF" })
+                    Assert.True(Directory.Exists(Path.Combine(disk, "LABELDIR", dir)));      // the disk's label folders
             }
         }
         finally

@@ -57,40 +57,31 @@ public class Part014Tests
     }
 
     [Fact]
-    public void UndoRedoCommands_MoveCutPasteDeleteRestackAndUndo()
+    public void UndoRedoCommands_CutPasteRestackAndUndo()
     {
+        // Move and delete and their undo: the designer's tests (006) drag and delete on the canvas.
         var a = new Line(0, 0, 10, 10);
         var b = new Line(20, 0, 10, 10);
         var c = new Line(40, 0, 10, 10);
         var list = new List<GraphicShape> { a, b, c };
         var batch = new BatchObjectChangedCommand();
 
-        var move = new MoveCommand(new List<GraphicShape> { a }, new PointF(5, 7));
-        move.Execute(); batch.AddCommand(move);
-        Assert.Equal(new PointF(5, 7), new PointF(a.X, a.Y));
-
         var restack = new SendToBackCommand(list, new List<GraphicShape> { a });
         restack.Execute(); batch.AddCommand(restack);
         Assert.Equal(new GraphicShape[] { b, c, a }, list);
 
-        b.Selected = true;
-        var delete = new DeleteCommand(list);
-        delete.Execute(); batch.AddCommand(delete);
-        Assert.Equal(new GraphicShape[] { c, a }, list);
-
         var cut = new CutCommand(list, new List<GraphicShape> { c });
         cut.Execute(); batch.AddCommand(cut);
-        Assert.Equal(new GraphicShape[] { a }, list);
+        Assert.Equal(new GraphicShape[] { b, a }, list);
 
         var pasted = new Line(60, 0, 10, 10);
         var paste = new PasteCommand(list, new List<GraphicShape> { pasted });
         paste.Execute(); batch.AddCommand(paste);
-        Assert.Equal(new GraphicShape[] { pasted, a }, list);
+        Assert.Equal(new GraphicShape[] { pasted, b, a }, list);
         Assert.Equal(70f, pasted.X);
 
         batch.UnExecute();
         Assert.Equal(new GraphicShape[] { a, b, c }, list);
-        Assert.Equal(new PointF(0, 0), new PointF(a.X, a.Y));
     }
 
     [Fact]
