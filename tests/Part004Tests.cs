@@ -172,13 +172,13 @@ public class Part004Tests
     {
         string path = TempFile(".ini", "[Main]\r\nYes=yes\r\nEmpty=\r\n");
         var ini = new IniFile(path);
-        ini.WriteString("Main", "ApName", "GoLabel");
+        ini.WriteString("Main", "ApName", "Label Designer");
         ini.WriteBool("Main", "On", true);
         ini.WriteInt("Main", "Count", 42);
         ini.WriteFloat("Main", "Scale", 1.5f);
 
         var again = new IniFile(path);
-        Assert.Equal("GoLabel", again.ReadString("Main", "ApName", "x"));
+        Assert.Equal("Label Designer", again.ReadString("Main", "ApName", "x"));
         Assert.True(again.ReadBool("Main", "On", false));
         Assert.False(again.ReadBool("Main", "Yes", true));
         Assert.True(again.ReadBool("Main", "Empty", true));

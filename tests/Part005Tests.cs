@@ -271,16 +271,21 @@ public class Part005Tests
         job.Label.qlabel.Add(new QLabelSDK.RichTextImage { ItemLabel = "R1" });
         var names = new System.Collections.ArrayList();
         var tags = new System.Collections.ArrayList();
-        QLabelSDK.PrintJob.gQLabel = job.Label;
-        GlobalForm.LinkedVar.GetObjectNameList(names, tags, "B2", job.Label.VariableFormat, QLabelSDK.eLinkMode.OriginalData);
-        Assert.Equal(new object[] { "B1" }, names.ToArray());
-        Assert.Equal(new object[] { "111" }, tags.ToArray());
+        QLabelSDK.QLabel saved = QLabelSDK.PrintJob.gQLabel;
+        try
+        {
+            QLabelSDK.PrintJob.gQLabel = job.Label;
+            GlobalForm.LinkedVar.GetObjectNameList(names, tags, "B2", job.Label.VariableFormat, QLabelSDK.eLinkMode.OriginalData);
+            Assert.Equal(new object[] { "B1" }, names.ToArray());
+            Assert.Equal(new object[] { "111" }, tags.ToArray());
 
-        job.Label.VariableFormat[95] = "10,L:B1,0,111";
-        Assert.True(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
-        job.Label.VariableFormat[95] = "10,L:Gone,0,111";
-        Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
-        Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V05", job));
+            job.Label.VariableFormat[95] = "10,L:B1,0,111";
+            Assert.True(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
+            job.Label.VariableFormat[95] = "10,L:Gone,0,111";
+            Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
+            Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V05", job));
+        }
+        finally { QLabelSDK.PrintJob.gQLabel = saved; }
 
         // Typed data may name the ordinary variables only; the linked ones come through the data source.
         Assert.True(TelleRo.TelleRo.IsVariableRangeValid("Lot ^V05", "Lot 12"));
