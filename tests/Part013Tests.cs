@@ -193,7 +193,8 @@ public class Part013Tests
 
                 Func<string[]> labels = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).Where(t => t.StartsWith("^Q") && t.EndsWith("E\r\n")).ToArray();
                 WaitFor(() => labels().Length == 3);
-                Assert.Equal(new[] { "Fruit Apple", "Fruit Pear", "Fruit Fig" }, labels().Select(t => t.Split('\n').First(l => l.StartsWith("AA")).Trim().Split(',').Last()));
+                // In name order: the stand-in files each connection as its thread starts, now and then not in the order they came.
+                Assert.Equal(new[] { "Fruit Apple", "Fruit Fig", "Fruit Pear" }, labels().Select(t => t.Split('\n').First(l => l.StartsWith("AA")).Trim().Split(',').Last()).OrderBy(t => t));
                 Assert.Equal(4, job.Label.DataSource.Rows.Count);        // the label keeps its records
             }
             finally
