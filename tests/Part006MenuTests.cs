@@ -14,6 +14,7 @@ using static Helpers;
 /// The designer's printer jobs through its own menu items, the dialog each opens answered the
 /// way a user would.
 /// </summary>
+[Collection("UDP 6666")]      // Find printer hears the stand-in's answer on UDP 6666, as the 007 and 008 tests do.
 public class Part006MenuTests
 {
     static SvgArtiste DesignerOn(StandInPrinter printer)
