@@ -11,11 +11,10 @@ using System.Windows.Forms;
 using RFID;
 using TelleRo;
 using Xunit;
+using static Helpers;
 
 public class Part005Tests
 {
-    static string TempFile(string ext) => Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ext);
-
     // The 512-byte storage header the UDisk writer puts in front of the data.
     static string HeaderName(byte[] f) => Encoding.ASCII.GetString(f, 0, Array.IndexOf(f, (byte)0));
     static string HeaderMark(byte[] f) => Encoding.ASCII.GetString(f, 256, 5);
@@ -74,11 +73,14 @@ public class Part005Tests
     }
 
     [Fact]
-    public void UDiskFontTTF_TakesNameAndSizeFromTheHeaderLine()
+    public void UDiskFontTTF_TakesNameAndSizeFromTheHeaderLine_AndItsStorageFileIsRemovedAfter()
     {
-        string src = TempFile(".cmd");
+        // Beside the font, as the USB disk dialog writes it and then removes it.
+        string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Directory.CreateDirectory(dir);
+        string src = Path.Combine(dir, "TA_DownloadTTF.dat");
         File.WriteAllBytes(src, Encoding.ASCII.GetBytes("~HFA01,ARIAL,5\r12345TAIL"));
-        string dst = TempFile(".USB");
+        string dst = src + ".USB";
         string saveName = "";
         __FILETYPE type = __FILETYPE.TXT;
         new UDisk_Font_TTF(src, dst, ref saveName, ref type);
@@ -89,6 +91,8 @@ public class Part005Tests
         AssertStorageFile(f, "ARIAL", __FILETYPE.TTF, 5);
         Assert.Equal('A', SpecialID(f));
         Assert.Equal("12345", Encoding.ASCII.GetString(Data(f)));
+        UDisk.UDiskFunc_DelTempFile(dir);
+        Assert.Equal(new[] { src }, Directory.GetFiles(dir));
     }
 
     [Fact]
@@ -267,34 +271,25 @@ public class Part005Tests
         job.Label.qlabel.Add(new QLabelSDK.RichTextImage { ItemLabel = "R1" });
         var names = new System.Collections.ArrayList();
         var tags = new System.Collections.ArrayList();
-        QLabelSDK.PrintJob.gQLabel = job.Label;
-        GlobalForm.LinkedVar.GetObjectNameList(names, tags, "B2", job.Label.VariableFormat, QLabelSDK.eLinkMode.OriginalData);
-        Assert.Equal(new object[] { "B1" }, names.ToArray());
-        Assert.Equal(new object[] { "111" }, tags.ToArray());
+        QLabelSDK.QLabel saved = QLabelSDK.PrintJob.gQLabel;
+        try
+        {
+            QLabelSDK.PrintJob.gQLabel = job.Label;
+            GlobalForm.LinkedVar.GetObjectNameList(names, tags, "B2", job.Label.VariableFormat, QLabelSDK.eLinkMode.OriginalData);
+            Assert.Equal(new object[] { "B1" }, names.ToArray());
+            Assert.Equal(new object[] { "111" }, tags.ToArray());
 
-        job.Label.VariableFormat[95] = "10,L:B1,0,111";
-        Assert.True(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
-        job.Label.VariableFormat[95] = "10,L:Gone,0,111";
-        Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
-        Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V05", job));
+            job.Label.VariableFormat[95] = "10,L:B1,0,111";
+            Assert.True(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
+            job.Label.VariableFormat[95] = "10,L:Gone,0,111";
+            Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V95", job));
+            Assert.False(TelleRo.TelleRo.globalCheckIsDataSourceFromObjectData("^V05", job));
+        }
+        finally { QLabelSDK.PrintJob.gQLabel = saved; }
 
         // Typed data may name the ordinary variables only; the linked ones come through the data source.
         Assert.True(TelleRo.TelleRo.IsVariableRangeValid("Lot ^V05", "Lot 12"));
         Assert.False(TelleRo.TelleRo.IsVariableRangeValid("Lot ^V95", "Lot 111"));
-    }
-
-    [Fact]
-    public void UDisk_MakesTheLabelFoldersAndRemovesTheStorageFiles()
-    {
-        string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        Assert.True(UDisk.UDiskFunc_CreateDir(root));
-        foreach (string dir in new[] { "LBL", "IMG", "FNT", "ASIAFONT", "TTF", "TTABLE", "DBF" })
-            Assert.True(Directory.Exists(Path.Combine(root, "LABELDIR", dir)));
-
-        File.WriteAllText(Path.Combine(root, "font.USB"), "x");
-        File.WriteAllText(Path.Combine(root, "font.ttf"), "x");
-        UDisk.UDiskFunc_DelTempFile(root);
-        Assert.Equal(new[] { Path.Combine(root, "font.ttf") }, Directory.GetFiles(root));
     }
 
     [Fact]

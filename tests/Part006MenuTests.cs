@@ -15,25 +15,9 @@ using static Helpers;
 /// The designer's printer jobs through its own menu items, the dialog each opens answered the
 /// way a user would.
 /// </summary>
+[Collection("UDP 6666")]      // Find printer hears the stand-in's answer on UDP 6666, as the 007 and 008 tests do.
 public class Part006MenuTests
 {
-    static T Field<T>(object owner, string name) where T : class
-    {
-        return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner) as T;
-    }
-
-    static SvgArtiste DesignerOn(StandInPrinter printer)
-    {
-        var designer = new SvgArtiste();
-        designer.Show();
-        Application.DoEvents();
-        PrintJob job = designer.Labels.GetCurrentForm().printjob;
-        job.CommunicationType = CommunicationType.Network;
-        job.NetworkIPAddress = IPAddress.Loopback.Address;
-        job.NetworkPort = printer.DataPort;
-        return designer;
-    }
-
     [Fact]
     public void PrintItem_OpensThePrintDialog_WhosePrintButtonSendsTheLabelToThePrinter()
     {
@@ -47,8 +31,7 @@ public class Part006MenuTests
             WhenShown<QlabelDlg.PrinterSetup>(dlg =>
             {
                 Field<Button>(dlg, "langPrint").PerformClick();
-                DateTime end = DateTime.Now.AddSeconds(15);
-                while (job()?.EndsWith("\r\nE\r\n") != true && DateTime.Now < end) Application.DoEvents();
+                WaitFor(() => job()?.EndsWith("\r\nE\r\n") == true, 15000);
                 dlg.DialogResult = DialogResult.Cancel;
             });
             Field<ToolStripMenuItem>(designer, "mi_Print").PerformClick();
@@ -81,10 +64,8 @@ public class Part006MenuTests
     [Fact]
     public void PageSetupItem_ResizesTheLabel()
     {
-        using (var designer = new SvgArtiste())
+        using (var designer = StartDesigner())
         {
-            designer.Show();
-            Application.DoEvents();
             WorkSpace ws = designer.Labels.GetCurrentForm();
             WhenShown<QlabelDlg.PageSetup>(dlg =>
             {
@@ -124,14 +105,11 @@ public class Part006MenuTests
     [Fact]
     public void DatabaseItems_ReadACsvFileAndGoToTheNextLastAndFoundRecord()
     {
-        string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
-        File.WriteAllText(csv, "Code,Name\r\nA1,Bolt\r\nB2,Nut\r\nC3,Washer\r\nD4,Screw\r\n");
+        string csv = TempFile(".csv", "Code,Name\r\nA1,Bolt\r\nB2,Nut\r\nC3,Washer\r\nD4,Screw\r\n");
         try
         {
-            using (var designer = new SvgArtiste())
+            using (var designer = StartDesigner())
             {
-                designer.Show();
-                Application.DoEvents();
                 Func<string, string> shownAfter = item =>
                 {
                     Field<ToolStripMenuItem>(designer, item).PerformClick();
@@ -160,14 +138,12 @@ public class Part006MenuTests
     [Fact]
     public void PrintToPdfItem_WritesTheLabelToTheChosenFile_OnePageALabel()
     {
-        string file = Path.Combine(Path.GetTempPath(), "Label_" + Guid.NewGuid().ToString("N") + ".pdf");
+        string file = TempFile(".pdf");
         try
         {
             PrintJob job;
-            using (var designer = new SvgArtiste())
+            using (var designer = StartDesigner())
             {
-                designer.Show();
-                Application.DoEvents();
                 job = designer.Labels.GetCurrentForm().printjob;
                 job.Label.qlabel.Add(new Line(16, 8, 200, 3));
                 AnswerFileDialog(file);
@@ -188,14 +164,11 @@ public class Part006MenuTests
     [Fact]
     public void PrinterSetupItem_ClosedOnARecordList_ShowsTheRecordItLeavesTheLabelOn()
     {
-        string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
-        File.WriteAllText(csv, "Code,Name\r\nA1,Bolt\r\nB2,Nut\r\nC3,Washer\r\n");
+        string csv = TempFile(".csv", "Code,Name\r\nA1,Bolt\r\nB2,Nut\r\nC3,Washer\r\n");
         try
         {
-            using (var designer = new SvgArtiste())
+            using (var designer = StartDesigner())
             {
-                designer.Show();
-                Application.DoEvents();
                 designer.Labels.GetCurrentForm().printjob.Label.qlabel.Add(new Text(20, 30) { Data = "^F01" });
                 AnswerFileDialog(csv);
                 WhenShown<QlabelDlg.AskCsvDelimiter>(ask => ask.DialogResult = DialogResult.OK);

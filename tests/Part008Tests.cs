@@ -21,7 +21,7 @@ public class Part008Tests
     static BriveNorService.BriveNorService StartService(out int listenPort, out int snmpPort)
     {
         listenPort = FreePort();
-        using (var u = new UdpClient(0)) { snmpPort = ((IPEndPoint)u.Client.LocalEndPoint).Port; }
+        snmpPort = FreeUdpPort();
         var ini = new clsIniFile(AppDomain.CurrentDomain.BaseDirectory + GoInfo.Info.ServiceName + ".ini");
         ini.WriteString("PrintService", "ListenPort", listenPort.ToString());
         ini.WriteString("PrintService", "SnmpPort", snmpPort.ToString());
@@ -48,13 +48,6 @@ public class Part008Tests
             }
             return reply.ToString();
         }
-    }
-
-    static void WaitFor(Func<bool> done, int seconds = 15)
-    {
-        DateTime end = DateTime.Now.AddSeconds(seconds);
-        while (!done() && DateTime.Now < end) Thread.Sleep(100);
-        Assert.True(done());
     }
 
     /// <summary>The trap the printer stand-in sends on its "trap VERSION HOST PORT COMMUNITY ..." command, as it arrives.</summary>
@@ -130,7 +123,7 @@ public class Part008Tests
             Assert.DoesNotContain(service.Host.JobList, j => j.JobInfo.JobName == name);
 
             SendToService(listenPort, "<RefreshJobList>1</RefreshJobList>", null);
-            WaitFor(() => service.Host.JobList.Any(j => j.JobInfo.JobName == name), 5);
+            Assert.True(WaitFor(() => service.Host.JobList.Any(j => j.JobInfo.JobName == name), 5000));
         }
         finally
         {
@@ -167,7 +160,7 @@ public class Part008Tests
                 service.Host.JobList.Single(j => j.JobInfo.JobName == name).Config.LastTime = DateTime.Now.AddDays(-1);
 
                 string id = db.QueryJobList(true, true, true).Single(j => j.JobName == name).ID.ToString();
-                WaitFor(() => db.QueryList_FinalRunResult(id).Count == 2 && !db.QueryJobList(false, false, false).Any(j => j.JobName == name));
+                Assert.True(WaitFor(() => db.QueryList_FinalRunResult(id).Count == 2 && !db.QueryJobList(false, false, false).Any(j => j.JobName == name)));
                 Assert.Equal(new[] { "127.0.0.1 Y", "127.0.0.2 N" }, db.QueryList_FinalRunResult(id).Select(r => r.IP + " " + r.Result).OrderBy(r => r));
                 Thread.Sleep(2500);
                 Assert.Equal(File.ReadAllBytes(file1).Concat(File.ReadAllBytes(file2)), Assert.Single(printer.Received));
@@ -237,12 +230,13 @@ public class Part008Tests
     }
 
     [Fact]
-    public void BadPackets_AreRejected()
+    public void BadPackets_AreRejected_AndTheServiceIgnoresThemAndUnknownVersions()
     {
+        string community = "c" + Guid.NewGuid().ToString("N").Substring(0, 12);
         byte[] v2, v1;
         using (var printer = new StandInPrinter())
         {
-            v2 = Trap(printer, "v2c", "public", "1.3.6.1.2.1.1.5.0=name");
+            v2 = Trap(printer, "v2c", community, "1.3.6.1.2.1.1.5.0=name");
             v1 = Trap(printer, "v1", "public", "agent=10.1.2.3");
         }
 
@@ -263,17 +257,10 @@ public class Part008Tests
         badAgent[1]--;
         badAgent[Array.IndexOf(badAgent, (byte)0xA4) + 1]--;
         Assert.Throws<SnmpDecodingException>(() => new SnmpV1TrapPacket().decode(badAgent, badAgent.Length));
-    }
 
-    [Fact]
-    public void SnmpCallBack_IgnoresUnknownVersionsAndBadPackets()
-    {
-        string community = "c" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        // The service drops what it cannot read, cut short or of a version it does not know, and stores nothing.
         var host = new BriveNorService.HostControl();
         var from = new IPEndPoint(IPAddress.Loopback, 5000);
-        byte[] v2;
-        using (var printer = new StandInPrinter())
-            v2 = Trap(printer, "v2c", community, "1.3.6.1.2.1.1.5.0=v3");
         byte[] v3 = (byte[])v2.Clone();
         v3[4] = 3;      // 30 len 02 01 version
         byte[] cut = v2.Take(30).ToArray();

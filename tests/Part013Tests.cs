@@ -18,39 +18,10 @@ using static Helpers;
 [Collection("QLabelSDK statics")]
 public class Part013Tests
 {
-    static object Field(object o, string name) =>
-        o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
-    static object Call(object o, string name, params object[] args) =>
-        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-
-    static PrintJob NetworkJob(int port)
-    {
-        PrintJob.printerLanguage = PrinterLanguage.EZPL;
-        PrintJob.Dpi = 203;
-        var job = new PrintJob();
-        job.Setup.LabelWidth = 60;
-        job.Setup.LabelLength = 30;
-        job.Label.qlabel.Add(new Line(16, 8, 200, 3));
-        job.CommunicationType = CommunicationType.Network;
-        job.NetworkIPAddress = IPAddress.Loopback.Address;
-        job.NetworkPort = port;
-        return job;
-    }
-
-    static void WaitFor(Func<bool> done)
-    {
-        for (int i = 0; i < 200 && !done(); i++)
-        {
-            Application.DoEvents();
-            Thread.Sleep(50);
-        }
-    }
-
     [Fact]
     public void PrinterSetup_PrintsTheLabelToAPrnFile()
     {
-        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".prn");
+        string file = TempFile(".prn");
         PrintJob job = NetworkJob(9100);
         job.CommunicationType = CommunicationType.PrintToFile;
         var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = Path.GetTempPath(), m_strPrintString = "" };
@@ -74,7 +45,9 @@ public class Part013Tests
         {
             // A label stored in the printer as ObjectDownload queues one: "^F" + name, then its commands.
             PrintJob job = NetworkJob(printer.DataPort);
-            new PrinterControl(job).SendCommand("^FCRATE\r\n" + job.ToString(), false, "");
+            string label = "^FCRATE\r\n" + job.ToString();
+            new PrinterControl(job).SendCommand(label, false, "");
+            WaitFor(() => printer.Received.Any(b => Encoding.GetEncoding(28591).GetString(b) == label));
 
             var dlg = new RecallLabelForm(job);
             dlg.Show();
@@ -133,7 +106,7 @@ public class Part013Tests
     {
         PrintJob job = NetworkJob(9100);
         job.Setup.Description = "Crate\r\nline 2";
-        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + TelleRo.TelleRo.ProgramExt);
+        string file = TempFile(TelleRo.TelleRo.ProgramExt);
         QLabelTools.XMLSave(job, file);
 
         var dlg = new OpenLabelFileDialog();
@@ -183,14 +156,6 @@ public class Part013Tests
     }
 
     [Fact]
-    public void PrinterSetup_RecordStrings_CountFromOneForTheUserAndFromZeroForTheJob()
-    {
-        var dlg = new PrinterSetup();
-        Assert.Equal("0-2,4", Call(dlg, "Base_1To0_DbString", "1-3,5"));
-        Assert.Equal("1-3,5", Call(dlg, "Base_0To1_DbString", "0-2,4"));
-        dlg.Dispose();
-    }
-    [Fact]
     public void ObjectDownload_StoresTheLabelInThePrinter()
     {
         using (var printer = new StandInPrinter())
@@ -203,9 +168,10 @@ public class Part013Tests
             dlg.langsetStartDownload_Click(dlg, EventArgs.Empty);
             dlg.Close();
 
-            Assert.Contains("CRATE", new PrinterControl(job).GetFileList("LBL").Select(f => f.Name));
+            // The stand-in reads each connection on a thread of its own: the label is listed once its bytes are in.
             byte[] label = Encoding.GetEncoding(28591).GetBytes("^FCRATE\r\n" + job.ToString());
-            Assert.Contains(printer.Received, b => b.SequenceEqual(label));
+            Assert.True(WaitFor(() => printer.Received.Any(b => b.SequenceEqual(label))));
+            Assert.Contains("CRATE", new PrinterControl(job).GetFileList("LBL").Select(f => f.Name));
         }
     }
 
@@ -218,21 +184,23 @@ public class Part013Tests
             job.Label.qlabel.Add(new Text(20, 30) { Data = "Fruit ^F00" });
             var records = new System.Data.DataTable();
             records.Columns.Add("Name");
-            foreach (string name in new[] { "Apple", "Pear", "Plum" }) records.Rows.Add(name);
+            foreach (string name in new[] { "Apple", "Pear", "Plum", "Fig" }) records.Rows.Add(name);
             job.Label.DataSource = QLabel.sDataSource = records;
             try
             {
-                // The first and the third record chosen (0-based, as the designer hands the record list on).
-                var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = printer.Folder, m_strPrintString = "0,2", m_bUseDatabase = true };
+                // The first to the second record and the fourth chosen (0-based, as the designer hands the record list on;
+                // the dialog shows it counted from 1, "1-2,4", and turns that back for the job).
+                var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = printer.Folder, m_strPrintString = "0-1,3", m_bUseDatabase = true };
                 dlg.Show();
                 Application.DoEvents();
                 Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
                 dlg.Close();
 
                 Func<string[]> labels = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).Where(t => t.StartsWith("^Q") && t.EndsWith("E\r\n")).ToArray();
-                WaitFor(() => labels().Length == 2);
-                Assert.Equal(new[] { "Fruit Apple", "Fruit Plum" }, labels().Select(t => t.Split('\n').First(l => l.StartsWith("AA")).Trim().Split(',').Last()));
-                Assert.Equal(3, job.Label.DataSource.Rows.Count);        // the label keeps its records
+                WaitFor(() => labels().Length == 3);
+                // In name order: the stand-in files each connection as its thread starts, now and then not in the order they came.
+                Assert.Equal(new[] { "Fruit Apple", "Fruit Fig", "Fruit Pear" }, labels().Select(t => t.Split('\n').First(l => l.StartsWith("AA")).Trim().Split(',').Last()).OrderBy(t => t));
+                Assert.Equal(4, job.Label.DataSource.Rows.Count);        // the label keeps its records
             }
             finally
             {
@@ -252,10 +220,8 @@ public class Part013Tests
         ini.WriteString("UDisk", "Path", disk);
         try
         {
-            using (var designer = new FenroLia.SvgArtiste())
+            using (var designer = StartDesigner())
             {
-                designer.Show();
-                Application.DoEvents();
                 FenroLia.WorkSpace ws = designer.Labels.GetCurrentForm();
                 ws.printjob.Label.qlabel.Add(new Line(16, 8, 200, 3));
                 WhenShown("ObjectMaintain_USB", dlg =>
@@ -274,6 +240,8 @@ public class Part013Tests
                 string job = "^FLabel1\r\n" + ws.printjob.ToString();
                 byte[] file = File.ReadAllBytes(Path.Combine(disk, "LABELDIR", "LBL", "Label1.LBL"));
                 Assert.Equal(Encoding.GetEncoding(28591).GetBytes(job.Substring(0, job.LastIndexOf('E'))), file.Skip(512));
+                foreach (string dir in new[] { "LBL", "IMG", "FNT", "ASIAFONT", "TTF", "TTABLE", "DBF" })
+                    Assert.True(Directory.Exists(Path.Combine(disk, "LABELDIR", dir)));      // the disk's label folders
             }
         }
         finally
@@ -287,15 +255,12 @@ public class Part013Tests
     public void ObjectMaintain_DeletesTheTickedLabelFromThePrinter()
     {
         using (var printer = new StandInPrinter())
-        using (var designer = new FenroLia.SvgArtiste())
+        using (var designer = DesignerOn(printer))
         {
-            designer.Show();
-            Application.DoEvents();
             PrintJob job = designer.Labels.GetCurrentForm().printjob;
-            job.CommunicationType = CommunicationType.Network;
-            job.NetworkIPAddress = IPAddress.Loopback.Address;
-            job.NetworkPort = printer.DataPort;
-            new PrinterControl(job).SendCommand("^FCRATE\r\n" + job.ToString(), false, "");
+            string label = "^FCRATE\r\n" + job.ToString();
+            new PrinterControl(job).SendCommand(label, false, "");
+            WaitFor(() => printer.Received.Any(b => Encoding.GetEncoding(28591).GetString(b) == label));
             string memory = null;
             WhenShown("ObjectMaintain", dlg =>
             {
@@ -321,10 +286,8 @@ public class Part013Tests
     [Fact]
     public void VariableCalculation_SavesTheExpressionAsTyped()
     {
-        using (var designer = new FenroLia.SvgArtiste())
+        using (var designer = StartDesigner())
         {
-            designer.Show();
-            Application.DoEvents();
             WhenShown<PlatformVariableCalculate>(dlg =>
             {
                 var op = (ComboBox)Field(dlg, "varOperator");
@@ -352,18 +315,12 @@ public class Part013Tests
     {
         string programName = TelleRo.TelleRo.ProgramName;
         using (var printer = new StandInPrinter())
-        using (var designer = new FenroLia.SvgArtiste())
+        using (var designer = DesignerOn(printer))
         {
             try
             {
                 TelleRo.TelleRo.ProgramName = "FenroLia";
                 FenroLia.SvgArtiste.downloadDir = Path.Combine(printer.Folder, "Download");
-                designer.Show();
-                Application.DoEvents();
-                PrintJob job = designer.Labels.GetCurrentForm().printjob;
-                job.CommunicationType = CommunicationType.Network;
-                job.NetworkIPAddress = IPAddress.Loopback.Address;
-                job.NetworkPort = printer.DataPort;
                 WhenShown<ObjectDownload>(dlg =>
                 {
                     dlg.langsetLabel_Click(dlg, EventArgs.Empty);
