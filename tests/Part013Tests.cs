@@ -260,14 +260,19 @@ public class Part013Tests
             PrintJob job = designer.Labels.GetCurrentForm().printjob;
             string label = "^FCRATE\r\n" + job.ToString();
             new PrinterControl(job).SendCommand(label, false, "");
-            WaitFor(() => printer.Received.Any(b => Encoding.GetEncoding(28591).GetString(b) == label));
-            string memory = null;
+            // A picture as ObjectDownload sends it: its bytes hold line ends and a "^F" line, not commands.
+            string picture = "\r\n\r\n~MDELG,LOGO\r\n~EB,LOGO,12\r\nBM\r\n^FX\r\nE\r\n";
+            new PrinterControl(job).SendCommand(picture, false, "");
+            WaitFor(() => printer.Received.Count(b => new[] { label, picture }.Contains(Encoding.GetEncoding(28591).GetString(b))) == 2);
+            string memory = null, graphics = null;
             WhenShown("ObjectMaintain", dlg =>
             {
                 var labels = (DevComponents.AdvTree.Node)Field(dlg, "labelNode");
                 var progress = (Control)Field(dlg, "progressBar");
                 WaitFor(() => labels.Nodes.Count == 1 && !progress.Visible);
                 memory = ((DevComponents.AdvTree.Node)Field(dlg, "freeNode")).Cells[1].Text;
+                var pictures = ((DevComponents.AdvTree.Node)Field(dlg, "graphicNode")).Nodes;
+                graphics = string.Join(",", Enumerable.Range(0, pictures.Count).Select(i => pictures[i].Cells[1].Text));
                 // A click on the label's row ticks it; Delete sends its delete and asks for the memory again.
                 var tree = (DevComponents.AdvTree.AdvTree)Field(dlg, "objTree");
                 typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -279,7 +284,9 @@ public class Part013Tests
             ((ToolStripMenuItem)Field(designer, "mi_DeleteFromPrinter")).PerformClick();
 
             Assert.Equal("Flash", memory);
+            Assert.Equal("LOGO", graphics);
             Assert.Empty(new PrinterControl(job).GetFileList("LBL"));
+            Assert.Equal(new[] { "LOGO" }, new PrinterControl(job).GetFileList("IMG").Select(f => f.Name));
         }
     }
 

@@ -5,7 +5,10 @@
 //                         001 SocketControl.Query) and ~MDIR (013 ObjectSync/ObjectMaintain through SocketSDK,
 //                         014 PrinterControl): it lists the labels stored with ^F<name> ... E, and ~MGETF,<name>
 //                         gets a stored label's commands back (014 PrinterControl, 013 ObjectSync); FK"<name>" and
-//                         ~MDELF,<name> delete a stored label (013 ObjectMaintain).
+//                         ~MDELF,<name> delete a stored label (013 ObjectMaintain). ~EB,<name>,<n> and
+//                         ~L,DBASE,<name>,<n> are followed by n bytes, kept as a picture or dBase file (013
+//                         ObjectDownload, ObjectSync) and listed by ~MDIR; ~MDELG,<name> and ~MDELD,<name> delete
+//                         one, ~MDEL* every object (013 ObjectMaintain, ObjectSync).
 //   TCP status port (4900): "printer state" gets one line, the state (014 SocketSDK.CheckPrinterStatus).
 //   UDP search port (8888): a search datagram gets the search reply at <sender>:6666 (013 ScanConnectedPrinter).
 using System;
@@ -39,6 +42,12 @@ namespace PrinterStandIn
         static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
         // Labels stored in memory: name -> the commands after its ^F<name> line, up to and with its E line.
         static readonly Dictionary<string, string> Labels = new Dictionary<string, string>();
+        // Pictures (~EB) and dBase files (~L,DBASE) in memory: name -> their bytes, one character a byte.
+        static readonly Dictionary<string, string> Pictures = new Dictionary<string, string>();
+        static readonly Dictionary<string, string> DBases = new Dictionary<string, string>();
+        // The memory by the type ~MDIR names it with.
+        static readonly Dictionary<string, Dictionary<string, string>> Memory = new Dictionary<string, Dictionary<string, string>>
+        { { "LBL", Labels }, { "IMG", Pictures }, { "DBF", DBases } };
 
         static int Main(string[] args)
         {
@@ -168,6 +177,13 @@ namespace PrinterStandIn
             string form = null;
             StringBuilder formText = new StringBuilder();
             StringBuilder fullLine = new StringBuilder();
+            // A picture or dBase file being stored: where it goes, its name, the bytes still to come and those
+            // received; skipLf drops the LF of its header's CR LF.
+            Dictionary<string, string> blobMemory = null;
+            string blob = null;
+            int blobLeft = 0;
+            StringBuilder blobText = new StringBuilder();
+            bool skipLf = false;
             byte[] buf = new byte[4096];
             NetworkStream ns = client.GetStream();
             using (FileStream fs = new FileStream(path, FileMode.CreateNew))
@@ -182,7 +198,17 @@ namespace PrinterStandIn
                         total += n;
                         foreach (char c in Latin1.GetString(buf, 0, n))
                         {
-                            if (c == '\r' || c == '\n')
+                            if (skipLf)
+                            {
+                                skipLf = false;
+                                if (c == '\n') continue;
+                            }
+                            if (blob != null)
+                            {
+                                blobText.Append(c);
+                                if (--blobLeft == 0) { lock (blobMemory) blobMemory[blob] = blobText.ToString(); blob = null; }
+                            }
+                            else if (c == '\r' || c == '\n')
                             {
                                 string text = fullLine.ToString();
                                 if (form != null)
@@ -194,6 +220,13 @@ namespace PrinterStandIn
                                 {
                                     form = text.Trim().Substring(2);
                                     formText.Length = 0;
+                                }
+                                else if (!statusPort && BlobHeader(text.Trim(), out blobMemory, out blob, out blobLeft))
+                                {
+                                    Log(where, text.Trim() + " -> storing");
+                                    blobText.Length = 0;
+                                    if (blobLeft == 0) { lock (blobMemory) blobMemory[blob] = ""; blob = null; }
+                                    skipLf = c == '\r';
                                 }
                                 else Answer(ns, where, statusPort, line.ToString());
                                 line.Length = 0;
@@ -219,6 +252,18 @@ namespace PrinterStandIn
             Log(where, "closed " + remote + ", " + total + " bytes kept");
         }
 
+        /// <summary>"~EB,name,n" (a picture) or "~L,DBASE,name,n" (a dBase file): n bytes follow.</summary>
+        static bool BlobHeader(string cmd, out Dictionary<string, string> memory, out string name, out int size)
+        {
+            string[] w = cmd.Split(',');
+            memory = w.Length == 3 && w[0] == "~EB" ? Pictures : w.Length == 4 && w[0] == "~L" && w[1] == "DBASE" ? DBases : null;
+            name = null;
+            size = 0;
+            if (memory == null || !int.TryParse(w[w.Length - 1], out size) || size < 0) { memory = null; return false; }
+            name = w[w.Length - 2];
+            return true;
+        }
+
         static bool Answer(NetworkStream ns, string where, bool statusPort, string line)
         {
             string cmd = line.Trim();
@@ -231,22 +276,33 @@ namespace PrinterStandIn
             else if (cmd == "^XGET,CONFIG") reply = Config();
             else if (cmd == "^XGET,TPHRESISTANCE") reply = "Bad Dot: 0\r\n";
             // The memory: its name as the third word of a line (where 013 ObjectMaintain reads FLASH), a
-            // "name LBL size unit" line a stored label, and the closing "KB free" line the readers wait for.
+            // "name LBL|IMG|DBF size unit" line a stored label, picture or dBase file, and the closing
+            // "KB free" line the readers wait for.
             else if (cmd == "~MDIR")
             {
                 reply = "Memory type: FLASH\r\n";
-                lock (Labels)
-                    foreach (KeyValuePair<string, string> l in Labels)
-                        reply += l.Key + " LBL " + ((l.Value.Length + 1023) / 1024) + " KB\r\n";
+                foreach (KeyValuePair<string, Dictionary<string, string>> m in Memory)
+                    lock (m.Value)
+                        foreach (KeyValuePair<string, string> l in m.Value)
+                            reply += l.Key + " " + m.Key + " " + ((l.Value.Length + 1023) / 1024) + " KB\r\n";
                 reply += "1024 KB free\r\n";
             }
             else if (cmd.StartsWith("~MGETF,"))
                 lock (Labels) Labels.TryGetValue(cmd.Substring(7), out reply);
-            // Deleting a stored label (013 ObjectMaintain): FK"<name>" ("*" every label), or ~MDELF,<name>. No reply.
-            else if (cmd.StartsWith("~MDELF,") || (cmd.StartsWith("FK\"") && cmd.EndsWith("\"") && cmd.Length > 3))
+            // Deleting (013 ObjectMaintain, ObjectSync): a stored label by FK"<name>" ("*" every label) or
+            // ~MDELF,<name>, a picture by ~MDELG,<name>, a dBase file by ~MDELD,<name>; ~MDEL* every object. No reply.
+            else if (cmd == "~MDEL*")
+            {
+                foreach (Dictionary<string, string> m in Memory.Values) lock (m) m.Clear();
+                Log(where, cmd + " -> deleted");
+                return true;
+            }
+            else if (cmd.StartsWith("~MDELF,") || cmd.StartsWith("~MDELG,") || cmd.StartsWith("~MDELD,") ||
+                     (cmd.StartsWith("FK\"") && cmd.EndsWith("\"") && cmd.Length > 3))
             {
                 string name = cmd.StartsWith("FK") ? cmd.Substring(3, cmd.Length - 4) : cmd.Substring(7);
-                lock (Labels) { if (name == "*") Labels.Clear(); else Labels.Remove(name); }
+                Dictionary<string, string> m = cmd.StartsWith("~MDELG") ? Pictures : cmd.StartsWith("~MDELD") ? DBases : Labels;
+                lock (m) { if (name == "*") m.Clear(); else m.Remove(name); }
                 Log(where, cmd + " -> deleted");
                 return true;
             }
