@@ -7,8 +7,8 @@
 //                         gets a stored label's commands back (014 PrinterControl, 013 ObjectSync); FK"<name>" and
 //                         ~MDELF,<name> delete a stored label (013 ObjectMaintain). ~EB,<name>,<n> and
 //                         ~L,DBASE,<name>,<n> are followed by n bytes, kept as a picture or dBase file (013
-//                         ObjectDownload, ObjectSync) and listed by ~MDIR; ~MDELG,<name> and ~MDELD,<name> delete
-//                         one, ~MDEL* every object (013 ObjectMaintain, ObjectSync).
+//                         ObjectDownload, ObjectSync) and listed by ~MDIR; ~MDELG,<name> or GK"<name>" and
+//                         ~MDELD,<name> delete one, ~MDEL* every object (013 ObjectMaintain, ObjectSync).
 //   TCP status port (4900): "printer state" gets one line, the state (014 SocketSDK.CheckPrinterStatus).
 //   UDP search port (8888): a search datagram gets the search reply at <sender>:6666 (013 ScanConnectedPrinter).
 using System;
@@ -290,7 +290,8 @@ namespace PrinterStandIn
             else if (cmd.StartsWith("~MGETF,"))
                 lock (Labels) Labels.TryGetValue(cmd.Substring(7), out reply);
             // Deleting (013 ObjectMaintain, ObjectSync): a stored label by FK"<name>" ("*" every label) or
-            // ~MDELF,<name>, a picture by ~MDELG,<name>, a dBase file by ~MDELD,<name>; ~MDEL* every object. No reply.
+            // ~MDELF,<name>, a picture by GK"<name>" ("*" every picture) or ~MDELG,<name>, a dBase file by
+            // ~MDELD,<name>; ~MDEL* every object. No reply.
             else if (cmd == "~MDEL*")
             {
                 foreach (Dictionary<string, string> m in Memory.Values) lock (m) m.Clear();
@@ -298,10 +299,10 @@ namespace PrinterStandIn
                 return true;
             }
             else if (cmd.StartsWith("~MDELF,") || cmd.StartsWith("~MDELG,") || cmd.StartsWith("~MDELD,") ||
-                     (cmd.StartsWith("FK\"") && cmd.EndsWith("\"") && cmd.Length > 3))
+                     ((cmd.StartsWith("FK\"") || cmd.StartsWith("GK\"")) && cmd.EndsWith("\"") && cmd.Length > 3))
             {
-                string name = cmd.StartsWith("FK") ? cmd.Substring(3, cmd.Length - 4) : cmd.Substring(7);
-                Dictionary<string, string> m = cmd.StartsWith("~MDELG") ? Pictures : cmd.StartsWith("~MDELD") ? DBases : Labels;
+                string name = cmd[1] == 'K' ? cmd.Substring(3, cmd.Length - 4) : cmd.Substring(7);
+                Dictionary<string, string> m = cmd.StartsWith("~MDELG") || cmd.StartsWith("GK") ? Pictures : cmd.StartsWith("~MDELD") ? DBases : Labels;
                 lock (m) { if (name == "*") m.Clear(); else m.Remove(name); }
                 Log(where, cmd + " -> deleted");
                 return true;
