@@ -337,17 +337,25 @@ public class Part013Tests
                 ((ToolStripMenuItem)Field(designer, "mi_DownloadToPrinter")).PerformClick();
 
                 string[] shown = null;
+                int before = 0;
                 WhenShown<ObjectSync>(dlg =>
                 {
                     var grid = (DataGridView)Field(dlg, "downloadObjectList");
                     WaitFor(() => grid.Rows.Count > 0);
                     shown = new[] { grid.Columns[2].HeaderText }.Concat(grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(4).Select(c => c.Value.ToString())).ToArray();
-                    dlg.Close();
+                    // Set, Yes: the label's ticked Delete Object and Download send its delete, then the label again.
+                    before = printer.Received.Count;
+                    WhenShown("MessageBoxForm", box => box.DialogResult = DialogResult.Yes);
+                    ((Button)Field(dlg, "langSet")).PerformClick();
                 });
                 ((ToolStripMenuItem)Field(designer, "mi_SyncToPrinter")).PerformClick();
 
                 // The program's column ticks what the download list holds, the printer's what its memory holds.
                 Assert.Equal(new[] { "FenroLia", "LBL", "Label1", "V", "V" }, shown);
+                Func<string[]> texts = () => printer.Received.Select(b => Encoding.GetEncoding(28591).GetString(b)).ToArray();
+                string label = texts().First(t => t.StartsWith("^FLabel1\r\n"));
+                Assert.True(WaitFor(() => texts().Skip(before).Count() == 2 && texts()[before + 1] == label));
+                Assert.Contains("\r\n~MDELF,Label1\r\n", texts()[before]);
             }
             finally
             {

@@ -335,10 +335,10 @@ namespace QlabelDlg
             // These two headers have no fallback text, so a missing resource gives a null column
             // name.
             title = rm.GetString("langsetDownload.Text");            
-            DataColumn dc4 = new DataColumn(title);
+            DataColumn dc4 = new DataColumn(title, typeof(object));
 
             title = rm.GetString("langsetDeleteObject.Text");
-            DataColumn dc5 = new DataColumn(title);
+            DataColumn dc5 = new DataColumn(title, typeof(object));
 
             DataColumn dc6 = new DataColumn("FullPath");
             DataColumn dc7 = new DataColumn("DispPath");
