@@ -15,6 +15,7 @@ namespace LibFlowCtrl
 
         public bool bRunning { get; set; }
         public Int32 FinishCnt { get; set; }
+        private readonly object finishLock = new object();
         public bool EnableSSL { get; set; } = false;
         public Int32 OpenTimeout { get; set; } = 0;
 
@@ -67,6 +68,7 @@ namespace LibFlowCtrl
             {
                 Log.Job("[Error] FlowControl ==> Run(1)\r\n" + ex.ToString() + "\r\n");
                 bRunning = false;
+                return;
             }
 
 
@@ -145,13 +147,13 @@ namespace LibFlowCtrl
                 PrinterList[SocketID].EndTime    = DateTime.Now;
                 // Each printer should add to FinishCnt once, either here or on abort, so bRunning
                 // clears when every printer is done.
-                FinishCnt++;
+                lock (finishLock) { FinishCnt++; }
 
                 Log.Job("[" + PrinterList[SocketID].IP + "] Download Finish !!");
             }
             else if (bOK == false)
             {
-                FinishCnt++;
+                lock (finishLock) { FinishCnt++; }
                 PrinterList[SocketID].StopTime   = DateTime.Now;
 
                 Log.Job("[" + PrinterList[SocketID].IP + "] Download Abort !!");
