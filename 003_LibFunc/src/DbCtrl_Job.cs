@@ -357,9 +357,9 @@ namespace LibFunc
         {
             try
             {
-                // Max is taken over a text column, so values compare as text. For example, after
-                // runs "9" and "10" the maximum is "9", and the next ID comes out as "10" again.
-                String sql = " Select Max(RunID) From " + TableList[3].TableName;
+                // RunID is a text column, so the values are read and compared as numbers here. For
+                // example, after runs "9" and "10" the maximum is 10 and the next ID is "11".
+                String sql = " Select RunID From " + TableList[3].TableName;
                 sql += " Where JobID = '" + SqlStr(JobID) + "'";
 
                 DataTable dt1 = Query(sql);
@@ -367,16 +367,14 @@ namespace LibFunc
                 {
                     return "1";
                 }
-                string val1 = dt1.Rows[0][0].ToString().Trim();
-                if (string.IsNullOrEmpty(val1))
+                int id1 = 0;
+                foreach (DataRow row1 in dt1.Rows)
                 {
-                    return "1";
-                }
-
-                int id1;
-                if (!int.TryParse(val1, out id1))
-                {
-                    return "1";
+                    int val1;
+                    if (row1[0] != null && int.TryParse(row1[0].ToString().Trim(), out val1) && val1 > id1)
+                    {
+                        id1 = val1;
+                    }
                 }
 
                 return (id1 + 1).ToString();
