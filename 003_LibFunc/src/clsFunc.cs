@@ -32,6 +32,7 @@ namespace LibFunc
                     if ((!SrcPara.PropertyType.IsPrimitive) &&
                         (SrcPara.PropertyType.Name != "String") &&
                         (SrcPara.PropertyType.Name != "Decimal") &&
+                        (SrcPara.PropertyType.Name != "DateTime") &&
                         (!SrcPara.PropertyType.IsGenericType) &&
                         (SrcPara.PropertyType.BaseType.Name != "Enum"))
                     {
