@@ -23,14 +23,21 @@ namespace GlobalForm
             if (QLabelSDK.PrintJob.printerLanguage == PrinterLanguage.ZPL)
             {
                 string strtemp = "";
+                int caret = Txt_Prompt.SelectionStart;
+                int newCaret = 0;
                 for (int i = 0; i < Txt_Prompt.Text.Length; i++)
                 {
                     if ((Txt_Prompt.Text[i] >= '0') && (Txt_Prompt.Text[i] <= '9'))
+                    {
                         strtemp += Txt_Prompt.Text[i].ToString();
+                        if (i < caret)
+                            newCaret++;
+                    }
                 }
                 // Reassigning Text raises TextChanged again; that pass finds only digits and
                 // assigns the same string, so it stops.
                 Txt_Prompt.Text = strtemp;
+                Txt_Prompt.SelectionStart = newCaret;
             }
         }
     }
