@@ -397,10 +397,9 @@ namespace RFID
 
                string val_hex=((TagField_Define)m_TagFieldList[mTagFieldName]).HexValue;
                // Counts how many blocks past the first the value runs into. Example: 8-digit
-               // blocks, nPos 4, 8 hex digits: (4+8)/8 = 1, so it spans two blocks. A value ending
-               // exactly at a block edge also counts 1, and the last block then receives an empty
-               // remainder.
-               int nNextBlock=(nPos+val_hex.Length)/(m_BlockDataList[nStart]).Length;
+               // blocks, nPos 4, 8 hex digits: (4+8-1)/8 = 1, so it spans two blocks. A value ending
+               // exactly at a block edge does not count the block after it.
+               int nNextBlock=(nPos+val_hex.Length-1)/(m_BlockDataList[nStart]).Length;
 
                int i=nStart;
                int nEnd=nStart+nNextBlock;
@@ -466,7 +465,7 @@ namespace RFID
                // HexValue is not padded, so shorter input overwrites only its own length from the
                // field's start.
                string val_hex=((TagField_Define)m_TagFieldList[mTagFieldName]).HexValue;
-               int nNextBlock=(nPos+val_hex.Length)/(m_BlockDataList[nStart]).Length;
+               int nNextBlock=(nPos+val_hex.Length-1)/(m_BlockDataList[nStart]).Length;
 
                int i=nStart;
                int nEnd=nStart+nNextBlock;
@@ -727,7 +726,7 @@ namespace RFID
 				   int nRight=(((TagField_Define)de.Value).BitLen)%4;
 				   // Fields that pass this test are copied as whole hex digits. All others are cut
 				   // out bit by bit and stored through Value.
-				   if(nLeft%2==0 && nRight==0)
+				   if(nLeft==0 && nRight==0)
 				   {
 					    ((TagField_Define)de.Value).HexValue=strCode.Substring(nStart,nLen);
 				   }
@@ -775,7 +774,7 @@ namespace RFID
 
 				int nLeft=(((TagField_Define)de.Value).BitPos-1)%4;
 				int nRight=(((TagField_Define)de.Value).BitLen)%4;
-				if(nLeft%2==0 && nRight==0)
+				if(nLeft==0 && nRight==0)
 				{
 					// The splice keeps the total length only when HexValue has exactly BitLen/4
 					// digits. The blocks are split back by fixed length below.
