@@ -806,7 +806,7 @@ namespace DrawTools
 			{
 				if (sizeIndex == 1 || sizeIndex == 8 || sizeIndex == 7)
 				{
-					if (cPoint.X - oldRect.X <= (oldRect.Width - newRect.Width))
+					if (cPoint.X - oldRect.X >= (oldRect.Width - newRect.Width))
 					{
 						nw |= 1;
 						newX = oldRect.Width - newRect.Width;
@@ -814,8 +814,8 @@ namespace DrawTools
 				}
 				else if (sizeIndex == 3 || sizeIndex == 4 || sizeIndex == 5)
 				{
-					// The cursor is measured from the new left edge against the old width.
-					if (cPoint.X - newRect.X <= oldRect.Width)
+					// The cursor is measured from the new left edge against the new width.
+					if (cPoint.X - newRect.X <= newRect.Width)
 					{
 						nw |= 1;
 					}
