@@ -38,6 +38,7 @@ namespace DrawTools
                 e.Y / drawArea.ScaleDraw.Height);
 
             SetTLC39ObjectDefaultSetting(mTLC39Object);
+            AddNewObject(drawArea, mTLC39Object);
 
             drawArea.ActiveTool = DrawArea.DrawToolType.Pointer;
         }
