@@ -54,9 +54,9 @@ namespace FenroLia.NewToolForms.Barcode {
         }
 
         private void BtnOK_Click(object sender, EventArgs e) {
-            // The ratio is truncated to a whole number here, unlike the preview. For example, 2.5
-            // with Narrow 0.2 gives 0.4.
-            _Result = Narrow * (int)NumRatio.Value;
+            // The ratio is applied as entered, matching the preview. For example, 2.5
+            // with Narrow 0.2 gives 0.5.
+            _Result = Narrow * (float)NumRatio.Value;
         }
 
         protected override void Dispose(bool disposing) {
