@@ -57,8 +57,8 @@ namespace FenroLia.NewToolForms.Barcode {
             if (_Load) return;
             switch (((NumericUpDown)sender).Name) {
                 /* Symbology Settings */
-                case "NumWidth": _qBarCode.Narrow = (int)((float)NumWidth.Value * Printer_DPI_Factor); break;
-                case "NumHeight": _qBarCode.Height = (int)((float)NumHeight.Value * Printer_DPI_Factor); break;
+                case "NumWidth": _qBarCode.Narrow = (int)Math.Round((float)NumWidth.Value * Printer_DPI_Factor); break;
+                case "NumHeight": _qBarCode.Height = (int)Math.Round((float)NumHeight.Value * Printer_DPI_Factor); break;
                 case "NumCharacters": _qBarCode.ColsPerRow = (int)NumCharacters.Value; break;
             }
             PreviewRefresh();
