@@ -115,11 +115,9 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
             listViewEx1.Columns.Add(rm.GetString("CharName.Text") ?? "Character Name", 200);
             foreach (var item in _SpecialCharDict)
             {
-                // Dictionary enumeration order is not guaranteed by contract, but in practice it
-                // follows insertion order here, so breaking at FNC1 drops every entry listed from
-                // FNC1 on. Since FNC1 comes first, a true bGS1 leaves the list empty.
+                // A true bGS1 skips only the FNC1 entry; every other entry is still listed.
                 if (bGS1 && item.Key == "FNC1")
-                    break;
+                    continue;
 
                 ListViewItem lstitem = new ListViewItem(item.Key);
                 lstitem.SubItems.Add(item.Value);
