@@ -267,9 +267,11 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
                     return;
                 // Swapping separators rewrites every occurrence of the previous symbol in the
                 // custom format, e.g. "h:m:s" with '-' becomes "h-m-s".
+                // The last item stands for "no separator", so it maps to an empty symbol.
+                string symbol = CboSeperator.SelectedIndex == CboSeperator.Items.Count - 1 ? "" : CboSeperator.SelectedItem.ToString();
                 if (!string.IsNullOrEmpty(TimeOldSymbol))
-                    TxtTimeFormat.Text = TxtTimeFormat.Text.Replace(TimeOldSymbol, CboSeperator.SelectedItem.ToString());
-                TimeOldSymbol = CboSeperator.SelectedItem.ToString();
+                    TxtTimeFormat.Text = TxtTimeFormat.Text.Replace(TimeOldSymbol, symbol);
+                TimeOldSymbol = symbol;
                 RefreshData();
             }
             catch (Exception)
@@ -366,7 +368,7 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
                 // The command starts with the two-character prefix "^T"; a third character '+'
                 // marks an offset or an appended field, while '%' marks a display-unit tag
                 // instead. Length 2 means the plain default display.
-                if (timeCmd.Length == 2 || timeCmd[2] == '+')
+                if (timeCmd.Length == 2 || timeCmd[2] == '+' || timeCmd[2] == '-')
                 {
                     RbtnDefault.Checked = true;
                     if (timeCmd.Length > 2)
@@ -468,6 +470,7 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
                         else
                         {
                             ChkExpiryTime.Checked = true;
+                            RbtnExpriyDH.Checked = true;
                             SetNumValue(NumExpiryHour, decimal.Parse(timeCmd.Substring(3, 3)));
                             SetNumValue(NumExpiryMinute, decimal.Parse(timeCmd.Substring(7, 2)));
                         }
@@ -475,15 +478,15 @@ namespace FenroLia.NewToolForms.Base.BaseComponet
                 }
                 else if (timeCmd[2] == '%')
                 {
+                    if (timeCmd.Length > 4)
+                    {
+                        // The suffix after the display-unit tag has the same layout as after "^T".
+                        SetDisplayItem(TIMECMD + timeCmd.Substring(4), timeFormat);
+                        _Setting = true;
+                    }
                     RbtnHour.Checked = timeCmd[3] == 'H';
                     RbtnMin.Checked = timeCmd[3] == 'M';
                     RbtnSec.Checked = timeCmd[3] == 'S';
-                    if (timeCmd.Length > 4)
-                    {
-                        ChkExpiryTime.Checked = true;
-                        SetNumValue(NumExpiryHour, decimal.Parse(timeCmd.Substring(5, 3)));
-                        SetNumValue(NumExpiryMinute, decimal.Parse(timeCmd.Substring(9, 2)));
-                    }
                 }
             }
             else
