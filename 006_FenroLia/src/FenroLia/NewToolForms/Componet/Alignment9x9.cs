@@ -84,7 +84,7 @@ namespace FenroLia.NewToolForms.Componet
         {
             // The tag must equal the horizontal name followed by the vertical name; with no match
             // the checked states stay as they were.
-            CheckBox btn = this.Controls.OfType<CheckBox>().FirstOrDefault(x => (x.Tag as string) == textAlign.ToString() + pageAlign.ToString());
+            CheckBox btn = this.Controls.OfType<CheckBox>().FirstOrDefault(x => Names(textAlign).Any(h => Names(pageAlign).Any(v => (x.Tag as string) == h + v)));
             if (btn == null) return;
             btn.Checked = true;
             foreach (CheckBox chk in this.Controls)
@@ -94,6 +94,15 @@ namespace FenroLia.NewToolForms.Componet
                     chk.Checked = false;
                 }
             }
+        }
+
+        /// <summary>
+        /// Every name of value: the alignment enums hold several names for one value (Left, LEFT,
+        /// AlignTextLeft ...), and ToString may give any of them.
+        /// </summary>
+        private static string[] Names(Enum value)
+        {
+            return Enum.GetNames(value.GetType()).Where(n => Enum.Parse(value.GetType(), n).Equals(value)).ToArray();
         }
 
         public void SetEnableButton(TextAlignment? textAlign)
@@ -109,7 +118,7 @@ namespace FenroLia.NewToolForms.Componet
             {
                 // Only buttons whose tag starts with the horizontal name stay enabled, and checked
                 // states are not touched.
-                var enableCtrl = this.Controls.OfType<CheckBox>().Where(x => (x.Tag as string).StartsWith(textAlign.ToString()));
+                var enableCtrl = this.Controls.OfType<CheckBox>().Where(x => Names(textAlign.Value).Any(h => (x.Tag as string).StartsWith(h)));
                 foreach (CheckBox ctrl in this.Controls)
                 {
                     if (enableCtrl.Any(x => x == ctrl))
