@@ -54,8 +54,9 @@ namespace FenroLia.NewToolForms.Componet
 
         public void SetButton(TextAlignment textAlign)
         {
-            // The tag must equal the enum name exactly; with no match nothing is changed.
-            CheckBox btn = this.Controls.OfType<CheckBox>().FirstOrDefault(x => (x.Tag as string) == textAlign.ToString());
+            // The tag must name the value; the enum has several names for one value (Left, LEFT,
+            // AlignTextLeft ...), so values are compared. With no match nothing is changed.
+            CheckBox btn = this.Controls.OfType<CheckBox>().FirstOrDefault(x => (TextAlignment)Enum.Parse(typeof(TextAlignment), x.Tag as string) == textAlign);
             if (btn == null) return;
             btn.Checked = true;
             foreach (CheckBox chk in this.Controls)
