@@ -91,7 +91,7 @@ namespace FenroLia.NewToolForms.Componet
                         }
                         break;
                     case eFormatType.Time:
-                        Cbo_Time.SelectedIndex = Cbo_Time.FindStringExact(_P1);
+                        Cbo_Time.SelectedIndex = _TimeList.IndexOf(_P1);
                         if (Cbo_Time.SelectedIndex == -1)
                         {
                             _P1 = value;
@@ -524,11 +524,14 @@ namespace FenroLia.NewToolForms.Componet
                     Cbo_Calendar.Items.Add(c.ToString().Replace("System.Globalization.", ""));
                 }
             }
-            // A calendar already chosen is kept, and the first entry is picked only when none has
-            // been set. Clearing Items leaves SelectedItem null, which the calendar handler
+            // A calendar already chosen is kept when the new list has it; otherwise the first
+            // entry is picked. Clearing Items leaves SelectedItem null, which the calendar handler
             // ignores.
-            if(Cbo_Calendar.Items.Count!=0 && _cld==null)
-                Cbo_Calendar.SelectedIndex = 0;
+            if(Cbo_Calendar.Items.Count!=0)
+            {
+                int idx = _cld == null ? -1 : Cbo_Calendar.Items.IndexOf(calendar);
+                Cbo_Calendar.SelectedIndex = idx < 0 ? 0 : idx;
+            }
             // With one calendar or none there is nothing to choose, so the box is hidden. The Tag
             // rule only sets Enabled.
             Cbo_Calendar.Visible = Cbo_Calendar.Items.Count > 1;
