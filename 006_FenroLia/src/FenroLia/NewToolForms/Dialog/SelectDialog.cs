@@ -444,9 +444,12 @@ namespace FenroLia.NewToolForms.Dialog {
             }
 
             // A preset value is matched against the displayed text. For IDs its first character is
-            // dropped to match the shortened display; link labels are compared whole.
+            // dropped to match the shortened display; link labels and image names are compared whole.
             if (SelectDataText != null) {
-                this.listViewEx1.Items.Cast<ListViewItem>().FirstOrDefault(x => x.Text == (type == SelectType.ObjectLibForLink ? SelectDataText : SelectDataText.Substring(1))).Selected = true;
+                ListViewItem preset = this.listViewEx1.Items.Cast<ListViewItem>().FirstOrDefault(x => x.Text == ((type == SelectType.ObjectLibForLink || type == SelectType.SvgImageLib) ? SelectDataText : SelectDataText.Substring(1)));
+                if (preset != null) {
+                    preset.Selected = true;
+                }
             }
 
             // Gives the list focus so keyboard selection works at once.
