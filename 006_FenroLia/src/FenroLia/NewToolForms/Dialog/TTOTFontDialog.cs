@@ -293,7 +293,9 @@ namespace FenroLia.NewToolForms.Dialog
             // directly.
             var CboList = List.Distinct().ToList();
             cboFont.DataSource = CboList;
-            cboFont.SelectedIndex = cboFont.FindString(this.Font.FontFamily.Name);
+            int fontIndex = cboFont.FindString(this.Font.FontFamily.Name);
+            if (fontIndex >= 0)
+                cboFont.SelectedIndex = fontIndex;
 
             TxtCustomFontName.Enabled = ChkCustomFontName.Checked;
         }
@@ -383,6 +385,8 @@ namespace FenroLia.NewToolForms.Dialog
         #endregion
         private void BtnOK_Click(object sender, EventArgs e)
         {
+            if (_SelectRFI == null)
+                return;
             // Entries longer than three characters already carry a font name after the tag, so the
             // user is asked before that slot is overwritten.
             if (CboID.SelectedItem.ToString().Trim().Length > 3 &&
