@@ -122,8 +122,9 @@ namespace FenroLia.NewToolForms.Dialog
                 if (numericUpDown1.Value != 0 || numericUpDown2.Value != 0)
                     TimeText = TimeText + "+" + numericUpDown1.Value.ToString().PadLeft(3, '0') + "." + numericUpDown2.Value.ToString().PadLeft(2, '0');
             }
-            // Throws if no format is selected, since SelectedItems is then empty.
-            TimeFormatText = (string)listview_Format.SelectedItems[0].Tag;
+            // If no format is selected, SelectedItems is empty and TimeFormatText keeps its value.
+            if (listview_Format.SelectedItems.Count > 0)
+                TimeFormatText = (string)listview_Format.SelectedItems[0].Tag;
         }
 
         #region Winform Designer
