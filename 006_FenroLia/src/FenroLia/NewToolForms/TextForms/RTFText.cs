@@ -332,6 +332,8 @@ namespace FenroLia.NewToolForms.TextForms
 			if (!_SetFont)
 			{
 				Font selectionFont = richTextBoxPro.SelectionFont;
+				bool setting = _Setting;
+				_Setting = true;
 				// SelectionFont is null when the selection mixes fonts, so the font and size boxes
 				// are cleared in that case.
 				if (selectionFont != null)
@@ -364,6 +366,7 @@ namespace FenroLia.NewToolForms.TextForms
 					CboFont.SelectedIndex = -1;
 					CboSize.SelectedIndex = -1;
 				}
+				_Setting = setting;
 			}
 		}
 
@@ -997,7 +1000,7 @@ namespace FenroLia.NewToolForms.TextForms
 				paragraphSpacing1.LineSpacing = ((lParam.dyLineSpacing == 20) ? LineSpacing.Single : ((lParam.dyLineSpacing == 30) ? LineSpacing.OnePointFive : ((lParam.dyLineSpacing == 40) ? LineSpacing.Double : LineSpacing.Multiple)));
 				if (paragraphSpacing1.LineSpacing == LineSpacing.Multiple)
 				{
-					paragraphSpacing1.Multiple = (int)((float)lParam.dyLineSpacing / 20f);
+					paragraphSpacing1.Multiple = (int)((float)lParam.dyLineSpacing / 20f * 10f);
 				}
 				break;
 			default:
@@ -1085,7 +1088,7 @@ namespace FenroLia.NewToolForms.TextForms
 			{
 				richTextBoxPro.Select(selectionStart + i, 1);
 				Font selectionFont = richTextBoxPro.SelectionFont;
-				if (fontStyleList.Contains(selectionFont.Style))
+				if (fontStyleList.Contains(selectionFont.Style & (FontStyle.Bold | FontStyle.Italic)))
 				{
 					richTextBoxPro.SelectionFont = new Font(CboFont.SelectedItem.ToString(), selectionFont.Size, selectionFont.Style);
 				}
