@@ -153,12 +153,15 @@ namespace FenroLia.NewToolForms.Tools
                 {
                     string[] LineSeparators = new string[] { "\r\n", "\r", "\n" };
                     string[] lines1 = arrTemp[k].Split(LineSeparators, StringSplitOptions.None);
+                    int mEnd = lines1.Length;
+                    if (mEnd > 1 && lines1[mEnd - 1] == "")
+                        mEnd--;
                     TextBoxList[k-1].Text = lines1[0];
                     string mCommand = ""; 
                     // A command may span several lines, so every line up to the next header is
                     // joined with "\r\n".
-                    for (int m = 1; m < lines1.Length; m++)
-                        mCommand += lines1[m] + "\r\n";
+                    for (int m = 1; m < mEnd; m++)
+                        mCommand += (m > 1 ? "\r\n" : "") + lines1[m];
                     CommandBoxList[k-1].Text = mCommand;
                 }
             
