@@ -305,18 +305,18 @@ namespace FenroLia
                 else Dlg.Lbl_Prompt.Text = "Image Width (mm)";
                 Dlg.Txt_Prompt.Text = w.ToString();
                 if (Dlg.ShowDialog() != DialogResult.OK)
-                    return;
+                    goto Recover;
                 // A non-numeric entry aborts the poster without printing anything.
                 if (int.TryParse(Dlg.Txt_Prompt.Text, out w) == false)
-                    return;
+                    goto Recover;
                 tp = rm.GetString("MsgPosterImageHeight.Text");
                 if (!string.IsNullOrEmpty(tp)) Dlg.Lbl_Prompt.Text = tp;
                 else Dlg.Lbl_Prompt.Text = "Image Height (mm)";
                 Dlg.Txt_Prompt.Text = h.ToString();
                 if (Dlg.ShowDialog() != DialogResult.OK)
-                    return;
+                    goto Recover;
                 if (int.TryParse(Dlg.Txt_Prompt.Text, out h) == false)
-                    return;
+                    goto Recover;
                 // The image is rescaled to the entered millimetre size at printer resolution, so
                 // one label covers exactly aw by ah pixels of it.
                 Bitmap Target = new Bitmap(Source, new Size((int)(w * zoom), (int)(h * zoom)));
@@ -372,6 +372,7 @@ namespace FenroLia
             }
 
             //Recover
+            Recover:
             _Job.ReadCommandString(gJob);
 
             _Job.Label.qlabel.Clear();
