@@ -213,7 +213,7 @@ namespace FenroLia.Tools.Forms
                         TreeNode bn = new TreeNode();
                         bn.Text = sheet.GetRow(j).GetCell(1).StringCellValue;
                         bn.Name = sheet.GetRow(j).GetCell(1).StringCellValue;
-                        if (string.IsNullOrEmpty(sheet.GetRow(j).GetCell(3).StringCellValue))
+                        if (sheet.GetRow(j).GetCell(3) == null || string.IsNullOrEmpty(sheet.GetRow(j).GetCell(3).StringCellValue))
                         {
 
                         }
