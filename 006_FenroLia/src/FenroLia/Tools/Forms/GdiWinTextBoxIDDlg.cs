@@ -151,10 +151,9 @@ namespace FenroLia.Tools.Forms
 
             DataDlg.strtemp = setTextData.Text;
 
-            // Only '\n' is split on, so any '\r' stays at the end of each part and the rejoin with
-            // "\r\n" can double it. langsetGeneral_Click splits on all three line-break forms
-            // instead.
-            string[] sArr = setTextData.Text.Split('\n');
+            // All three line-break forms are split on, as in langsetGeneral_Click, so the rejoin
+            // with "\r\n" gives one CR-LF per line break.
+            string[] sArr = setTextData.Text.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
 
             if (sArr.Length != 0)
             {
