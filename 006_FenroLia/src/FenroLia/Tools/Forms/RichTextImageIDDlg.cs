@@ -634,6 +634,7 @@ namespace FenroLia.Tools.Forms
         bool SaveWindowTextBitmap()
         {
             Bitmap bmp = GetObjectImage();
+            if (bmp == null) return false;
             _retText.BoundRectWidth = bmp.Width;
             _retText.BoundRectHeight = bmp.Height;
 
@@ -1069,7 +1070,7 @@ namespace FenroLia.Tools.Forms
                     else if (Cbo_SpacingRule.SelectedIndex == 2) Num_LineSpacing.Value = (decimal)((float)Num_LineSpacing.Value * 2);
                     else if (Cbo_SpacingRule.SelectedIndex == 5)
                     {
-                        Num_Times.Value = fmt.dyLineSpacing / 20;
+                        Num_Times.Value = fmt.dyLineSpacing / 20m;
                         Num_LineSpacing.Value = (decimal)((float)Num_LineSpacing.Value * (float)Num_Times.Value);
                     }
                 }
