@@ -273,10 +273,13 @@ namespace FenroLia.Tools.Forms
                 else _retText.FontScript = FontScript.Western;
             }
 
-            // Only the active font kind is copied back. A TrueType font refreshes Font, otherwise
-            // GFont is rebuilt with bTrueType set to false.
+            // A TrueType font refreshes Font and rebuilds GFont with bTrueType set to true,
+            // otherwise GFont is rebuilt with bTrueType set to false.
             if (_qText.GFont.bTrueType)
+            {
                 _retText.Font = new Font(_qText.Font.Name, _qText.Font.Size, _qText.Font.Style);
+                _retText.GFont = new GoLabelFONT(_qText.GFont.lfFaceName, _qText.GFont.size, TelleRo.TelleRo.GetGoLabelFontStyle(_qText.GFont), true);
+            }
             else
                 _retText.GFont = new GoLabelFONT(_qText.GFont.lfFaceName, _qText.GFont.size, TelleRo.TelleRo.GetGoLabelFontStyle(_qText.GFont), false);
 
