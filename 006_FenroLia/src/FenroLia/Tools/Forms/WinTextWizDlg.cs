@@ -478,7 +478,7 @@ namespace FenroLia.Tools.Forms
             this.Distance = (float)this.Num_Distance.Value;
 
             this.FirstData = (int)Num_FirstData.Value;
-            this.LastData = (int)Num_LastData.Value;
+            this.LastData = (int)Math.Min(Num_LastData.Value, int.MaxValue);
         }
 
         /// <summary>
