@@ -40,6 +40,11 @@ namespace FenroLia.Tools_New.Forms
             base.Dispose(disposing);
         }
 
+        private void Btn_Close_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
         #region Windows Form Designer generated code
         
         private System.Windows.Forms.Panel Pnl_Left;
@@ -161,6 +166,7 @@ namespace FenroLia.Tools_New.Forms
             this.Btn_Close.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.Btn_Close.TabIndex = 2;
             this.Btn_Close.Text = "Close";
+            this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
             // 
             // Pnl_Tree
             // 
