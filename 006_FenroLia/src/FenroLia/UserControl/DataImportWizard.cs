@@ -199,7 +199,7 @@ namespace FenroLia.UserControl
                 for (int i = startRow; i <= sheet.LastRowNum; ++i)
                 {
                     IRow row = sheet.GetRow(i);
-                    ICell fc= row.Cells[0];
+                    ICell fc= (row == null || row.Cells.Count == 0) ? null : row.Cells[0];
                     string v = GetCellValue(fc);
                    
                     if (row != null && !string.IsNullOrEmpty(v))
@@ -263,14 +263,16 @@ namespace FenroLia.UserControl
                         // EvaluateInCell replaces the formula in the loaded workbook with its
                         // result, so cell.ToString() then yields the value. The file on disk is
                         // not written.
-                        HSSFFormulaEvaluator eva = new HSSFFormulaEvaluator(cell.Sheet.Workbook);
+                        IFormulaEvaluator eva = cell.Sheet.Workbook.GetCreationHelper().CreateFormulaEvaluator();
                         eva.EvaluateInCell(cell);
                         return cell.ToString();
                     }
                     catch
                     {
-                        // Used when evaluation fails. This throws again if the cached result is
-                        // not numeric.
+                        // Used when evaluation fails. A cached text result is returned as text;
+                        // any other cached result is read as a number.
+                        if (cell.CachedFormulaResultType == CellType.String)
+                            return cell.StringCellValue;
                         return cell.NumericCellValue.ToString();
                     }
             }
@@ -315,7 +317,7 @@ namespace FenroLia.UserControl
         /// <summary>
         /// Turns the current selection into "A1" or "A1:B5" form for whichever field is active.
         /// Only the first and last entries of SelectedCells are used, in the order the grid reports
-        /// them, so the two ends may be swapped. Only the text range is reordered afterwards.
+        /// them, so the two ends may be swapped. Both ranges are reordered afterwards.
         /// </summary>
         private void dataGridView2_SelectionChanged(object sender, EventArgs e)
         {
@@ -369,6 +371,7 @@ namespace FenroLia.UserControl
                 {
                     txt_TMPitch.Text += ":";
                     txt_TMPitch.Text += GetExcelColumnName(_rowlist[rl - 1]) + _linelist[rl - 1];
+                    txt_TMPitch.Text = ReOrder(txt_TMPitch.Text);
 
                 }
                 if (this.RBtn_TMText.Checked == true)
@@ -528,8 +531,8 @@ namespace FenroLia.UserControl
                     else
                     {
                         // A non-numeric cell in column mode makes the whole result null, which the
-                        // finish handler treats as "do nothing". The two range forms do not check
-                        // this and throw instead.
+                        // finish handler treats as "do nothing". The two range forms do the
+                        // same.
                         if (!Func.IsNumeric(dataGridView2.Rows[i].Cells[column].Value.ToString()))
                             return null;
                         ret.Add(Convert.ToSingle(dataGridView2.Rows[i].Cells[column].Value.ToString()));
@@ -566,6 +569,8 @@ namespace FenroLia.UserControl
                     for (int i = startrow; i <= endrow; i++)
                     {
                         // Row numbers in the address are 1-based, so row n is grid row n-1.
+                        if (!Func.IsNumeric(dataGridView2.Rows[i - 1].Cells[pitchcolumn].Value.ToString()))
+                            return null;
                         ret.Add(Convert.ToSingle(dataGridView2.Rows[i - 1].Cells[pitchcolumn].Value.ToString()));
 
                     }
@@ -578,6 +583,8 @@ namespace FenroLia.UserControl
                     int startrow = int.Parse(n1) - 1;
                     for (int i = startcolumn; i <= endcolumn; i++)
                     {
+                        if (!Func.IsNumeric(dataGridView2.Rows[startrow].Cells[i - 1].Value.ToString()))
+                            return null;
                         ret.Add(Convert.ToSingle(dataGridView2.Rows[startrow].Cells[i - 1].Value.ToString()));
 
                     }
