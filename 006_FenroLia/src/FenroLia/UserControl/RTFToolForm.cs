@@ -253,14 +253,14 @@ namespace FenroLia.UserControl
                 for (int i = CharStart; i < CharStart + CharStop; i++)
                 {
                     this.RTF.Select(i, 1);
-                    // Clamping rewrites fOffset itself, and the reduced step stays in force for
-                    // the later characters. Example: 14 with -2 would give 12, below 13, so the
-                    // offset becomes -1 from here on.
-                    if ((RTF.SelectionFont.Size + fOffset) < LOW_BOUND)
-                        fOffset = LOW_BOUND - RTF.SelectionFont.Size;
-                    if ((RTF.SelectionFont.Size + fOffset) > HEIGHT_BOUND)
-                        fOffset = HEIGHT_BOUND - RTF.SelectionFont.Size;
-                    this.RTF.SelectionFont = new Font(RTF.SelectionFont.Name, RTF.SelectionFont.Size + fOffset, RTF.SelectionFont.Style);
+                    // Clamping adjusts the step for this character only. Example: 14 with -2
+                    // would give 12, below 13, so this character steps by -1.
+                    float fStep = fOffset;
+                    if ((RTF.SelectionFont.Size + fStep) < LOW_BOUND)
+                        fStep = LOW_BOUND - RTF.SelectionFont.Size;
+                    if ((RTF.SelectionFont.Size + fStep) > HEIGHT_BOUND)
+                        fStep = HEIGHT_BOUND - RTF.SelectionFont.Size;
+                    this.RTF.SelectionFont = new Font(RTF.SelectionFont.Name, RTF.SelectionFont.Size + fStep, RTF.SelectionFont.Style);
                 }
                 RTF.Focus();
                 RTF.Select(CharStart, CharStop);
@@ -571,7 +571,8 @@ namespace FenroLia.UserControl
                     // Only the first character sets the reference size. Every character is then
                     // compared against it in the loop below.
                     RTFbmp.Select(0, 1); //因為某些字體會影響計算值，故使用第一個字做判斷
-                    ExistingSize = RTFbmp.SelectionFont.Size;
+                    //為了因應非標準字距的比例關係，需與顯示的字大小做轉換
+                    ExistingSize = RTFbmp.SelectionFont.Size / 2.0f;
                 }
                 else if (IsTextObj(objlist.GetAllSelected()[0]))
                 {
@@ -593,14 +594,12 @@ namespace FenroLia.UserControl
                         RTFbmp.Select(i, 1);
                         // A single character of another size marks the selection as mixed, and the
                         // box is then left blank.
-                        if (ExistingSize != (float)RTFbmp.SelectionFont.Size)
+                        if (ExistingSize * 2.0f != (float)RTFbmp.SelectionFont.Size)
                         {
                             HasDiffSize = true;
                             break;
                         }
                     }
-                    //為了因應非標準字距的比例關係，需與顯示的字大小做轉換
-                    ExistingSize = ExistingSize / 2.0f;
                 }
                 else if (IsTextObj(objshape))
                 {
@@ -982,7 +981,7 @@ namespace FenroLia.UserControl
                         }
                         catch (System.Exception ex)
                         {
-                            Console.WriteLine("[Style]" + RTFbmp.SelectionFont.Style);
+                            Console.WriteLine("[Style]" + ex.Message);
                         }
 
                         ((RichTextImageID)objshape).Data = RTFbmp.Rtf;
@@ -990,7 +989,9 @@ namespace FenroLia.UserControl
                     }
                     else if (IsTextObj(objshape))
                     {
+                        object oldobj = ((GraphicShape)objshape).Clone();
                         SetFontofTextObj(objshape);
+                        objlist.ObjectChanged((GraphicShape)objshape, (GraphicShape)oldobj);
                     }
                 }
                 objlist.BatchObjectChangedEnd();
@@ -1115,7 +1116,9 @@ namespace FenroLia.UserControl
                     }
                     else if (IsTextObj(objshape))
                     {
+                        object oldobj = ((GraphicShape)objshape).Clone();
                         SetFontSizeofTextObj(objshape);
+                        objlist.ObjectChanged((GraphicShape)objshape, (GraphicShape)oldobj);
                     }
                 }
                 objlist.BatchObjectChangedEnd();
@@ -1349,14 +1352,16 @@ namespace FenroLia.UserControl
                         }
                         catch (System.Exception ex)
                         {
-                            Console.WriteLine("[Style]" + RTFbmp.SelectionFont.Style);
+                            Console.WriteLine("[Style]" + ex.Message);
                         }
                         ((RichTextImageID)objshape).Data = RTFbmp.Rtf;
                         objlist.ObjectChanged((GraphicShape)objshape, (GraphicShape)old);
                     }
                     else if (IsTextObj(objshape))
                     {
+                        object oldobj = ((GraphicShape)objshape).Clone();
                         SetFontofTextObj(objshape);
+                        objlist.ObjectChanged((GraphicShape)objshape, (GraphicShape)oldobj);
                     }
                 }
                 objlist.BatchObjectChangedEnd();
@@ -1403,7 +1408,9 @@ namespace FenroLia.UserControl
                     }
                     else if (IsTextObj(objshape))
                     {
+                        object oldobj = ((GraphicShape)objshape).Clone();
                         SetFontSizeofTextObj(objshape);
+                        objlist.ObjectChanged((GraphicShape)objshape, (GraphicShape)oldobj);
                     }
                 }
                 objlist.BatchObjectChangedEnd();
@@ -1602,7 +1609,7 @@ namespace FenroLia.UserControl
                         }
                         catch (System.Exception ex)
                         {
-                            Console.WriteLine("[Style]" + RTFbmp.SelectionFont.Style);
+                            Console.WriteLine("[Style]" + ex.Message);
                         }
 
                         ((RichTextImageID)objshape).Data = RTFbmp.Rtf;
@@ -1610,7 +1617,9 @@ namespace FenroLia.UserControl
                     }
                     else if (IsTextObj(objshape))
                     {
+                        object oldobj = ((GraphicShape)objshape).Clone();
                         SetFontofTextObj(objshape);
+                        objlist.ObjectChanged((GraphicShape)objshape, (GraphicShape)oldobj);
                     }
                 }
                 objlist.BatchObjectChangedEnd();
