@@ -98,12 +98,12 @@ namespace BriveNor
             this.NewFileName += ".Print";
 
             //檢查檔案是否重複
-            if (File.Exists(this.NewFileName)) return;
+            if (File.Exists(this.NewFileName) && !(this.Rename && string.Equals(this.NewFileName, this.RootPath + @"\" + this.OriName + ".Print", StringComparison.OrdinalIgnoreCase))) return;
             //檢查重新命名
             if (this.Rename)
             {
                 var oriPath = this.RootPath + @"\" + this.OriName + ".Print";
-                File.Move(oriPath, this.NewFileName);
+                if (!string.Equals(oriPath, this.NewFileName, StringComparison.OrdinalIgnoreCase)) File.Move(oriPath, this.NewFileName);
             }
             else File.Create(this.NewFileName).Dispose();
 
