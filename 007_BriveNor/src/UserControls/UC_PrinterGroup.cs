@@ -169,7 +169,7 @@ namespace BriveNor.UserControls
             string[] strFolders = Directory.GetDirectories(FolderName);
             foreach (string sFolder in strFolders)
             {
-                string sFolderName = Path.GetFileNameWithoutExtension(sFolder);
+                string sFolderName = Path.GetFileName(sFolder);
                 CreateNode_Group(sFolderName, Nodes, sFolder);
             }
 
@@ -284,7 +284,7 @@ namespace BriveNor.UserControls
                         {
                             if (TargetNode.Tag.ToString().ToUpper().EndsWith(".PRINT"))
                             {
-                                DisplayNode = TargetNode.Parent.Nodes;
+                                DisplayNode = TargetNode.Parent == null ? PrinterTree.Nodes : TargetNode.Parent.Nodes;
                             }
                             else
                             {
