@@ -132,8 +132,7 @@ namespace BriveNor.UserControls
             // Folders are added before files, so folder nodes always come first at each level.
             foreach (string Folder in Directory.GetDirectories(FolderName))
             {
-                // A folder name containing a dot is shown only up to its last dot.
-                string FName = Path.GetFileNameWithoutExtension(Folder);
+                string FName = Path.GetFileName(Folder);
                 CreateNode_Folder(FName, Nodes, Folder);
             }
 
@@ -500,7 +499,7 @@ namespace BriveNor.UserControls
                                 }
                                 else
                                 {
-                                    Nodes = targetNode.Parent.Nodes;
+                                    Nodes = targetNode.Parent == null ? ProfileTree.Nodes : targetNode.Parent.Nodes;
                                 }
                             }
                             else
@@ -519,7 +518,7 @@ namespace BriveNor.UserControls
                             }
                             else
                             {
-                                string DestFolderName = TargetFolder + @"\" + DragNode.Text;
+                                string DestFolderName = TargetFolder + @"\" + Path.GetFileName(DragFolder);
                                 Directory.Move(DragFolder, DestFolderName);
                             }
                             // The dragged node is removed first, then the target folder's children
@@ -668,7 +667,7 @@ namespace BriveNor.UserControls
             if (MessageBox.Show(Msg_DeleteChecked.Text, "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
                 return;
 
-            // Only the direct children of each top-level node are examined.
+            // Each top-level node and all of its descendants are examined.
             for (int i = 0; i < ProfileTree.Nodes.Count; i++)
             {
                 DeleteCheckedNode(ProfileTree.Nodes[i]);
@@ -682,20 +681,22 @@ namespace BriveNor.UserControls
         {
             // Nodes are not removed while this loop runs; only the disk changes. The tree is
             // rebuilt afterwards by the caller.
+            if (mParentNode.Checked)
+            {
+                string FullName = mParentNode.Tag.ToString();
+                if (File.Exists(FullName))
+                {
+                    DeleteFile(FullName);
+                }
+                else if (Directory.Exists(FullName))
+                {
+                    Directory.Delete(FullName, true);
+                }
+                return;
+            }
             foreach (TreeNode tn in mParentNode.Nodes)
             {
-                if (tn.Checked)
-                {
-                    string FullName = tn.Tag.ToString();
-                    if (File.Exists(FullName))
-                    {
-                        DeleteFile(FullName);
-                    }
-                    else if (Directory.Exists(FullName))
-                    {
-                        Directory.Delete(FullName, true);
-                    }
-                }
+                DeleteCheckedNode(tn);
             }
         }
 
