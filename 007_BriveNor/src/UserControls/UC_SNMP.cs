@@ -64,6 +64,8 @@ namespace BriveNor.UserControls
 				Grid_GroupBy.Columns[i].Width = 110;
 				Grid_GroupBy.Columns[i].ReadOnly = true;
 			}
+			if (Grid_GroupBy.ColumnCount == 0)
+				Grid_GroupBy.Columns.Add("Col_0", "");
 
 			// Times are dropped, so a start on the 3rd and an end on the 5th gives 3 rows. A range
 			// within one day gives 1 row.
