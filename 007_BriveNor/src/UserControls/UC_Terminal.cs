@@ -532,6 +532,15 @@ namespace BriveNor.UserControls
                 // send. The wait ends as soon as "Page:" shows up in the captured reply.
                 string mPreString = "\r\n" + Cmd + "\r\n\r\n~~INTERNALCOMMANDV\r\n\r\n^XGET,CONFIG\r\n";
                 SendCommand(mPreString, Btn_Name, "Page:");
+                if (Chk_AutoOpen.Checked == false)
+                {
+                    for (int i = 0; i < (int)((float)Num_Timeout.Value * 1000f) / 100; i++)
+                    {
+                        if (ReplyData.Contains("Page:")) break;
+                        Application.DoEvents();
+                        Thread.Sleep(100);
+                    }
+                }
             }
             catch (Exception) { }
             finally
@@ -613,6 +622,14 @@ namespace BriveNor.UserControls
                 ReplyData = "";
                 bGetReplyData = true;
                 SendCommand("~S,CHECK", Btn_PrinterStatus.Text);
+                if (Chk_AutoOpen.Checked == false)
+                {
+                    for (int i = 0; i < 10; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(100);
+                    }
+                }
             }
             catch (Exception) { }
             finally
