@@ -217,7 +217,7 @@ namespace BriveNor
 
                             Label_H = objBuff[0];
 
-                            if (objBuff.Length == 2)
+                            if (objBuff.Length == 2 && !strH.Contains("+") && !strH.Contains("-"))
                             {
                                     Label_Type = "Gap";
 
@@ -235,6 +235,12 @@ namespace BriveNor
                                         {
                                             BlackMark_W = objBuff[1];
                                             BlackMark_Pos = objBuff[2];
+                                        }
+                                        else if (objBuff.Length == 2)
+                                        {
+                                            int k = objBuff[1].IndexOfAny(new char[] { '+', '-' });
+                                            BlackMark_W = k >= 0 ? objBuff[1].Substring(0, k) : objBuff[1];
+                                            BlackMark_Pos = k >= 0 ? objBuff[1].Substring(k) : "";
                                         }
                             }
                             else
