@@ -305,16 +305,17 @@ namespace Gallarex.InstallationForms
             // image when it is written to disk.
             formGraphics.ReleaseHdc(dc1);
             newGraphics.ReleaseHdc(dc2);
-            image.Save("c:\\PrintPage.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
-            System.IO.FileStream fs = new System.IO.FileStream("c:\\PrintPage.jpg", System.IO.FileMode.Open, System.IO.FileAccess.Read);
+            string printPath = Path.Combine(Path.GetTempPath(), "PrintPage.jpg");
+            image.Save(printPath, System.Drawing.Imaging.ImageFormat.Jpeg);
+            System.IO.FileStream fs = new System.IO.FileStream(printPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             StartPrint(fs, "Image");
             // Closed only after StartPrint returns, because printDoc_PrintPage reads this stream
             // during printDoc.Print(). The file can be deleted only once the stream is closed.
             fs.Close();
-            if (File.Exists("c:\\PrintPage.jpg"))
+            if (File.Exists(printPath))
             {
                 // Runs whether or not the print dialog was confirmed.
-                File.Delete("c:\\PrintPage.jpg");
+                File.Delete(printPath);
             }
             
         }
@@ -344,6 +345,7 @@ namespace Gallarex.InstallationForms
         /// </summary>
         public void StartPrint(System.IO.Stream streamToPrint, string streamType)
         {
+            printDoc.PrintPage -= new PrintPageEventHandler(printDoc_PrintPage);
             printDoc.PrintPage += new PrintPageEventHandler(printDoc_PrintPage);
             this.streamToPrint = streamToPrint;
             this.streamType = streamType;
