@@ -106,6 +106,7 @@ namespace Gallarex.InstallationForms
                 process.StartInfo.CreateNoWindow = true;
 
                 process.Start();
+                process.StandardOutput.ReadToEnd();
                 // Blocks the UI thread until cmd and the installer it starts have exited, so the
                 // page does not respond meanwhile.
                 process.WaitForExit();
