@@ -194,6 +194,7 @@ namespace Gallarex.InstallationForms
         {
             FileStream outStream = null;
             System.IO.Stream ftpStream = null;
+            FtpWebResponse response1 = null;
             long Filelen;
             long DownloadSize = 0;
             const int bufferSize = 32 * 1024;
@@ -231,7 +232,7 @@ namespace Gallarex.InstallationForms
                 reqFtp.ReadWriteTimeout = -1;
                 reqFtp.KeepAlive = false;
                 reqFtp.UseBinary = true;
-                FtpWebResponse response1 = (FtpWebResponse)reqFtp.GetResponse();
+                response1 = (FtpWebResponse)reqFtp.GetResponse();
                 ftpStream = response1.GetResponseStream();
                 outStream = File.Create(mSaveFullName);
 
@@ -269,6 +270,15 @@ namespace Gallarex.InstallationForms
             }
             catch (Exception ex)
             {
+                try
+                {
+                    if (outStream != null) outStream.Close();
+                    if (ftpStream != null) ftpStream.Close();
+                    if (response1 != null) response1.Close();
+                }
+                catch (Exception)
+                {
+                }
                 MessageBox.Show(this, "Fail to download file (" + mGetName + "). Error Message = " + ex.ToString(), "FTP File Download");
                 mLabel.Visible = false;
                 mProgressBar.Visible = false;
