@@ -295,8 +295,8 @@ namespace Gallarex.InstallationForms
                             MessageBox.Show(ex.ToString());
                         }
 
-                        // This is the only place the buttons are re-enabled; an exception in
-                        // InstallSoftware before flgProcess reaches 3 leaves them locked.
+                        // The buttons are re-enabled here on completion, or by the error handler
+                        // in InstallSoftware when a step throws.
                         SetNextBackBtnEnable(true);
                     }
                 }
@@ -341,6 +341,7 @@ namespace Gallarex.InstallationForms
             Process_InstallDriver.StartInfo.UseShellExecute = false;
             Process_InstallDriver.StartInfo.CreateNoWindow = true;
             Process_InstallDriver.Start();
+            Process_InstallDriver.StandardOutput.ReadToEnd();
             // Blocks the install thread until cmd exits; the exit code is not read, so the
             // sequence continues whatever the driver step returned.
             Process_InstallDriver.WaitForExit();
@@ -441,9 +442,13 @@ namespace Gallarex.InstallationForms
             }
             catch (Exception ex)
             {
-                Form frm = new Form();
-                frm = new InstallationForms.ScreenErrorMessage(ex);
-                frm.Show();
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    Form frm = new Form();
+                    frm = new InstallationForms.ScreenErrorMessage(ex);
+                    frm.Show();
+                    SetNextBackBtnEnable(true);
+                });
             }
         }
        
