@@ -93,7 +93,8 @@ namespace Gallarex.InstallationForms
 
         private void Screenwithflash_Load(object sender, EventArgs e)
         {
-            // Re-enabled only in the completion branch of SetControlPropertyValue.
+            // Re-enabled in the completion branch of SetControlPropertyValue, or by the error
+            // handler of InstallSoftware when a step throws.
             this.SetNextBackBtnEnable(false);
         }
 
@@ -304,13 +305,14 @@ namespace Gallarex.InstallationForms
             // This blocks until the process exits. The exit code is not read, so the next step
             // runs whatever the result.
             Process_InstallDriver.Start();
+            Process_InstallDriver.StandardOutput.ReadToEnd();
             Process_InstallDriver.WaitForExit();
             Process_InstallDriver.Close();
 
             Version osInfo = Environment.OSVersion.Version;
-            // Only minor versions above 1 pass this test: 6.2 and 6.3 do, while 6.0, 6.1 and 10.0
-            // (minor 0) skip the WinSxS step.
-            if (osInfo.Major > 5 && osInfo.Minor > 1)
+            // Every major version above 5 passes this test, so 6.x and 10.0 all run the WinSxS
+            // step.
+            if (osInfo.Major > 5)
             {
                 // The first pnputil.exe found in a WinSxS subfolder is run directly, without
                 // cmd.exe. The search stops after that one copy has run.
@@ -346,6 +348,7 @@ namespace Gallarex.InstallationForms
                                     pEx.StartInfo.UseShellExecute = false;
                                     pEx.StartInfo.CreateNoWindow = true;
                                     pEx.Start();
+                                    pEx.StandardOutput.ReadToEnd();
                                     pEx.WaitForExit();
                                     pEx.Close();
                                     bInstalled = true;
@@ -454,10 +457,13 @@ namespace Gallarex.InstallationForms
             }
             catch (System.Exception ex)
             {
-                Form err = new Form(); 
-                err = new ScreenErrorMessage(ex);
-                err.Show();
-                
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    Form err = new Form(); 
+                    err = new ScreenErrorMessage(ex);
+                    err.Show();
+                    this.SetNextBackBtnEnable(true);
+                });
             }
 }
         
