@@ -18,7 +18,7 @@ namespace AsyncSocket
         public Action<string> ResetWaitMergeData = null;
         public ManualResetEvent AcceptDone = new ManualResetEvent(false);
 
-        private SslProtocols SslProtocol { get; set; } = SslProtocols.Tls;
+        private SslProtocols SslProtocol { get; set; } = SslProtocols.Tls12;
         private Socket ListenSocket { get; set; } = null;
 
         public Func<ReadCallBack_Req, ReadCallBack_Resp> ServerReadCallBack = null;
@@ -88,7 +88,7 @@ namespace AsyncSocket
             Terminated = true;
             EnableSSL = false;
             MaxConnect = 100;
-            SslProtocol = SslProtocols.Tls;
+            SslProtocol = SslProtocols.Tls12;
         }
 
         ~clsSocketServer()
@@ -200,7 +200,7 @@ namespace AsyncSocket
                 UseSocket.Receive(tmpConnectType, 0, 3, SocketFlags.Peek);
                 if (EnableSSL)
                 {
-                    if ((char.IsLetter((char)tmpConnectType[0]) == false) || (char.IsLetter((char)tmpConnectType[1]) == false))
+                    if (tmpConnectType[0] != 22 && ((char.IsLetter((char)tmpConnectType[0]) == false) || (char.IsLetter((char)tmpConnectType[1]) == false)))
                     {
                         if (tmpConnectType[0].ToString() == "22") //表示是 20 16 或 22 3
                         {
@@ -265,6 +265,8 @@ namespace AsyncSocket
                 {
                     Log.Error(ex.ToString());
                 }
+
+                try { UseSocket?.Close(); } catch (Exception) { }
             }
             finally
             {
@@ -313,14 +315,6 @@ namespace AsyncSocket
                 }
 
                 SslStream = ReadObject.WorkSslStream;
-                if (IsConnected(client) == false)
-                {
-                    DisconnectReset(client);
-
-                    try { client.Close(); } catch (Exception) { }
-
-                    return;
-                }
 
                 int UseLen = 0;
                 if (EnableSSL == true)
@@ -330,6 +324,15 @@ namespace AsyncSocket
                 else
                 {
                     UseLen = client.EndReceive(ar);
+                }
+
+                if (UseLen == 0 && IsConnected(client) == false)
+                {
+                    DisconnectReset(client);
+
+                    try { client.Close(); } catch (Exception) { }
+
+                    return;
                 }
 
                 if (UseLen == 0)
@@ -365,7 +368,7 @@ namespace AsyncSocket
             {
                 if (client != null)
                 {
-                    client.Shutdown(SocketShutdown.Both);
+                    try { client.Shutdown(SocketShutdown.Both); } catch (Exception) { }
                     client.Close();
                 }
             }
