@@ -73,6 +73,7 @@ namespace LibSocket
                 // returns true whenever no error was recorded, even if the thread has not
                 // signalled yet.
                 StartOkFlag.Reset();
+                bStop = false;
 
                 Thread start_t = new Thread(ListenUDP);
                 start_t.Start();
@@ -126,31 +127,40 @@ namespace LibSocket
                     if (bStop)
                         break;
 
-                    // Receive overwrites this endpoint with the sender's address, and the reply
-                    // goes back there.
-                    IPEndPoint RemoteIPEndPoint = new IPEndPoint(IPAddress.Any, ListenPort);
-
-                    byte[] ByteReceived = Server.Receive(ref RemoteIPEndPoint);
-
-                    // bStop is checked after each blocking step so that nothing is answered once
-                    // Stop has run.
-                    if (bStop)
-                        break;
-
-                    byte[] byteReplyMsg = null;
-
-                    if (ReplyFunc != null)
+                    try
                     {
-                        byteReplyMsg = ReplyFunc(ByteReceived, RemoteIPEndPoint);
+                        // Receive overwrites this endpoint with the sender's address, and the reply
+                        // goes back there.
+                        IPEndPoint RemoteIPEndPoint = new IPEndPoint(IPAddress.Any, ListenPort);
+
+                        byte[] ByteReceived = Server.Receive(ref RemoteIPEndPoint);
+
+                        // bStop is checked after each blocking step so that nothing is answered once
+                        // Stop has run.
+                        if (bStop)
+                            break;
+
+                        byte[] byteReplyMsg = null;
+
+                        if (ReplyFunc != null)
+                        {
+                            byteReplyMsg = ReplyFunc(ByteReceived, RemoteIPEndPoint);
+                        }
+
+                        if (bStop)
+                            break;
+
+                        // A null or empty reply means that no answer is sent.
+                        if (byteReplyMsg != null && byteReplyMsg.Length > 0)
+                        {
+                            Server.Send(byteReplyMsg, byteReplyMsg.Length, RemoteIPEndPoint);
+                        }
                     }
-
-                    if (bStop)
-                        break;
-
-                    // A null or empty reply means that no answer is sent.
-                    if (byteReplyMsg != null && byteReplyMsg.Length > 0)
+                    catch (System.Exception loopErr)
                     {
-                        Server.Send(byteReplyMsg, byteReplyMsg.Length, RemoteIPEndPoint);
+                        if (bStop || loopErr is ObjectDisposedException)
+                            throw;
+                        Log.SNMP("[ListenUDP] " + loopErr.ToString());
                     }
                 }
             }
