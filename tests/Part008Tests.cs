@@ -98,7 +98,7 @@ public class Part008Tests
             return r;
         }
 
-        string both = Encoding.UTF8.GetString(Call("<Req><ActionType>Print</ActionType></Req>\r\n<Req><Nope>").ByteData);
+        string both = Encoding.UTF8.GetString(Call("<Req><ActionType>Print</ActionType></Req>\r\n<Req><Nope></Req>").ByteData);
         Assert.Contains("<RespCode>1</RespCode>", both);
         Assert.Contains("<ActionType>Print</ActionType>", both);      // copied from the Req by clsFunc.CloneData
         Assert.Contains("not supported", both);

@@ -45,6 +45,10 @@ namespace StringParser
                 }
 
                 int tmpEndPost = tmpReadMessage.IndexOf(EndWord);
+                if (tmpEndPost < 0)
+                {
+                    break;
+                }
                 tmpEndPost = tmpEndPost + EndWord.Length;
                 StrAry.Add(tmpReadMessage.Substring(0, tmpEndPost));
 
@@ -54,7 +58,7 @@ namespace StringParser
                 }
                 else
                 {
-                    tmpReadMessage = tmpReadMessage.Substring(tmpEndPost + 1);
+                    tmpReadMessage = tmpReadMessage.Substring(tmpEndPost);
                 }
             }
 
