@@ -101,7 +101,7 @@ namespace SyncSocket
 
                 X509CertificateCollection certificates = new X509CertificateCollection();
                 certificates.Add(X509Cert);
-                SslStream.AuthenticateAsClient("", certificates, SslProtocols.Default, false);
+                SslStream.AuthenticateAsClient("", certificates, SslProtocols.Tls12, false);
             }
             catch (Exception ex)
             {
@@ -392,7 +392,7 @@ namespace SyncSocket
                 {
                     lock (ReadLock)
                     {
-                        Data.Len = SslStream.Read(Data.ReadBuffer, 0, SocketData.BufferSize);
+                        SslStream.BeginRead(Data.ReadBuffer, 0, SocketData.BufferSize, new AsyncCallback(Read_End), Data);
                     }
                 }
                 else
@@ -441,7 +441,10 @@ namespace SyncSocket
                 if (ReadCallBack != null)
                 {
                     ReadCallBack(Data);
-                    Read_Async();
+                    if (Data.Len > 0)
+                    {
+                        Read_Async();
+                    }
                 }
             }
             catch (Exception)
