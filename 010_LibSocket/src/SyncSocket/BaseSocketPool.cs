@@ -31,7 +31,7 @@ namespace SyncSocket
 
         public static BaseSocket CreateSocket(string SocketName, int Timeout_Sec, string IP, int Port, bool EnableSSL)
         {
-            BaseSocket m_Socket = new BaseSocket(EnableSSL, 5000);
+            BaseSocket m_Socket = new BaseSocket(EnableSSL, Timeout_Sec * 1000);
             m_Socket.Open(IP, Port, 3000);
             Thread.Sleep(100);
             return m_Socket;
