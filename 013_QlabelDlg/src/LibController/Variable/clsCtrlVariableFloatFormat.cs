@@ -57,7 +57,7 @@ namespace LibController.Variable
             
             double Value;
             // Text with no number that can be parsed is returned unchanged.
-            if (double.TryParse(DelNonDigitStr, out Value) == false) return OriData;
+            if (double.TryParse(DelNonDigitStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out Value) == false) return OriData;
             
             string Float2 = "";
             // E.g. DecimalPlace 2 gives "#0.00", so 1.5 prints as "1.50".
@@ -79,7 +79,7 @@ namespace LibController.Variable
             {
                 // Rounding up by scaling, e.g. 1.231 with two places gives 123.1, then 124, then
                 // 1.24.
-                Value = Value * Math.Pow(10, DecimalPlace);
+                Value = (double)Math.Ceiling((decimal)Value * (decimal)Math.Pow(10, DecimalPlace));
                 Value = Math.Ceiling(Value);
                 Value = Value / Math.Pow(10, DecimalPlace);
 
@@ -96,7 +96,7 @@ namespace LibController.Variable
             else
             {
                 // Rounding down toward negative infinity, e.g. -1.231 with two places gives -1.24.
-                Value = Value * Math.Pow(10, DecimalPlace);
+                Value = (double)Math.Floor((decimal)Value * (decimal)Math.Pow(10, DecimalPlace));
                 Value = Math.Floor(Value);
                 Value = Value / Math.Pow(10, DecimalPlace);
 
