@@ -267,9 +267,9 @@ namespace LibView.Componet
       this.BarRect.Location = new Point(this.LessRect.Right + MARGIN, (this.Height - this.BarRect.Height) / 2);
 
       this.ThumbRect.Size = new Size(THUMBRADIUS * 2, THUMBRADIUS * 2);
-      // The thumb starts at LessRect.Right, which puts its centre at the bar's left end, the value
-      // 0, until Value is set.
-      this.ThumbRect.Location = new Point(this.LessRect.Right, (this.Height - this.ThumbRect.Height) / 2);
+      // The thumb is placed from the current value, so at the value 0 it starts at LessRect.Right,
+      // which puts its centre at the bar's left end.
+      this.ThumbRect.Location = new Point((int)Math.Round(this.BarRect.Left + this._Value / 360.0f * this.BarLength - THUMBRADIUS), (this.Height - this.ThumbRect.Height) / 2);
 
       this.ValidRect.Size = new Size(this.BarRect.Width, this.Height);
       this.ValidRect.Location = new Point(this.BarRect.Left, 0);
