@@ -255,17 +255,18 @@ namespace QlabelDlg
                         for (int i = 0; i < AFDlg.totalID; i++)
                         {
                             string strTemp = "AZ" + (i + 1).ToString();
-                            if (i < filePath.Length)
+                            foreach (string f in filePath)
                             {
-                                FileInfo fi = new FileInfo(filePath[i]);
-                                // The file at position i only counts for slot i+1 if its name
-                                // starts with "A" plus the i-th letter. For example,
-                                // "AAMyFont.DAT" at position 0 shows "AZ1: MyFont".
+                                FileInfo fi = new FileInfo(f);
+                                // A file only counts for slot i+1 if its name starts with "A"
+                                // plus the i-th letter. For example, "AAMyFont.DAT" shows
+                                // "AZ1: MyFont".
                                 char cTemp = (char)(((int)'A') + i);
-                                if (fi.Name.Substring(0, 2) == "A" + cTemp.ToString())
+                                if (fi.Name.StartsWith("A" + cTemp.ToString(), StringComparison.Ordinal))
                                 {
                                     strTemp = strTemp + ": " + System.IO.Path.GetFileNameWithoutExtension(fi.Name).Substring(2);
                                     SetFocusItem = i + 1;
+                                    break;
                                 }
                             }
                             AFDlg.AddFontID(strTemp);
