@@ -1455,6 +1455,10 @@ namespace QlabelDlg
                     this.bClose = true;
                 }
             }
+            else if (!this.bVisible)
+            {
+                this.bClose = true;
+            }
         }
 
         public void SetCulture(CultureInfo culture)
