@@ -456,8 +456,8 @@ namespace QlabelDlg
                 for (int i = 0; i < startcommandString.Length; i++)
                 {
                     string[] str1 = startcommandString[i].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-                    // Lines with one field or fewer hold no object entry and are skipped.
-                    if (str1.Length <= 1) continue;
+                    // Lines with two fields or fewer hold no object entry and are skipped.
+                    if (str1.Length <= 2) continue;
                     int idevSize = str1.Length;
                     string objectname = "";
                     // For a five-field line the loop starts at index 1 and goes back to 0, so the
