@@ -101,17 +101,21 @@ namespace QlabelDlg
                 // 備份後, 預覽影像用的 SerialFormat 等必須設回原值
                 string[] backupSerialFormat = PrintJob.gQLabel.SerialFormat;
                 // The drawing code reads these formats from the shared PrintJob.gQLabel. They are
-                // swapped in here and restored after drawing. If Draw throws, the restore is
-                // skipped and the shared values stay on this file's formats.
+                // swapped in here and restored after drawing. The restore also runs when drawing
+                // throws.
                 string[] backupVariableFormat = PrintJob.gQLabel.VariableFormat;
                 PrintJob.gQLabel.SerialFormat = printjob.Label.SerialFormat;
                 PrintJob.gQLabel.VariableFormat = printjob.Label.VariableFormat;
 
+                Bitmap labelImage;
+                float dpiZoom;
+                try
+                {
+
                 // Inch setups scale only the width by dpiZoom and use LabelLength as is for the
                 // height. Millimetre setups scale both sides.
-                float dpiZoom = TelleRo.Func.GetDpiZoom((int)printjob.Setup.Dpi);
+                dpiZoom = TelleRo.Func.GetDpiZoom((int)printjob.Setup.Dpi);
 
-                Bitmap labelImage;
                 if (printjob.Setup.UnitType == Unit.Inch)
                     labelImage = new Bitmap((int)(printjob.Setup.LabelWidth * dpiZoom), (int)printjob.Setup.LabelLength);
                 else
@@ -127,9 +131,12 @@ namespace QlabelDlg
                 }
 
                 g.Dispose();
-
-                PrintJob.gQLabel.SerialFormat = backupSerialFormat;
-                PrintJob.gQLabel.VariableFormat = backupVariableFormat;
+                }
+                finally
+                {
+                    PrintJob.gQLabel.SerialFormat = backupSerialFormat;
+                    PrintJob.gQLabel.VariableFormat = backupVariableFormat;
+                }
 
                 this.lblDescriptionValue.Text = printjob.Setup.Description;
 
