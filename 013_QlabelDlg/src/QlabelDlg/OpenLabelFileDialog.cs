@@ -73,7 +73,7 @@ namespace QlabelDlg
             string[] backupVariableFormat = PrintJob.gQLabel.VariableFormat;
             // The serial custom sequence and carry flags are swapped along with the formats,
             // because Draw reads all four from the shared gQLabel. They are restored right after
-            // drawing, but not if Draw throws.
+            // drawing, even if Draw throws.
             string[] backupSerialCustomSequence = PrintJob.gQLabel.SerialCustomSequence;
             bool[] backupSerialSpecialCarry = PrintJob.gQLabel.bSerialSpecialCarry;
             PrintJob.gQLabel.SerialFormat = printjob.Label.SerialFormat;
@@ -93,13 +93,19 @@ namespace QlabelDlg
             Graphics g = Graphics.FromImage(labelImage);
             Brush brWhite = new SolidBrush(Color.White);
             g.FillRectangle(brWhite, 0, 0, labelImage.Width, labelImage.Height);
-            printjob.Label.Draw(g);
-            g.Dispose();
+            try
+            {
+                printjob.Label.Draw(g);
+            }
+            finally
+            {
+                g.Dispose();
 
-            PrintJob.gQLabel.SerialFormat = backupSerialFormat;
-            PrintJob.gQLabel.VariableFormat = backupVariableFormat;
-            PrintJob.gQLabel.SerialCustomSequence = backupSerialCustomSequence;
-            PrintJob.gQLabel.bSerialSpecialCarry = backupSerialSpecialCarry;
+                PrintJob.gQLabel.SerialFormat = backupSerialFormat;
+                PrintJob.gQLabel.VariableFormat = backupVariableFormat;
+                PrintJob.gQLabel.SerialCustomSequence = backupSerialCustomSequence;
+                PrintJob.gQLabel.bSerialSpecialCarry = backupSerialSpecialCarry;
+            }
             // The first non-empty line of Description is shown as the description and the second
             // as system info. Missing lines leave the old text in place.
             string[] Description = printjob.Setup.Description.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
@@ -153,6 +159,12 @@ namespace QlabelDlg
                 }
             }
                        
+            // Loading and drawing change the static row index, data source and DPI, so they are
+            // saved here and restored in the finally block.
+            int backupRowIndex = QLabel.sRowIndex;
+            DataTable backupDataSource = QLabel.sDataSource;
+            float backupDpi = PrintJob.Dpi;
+
             try
             {
                 if (this.pbxPreview.Image != null) this.pbxPreview.Image.Dispose();
@@ -166,13 +178,6 @@ namespace QlabelDlg
                     return;
 
                 PrintJob printjob = null;
-
-                // Loading and drawing change the static row index, data source and DPI, so they
-                // are saved here and restored after the preview. An exception skips the restore.
-                int backupRowIndex = QLabel.sRowIndex;
-                DataTable backupDataSource = QLabel.sDataSource;
-
-                float backupDpi = PrintJob.Dpi;
                 
                 if (filePath.ToLower().EndsWith(TelleRo.TelleRo.ProgramExt) == true)
                 {
@@ -206,9 +211,6 @@ namespace QlabelDlg
                 else
                     this.pbxPreview.Image = GetEZPXLabelFileImage(printjob);
 
-                QLabel.sRowIndex = backupRowIndex;
-                QLabel.sDataSource = backupDataSource;
-                PrintJob.Dpi = backupDpi;
                 printjob = null;
             }
             catch (System.Exception)
@@ -219,6 +221,9 @@ namespace QlabelDlg
                 // This is always reset, even when the return statements or an exception end the
                 // try block early, so later ticks can run.
                 bSkipAction = false;
+                QLabel.sRowIndex = backupRowIndex;
+                QLabel.sDataSource = backupDataSource;
+                PrintJob.Dpi = backupDpi;
             }           
         }
 
