@@ -250,7 +250,7 @@ namespace QlabelDlg
                             #region Rotate180
                             bool isPrintDirectionZT = ((cline1[3] == "ZT") ? true : false);
                             printjob1.Setup.Rotate180 = isPrintDirectionZT ? (byte)0x00 : (byte)0xff;
-                            if (printjob1.Setup.Rotate180 >= printjob1.Setup.LabelWidth) langsetrotate180.Checked = false;
+                            if (printjob1.Setup.Rotate180 == 0x00) langsetrotate180.Checked = false;
                             else langsetrotate180.Checked = true;
                             #endregion
 
@@ -840,10 +840,10 @@ namespace QlabelDlg
                             TelleRo.TelleRo.MT_PromptOnceHash[TelleRo.TelleRo.UseLabelName] = new Hashtable();
 
                         Hashtable hashLabelPrompt = (Hashtable)TelleRo.TelleRo.MT_PromptOnceHash[TelleRo.TelleRo.UseLabelName];
-                        // Returning here ends the whole loop, so no later serial is prompted in
-                        // this call either.
+                        // Only this serial is skipped here, so later serials are still prompted
+                        // in this call.
                         if (hashLabelPrompt.ContainsKey(i))
-                            return;
+                            continue;
 
                         hashLabelPrompt[i] = true;
                         TelleRo.TelleRo.MT_PromptOnceHash[TelleRo.TelleRo.UseLabelName] = hashLabelPrompt;
