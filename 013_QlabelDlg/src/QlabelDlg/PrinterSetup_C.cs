@@ -105,10 +105,10 @@ namespace QlabelDlg
                             strarray[1] = "Weight";
                         }
 
-                        // The rebuild stops before the last part, so the trailing field is left
-                        // out. For example, "A,B,C" becomes "A,Lot ID".
+                        // The rebuild keeps every part. For example, "A,B,C" becomes
+                        // "A,Lot ID,C".
                         string strNew = strarray[0];
-                        for (int j = 1; j < strarray.Length - 1; j++)
+                        for (int j = 1; j < strarray.Length; j++)
                             strNew += "," + strarray[j];
 
                         QLabelSDK.PrintJob.gQLabel.VariableFormat[i] = strNew;
@@ -163,7 +163,7 @@ namespace QlabelDlg
                             strarray[1] = TelleRo.TelleRo.MT_VO2_Prompt_Weight;
 
                         string strNew = strarray[0];
-                        for (int j = 1; j < strarray.Length - 1; j++)
+                        for (int j = 1; j < strarray.Length; j++)
                             strNew += "," + strarray[j];
 
                         QLabelSDK.PrintJob.gQLabel.VariableFormat[i] = strNew;
