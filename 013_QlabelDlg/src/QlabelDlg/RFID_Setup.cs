@@ -1225,14 +1225,14 @@ namespace QlabelDlg
             long iRet;
             try
             {
-                // Every character other than 0-9 is removed, including '-' and '.'. So "-12"
-                // becomes 12 and "1.5" becomes 15. The loop runs backwards so each Remove leaves
-                // the unvisited indices in place.
+                // Every character other than 0-9 is removed, including '.', except a leading '-'.
+                // So "-12" stays -12 and "1.5" becomes 15. The loop runs backwards so each Remove
+                // leaves the unvisited indices in place.
                 for (int i = mTextData.Length - 1; i >= 0; i--)
-                    if (!(System.Text.RegularExpressions.Regex.IsMatch(mTextData.Substring(i, 1), "^[0-9]+$")))
+                    if (!(System.Text.RegularExpressions.Regex.IsMatch(mTextData.Substring(i, 1), "^[0-9]+$")) && !(i == 0 && mTextData[i] == '-'))
                         mTextData = mTextData.Remove(i, 1);
 
-                if (mTextData.Trim() == "")
+                if (mTextData.Trim() == "" || mTextData == "-")
                     mTextData = "0";
                 // A digit string too long for a long becomes long.MaxValue, which the caller then
                 // clamps to the field's maximum. Empty input has already become 0.
@@ -1252,14 +1252,14 @@ namespace QlabelDlg
             double dRet;
             try
             {
-                // Only digits and '.' are kept. Input such as "1.2.3" then fails to parse and
-                // becomes double.MaxValue, which the caller clamps to the field's maximum.
+                // Only digits, '.' and a leading '-' are kept. Input such as "1.2.3" then fails to
+                // parse and becomes double.MaxValue, which the caller clamps to the field's maximum.
                 for (int i = mTextData.Length - 1; i >= 0; i--)
                     if (!(System.Text.RegularExpressions.Regex.IsMatch(mTextData.Substring(i, 1), "^[0-9]+$")))
-                        if (mTextData.Substring(i, 1) != ".")
+                        if (mTextData.Substring(i, 1) != "." && !(i == 0 && mTextData[i] == '-'))
                             mTextData = mTextData.Remove(i, 1);
 
-                if (mTextData.Trim() == "")
+                if (mTextData.Trim() == "" || mTextData == "-")
                     mTextData = "0";
                 if (!double.TryParse(mTextData, out dRet))
                     dRet = double.MaxValue;
