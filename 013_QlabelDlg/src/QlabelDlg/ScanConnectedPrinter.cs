@@ -137,7 +137,7 @@ namespace QlabelDlg
                 // Gives the listening thread time to start before the request goes out. The port
                 // is already bound, so replies arriving earlier are held by the socket.
                 Thread.Sleep(100);
-                if (!BroadcastUDPRequest()) return; 
+                if (!BroadcastUDPRequest()) { timer1.Enabled = true; return; }
                 // The timeout timer is enabled only after the broadcast was sent.
                 timer1.Enabled = true; 
             } 
@@ -229,14 +229,14 @@ namespace QlabelDlg
                 if (macList.Contains(str1)) return;
                 macList.Add(str1);
 
-                fromPos = GetNextLinePos(fromPos, testData);
+                fromPos = GetNextLinePos(fromPos + 6, testData);
                 if (fromPos < 0 || fromPos + 4 > testData.Length) return;
                 string str2 = String.Format("{0}", testData[fromPos]) + "." +
                     String.Format("{0}", testData[fromPos + 1]) + "." +
                     String.Format("{0}", testData[fromPos + 2]) + "." +
                     String.Format("{0}", testData[fromPos + 3]);
 
-                fromPos = GetNextLinePos(fromPos, testData);
+                fromPos = GetNextLinePos(fromPos + 4, testData);
                 if (fromPos < 0 || fromPos > testData.Length) return;
                 String strL = System.Text.Encoding.ASCII.GetString(testData, fromPos, testData.Length - fromPos);
                 a = strL.Split(sep1, StringSplitOptions.RemoveEmptyEntries);
