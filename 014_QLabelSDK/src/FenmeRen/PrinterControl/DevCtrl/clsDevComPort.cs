@@ -194,7 +194,7 @@ namespace FenmeRen.PrinterControl.DevCtrl
         }
 
         /// <summary>
-        /// 多次阻塞读串口数据
+        /// 多次读串口数据
         /// </summary>
         /// <param name="nMaxTimes">最大尝试次数</param>
         /// <param name="nDelayTime_ms">延迟时间ms</param>
@@ -213,7 +213,7 @@ namespace FenmeRen.PrinterControl.DevCtrl
             // keeps sending holds it here.
             while (true)
             {
-                byte[] ReadBuf = this.ReadByte();//阻塞
+                byte[] ReadBuf = m_SerialPort.BytesToRead > 0 ? this.ReadByte() : new byte[0];//有数据才读
                 if (ReadBuf.Length != 0)
                 {
                     
