@@ -267,7 +267,7 @@ namespace QLabelSDK
                         gridwidth = (int)this.rectangle.Width / this.Column;
                         for (int i = Vertical_line.Length - 1; i >= 0; --i)
                         {
-                            this.Vertical_line[i].X = this.rectangle.Left + gridwidth * (i + 1) - this.Vertical_line[i].Width / 2;
+                            this.Vertical_line[i].X = this.rectangle.Left + gridwidth * (Vertical_line.Length - 1 - i + 1) - this.Vertical_line[i].Width / 2;
                             this.Vertical_line[i].Y = this.rectangle.Top;
                             this.Vertical_line[i].Height = this.rectangle.Height;
                         }
@@ -279,7 +279,7 @@ namespace QLabelSDK
                         for (int i = 0; i < this.Vertical_line.Length; ++i)
                         {
                             this.Vertical_line[i].X = this.rectangle.Left;
-                            this.Vertical_line[i].Y = this.rectangle.Top + gridwidth * (i + 1) - this.Vertical_line[i].Height / 2;
+                            this.Vertical_line[i].Y = this.rectangle.Top + gridwidth * (Vertical_line.Length - 1 - i + 1) - this.Vertical_line[i].Height / 2;
                             this.Vertical_line[i].Width = this.rectangle.Width;
                         }
                         break;
