@@ -64,6 +64,11 @@ namespace QLabelSDK.Command
                 State state;
                 state = (State)_zOrderBackup[i];
                 _graphicsList.Remove(state.Obj);
+            }
+            for (int i = _objectsBroughtForward.Count - 1; i >= 0; i--)
+            {
+                State state;
+                state = (State)_zOrderBackup[i];
                 _graphicsList.Insert(state.Zorder, state.Obj);
             }
         }
