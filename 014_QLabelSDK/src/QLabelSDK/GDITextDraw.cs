@@ -133,8 +133,8 @@ namespace QLabelSDK
             /// <summary>
             /// Only format values 0, 1 and 2 change the alignment, to left, centre and right. Any
             /// other value, such as 256 or 1024 from the callers below, leaves whatever alignment
-            /// the device context already had. The text is drawn at the rectangle's top-left point;
-            /// its size is not used.
+            /// the device context already had. The text is drawn at the rectangle's top, anchored at
+            /// its centre for format 1, its right edge for format 2 and its left edge otherwise.
             /// </summary>
             internal static bool DrawText(System.Runtime.InteropServices.HandleRef hDC, string text, System.Drawing.Rectangle rect, uint format)
             {
@@ -147,7 +147,12 @@ namespace QLabelSDK
                     SetTextAlign(hDC, (uint)TA_RIGHT);
                 // TextOut is passed this weighted count rather than text.Length.
                 int byteLen=ByteLen(text);
-                return TextOut(hDC, rect.X, rect.Y, text, byteLen);
+                int x = rect.X;
+                if (format == 1)
+                    x = rect.X + rect.Width / 2;
+                if (format == TA_RIGHT)
+                    x = rect.Right;
+                return TextOut(hDC, x, rect.Y, text, byteLen);
               
             }
             internal static uint SetTextColor(System.Runtime.InteropServices.HandleRef hdc, System.Drawing.Color color)
@@ -190,6 +195,7 @@ namespace QLabelSDK
             // Mode 1 is MM_TEXT: one logical unit is one device pixel, which the pixel font height
             // above relies on.
             NativeMethods.SetMapMode(dc, 1);
+            System.IntPtr oldFont = System.IntPtr.Zero;
             // A negative height asks for the character height in device pixels, scaled from points
             // at 72 per inch; 12 pt at 300 dpi gives 12*300/72 + 0.5 = 50.5, and the cast
             // truncates -50.5 to -50. The quality value 4 is ANTIALIASED_QUALITY.
@@ -198,7 +204,7 @@ namespace QLabelSDK
             {
                 // The font must be selected before drawing or measuring, otherwise the device
                 // context's current font is used.
-                NativeMethods.SelectObject(dc, hfnt.Handle);
+                oldFont = NativeMethods.SelectObject(dc, hfnt.Handle);
                 // Mode 1 is TRANSPARENT, so the text does not paint a background box over the
                 // label.
                 NativeMethods.SetBkMode(dc,1);
@@ -210,6 +216,8 @@ namespace QLabelSDK
             {
                 // The font handle is deleted on every path, including when drawing throws, so
                 // repeated renders do not leak GDI objects.
+                if (oldFont != System.IntPtr.Zero)
+                    NativeMethods.SelectObject(dc, oldFont);
                 NativeMethods.DeleteObject(hfnt);
                 hdc.ReleaseHdc();
             }
@@ -223,9 +231,10 @@ namespace QLabelSDK
             NativeMethods.SetMapMode(dc, 1);
             System.Runtime.InteropServices.HandleRef hfnt = new System.Runtime.InteropServices.HandleRef(null, NativeMethods.CreateFont((int)(-(glf.size * dpi / 72d + 0.5)), glf.lfWidth, 0, 0, glf.lfWeight, glf.lfItalic, glf.lfUnderline, glf.lfStrikeOut, (byte)glf.lfCharSet, 0, 0, 4, 0, glf.lfFaceName));
             //小贴士：如果这个字段未添加，效果会跟其他文字字体相同，被强制转换成Arial
+            System.IntPtr oldFont = System.IntPtr.Zero;
             try
             {
-                NativeMethods.SelectObject(dc, hfnt.Handle);
+                oldFont = NativeMethods.SelectObject(dc, hfnt.Handle);
                 NativeMethods.SetBkMode(dc, 1);
                 NativeMethods.SetTextColor(dc, color);
                 // 1024 matches none of the alignment cases in DrawText, so the current alignment
@@ -235,6 +244,8 @@ namespace QLabelSDK
             }
             finally
             {
+                if (oldFont != System.IntPtr.Zero)
+                    NativeMethods.SelectObject(dc, oldFont);
                 NativeMethods.DeleteObject(hfnt);
                 hdc.ReleaseHdc();
             }
@@ -247,19 +258,22 @@ namespace QLabelSDK
         {
             System.Runtime.InteropServices.HandleRef dc = new System.Runtime.InteropServices.HandleRef(null, hdc.GetHdc());
             System.Runtime.InteropServices.HandleRef hfnt=new System.Runtime.InteropServices.HandleRef(null, NativeMethods.CreateFont(size,0,0,0,0,0,0,0,1,0,0,4,0,fontFamily));
+            System.IntPtr oldFont = System.IntPtr.Zero;
             try
             {
                 // Unlike the other methods, the font is created before the mapping mode is set.
                 // CreateFont is not bound to a device context, so the order does not change the
                 // result.
                 NativeMethods.SetMapMode(dc, 1);
-                NativeMethods.SelectObject(dc, hfnt.Handle);
+                oldFont = NativeMethods.SelectObject(dc, hfnt.Handle);
                 NativeMethods.SetBkMode(dc, 1);
                 NativeMethods.SetTextColor(dc, color);
                 NativeMethods.DrawText(dc, text, region, 256u);
             }
             finally
             {
+                if (oldFont != System.IntPtr.Zero)
+                    NativeMethods.SelectObject(dc, oldFont);
                 NativeMethods.DeleteObject(hfnt);
                 hdc.ReleaseHdc();
             }
@@ -273,13 +287,16 @@ namespace QLabelSDK
             System.Runtime.InteropServices.HandleRef dc = new System.Runtime.InteropServices.HandleRef(null, hdc.GetHdc());
             System.Runtime.InteropServices.HandleRef hfnt = new System.Runtime.InteropServices.HandleRef(null, NativeMethods.CreateFont(size, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0, 4, 0, fontFamily));
             Size s = Size.Empty;
+            System.IntPtr oldFont = System.IntPtr.Zero;
             try
             {
-                NativeMethods.SelectObject(dc, hfnt.Handle);
+                oldFont = NativeMethods.SelectObject(dc, hfnt.Handle);
                 NativeMethods.GetTextExtentPoint32(dc,text,ref s);
             }
             finally
             {
+                if (oldFont != System.IntPtr.Zero)
+                    NativeMethods.SelectObject(dc, oldFont);
                 NativeMethods.DeleteObject(hfnt);
                 hdc.ReleaseHdc();
             }
@@ -292,13 +309,16 @@ namespace QLabelSDK
             // set is fixed at 1 instead of glf.lfCharSet.
             System.Runtime.InteropServices.HandleRef hfnt = new System.Runtime.InteropServices.HandleRef(null, NativeMethods.CreateFont(glf.lfWidth, glf.lfWidth, 0, 0, glf.lfWeight, glf.lfItalic, glf.lfUnderline, glf.lfStrikeOut, 1, 0, 0, 4, 0, glf.lfFaceName));
             Size s = Size.Empty;
+            System.IntPtr oldFont = System.IntPtr.Zero;
             try
             {
-                NativeMethods.SelectObject(dc, hfnt.Handle);
+                oldFont = NativeMethods.SelectObject(dc, hfnt.Handle);
                 NativeMethods.GetTextExtentPoint32(dc, text, ref s);
             }
             finally
             {
+                if (oldFont != System.IntPtr.Zero)
+                    NativeMethods.SelectObject(dc, oldFont);
                 NativeMethods.DeleteObject(hfnt);
                 hdc.ReleaseHdc();
             }
