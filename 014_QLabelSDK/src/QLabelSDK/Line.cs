@@ -440,12 +440,12 @@ namespace QLabelSDK
                     if (lineShape == LineShape.HLine)
                     {
                         // Sets the far end to the point, treating the end as the inclusive last
-                        // unit (X + Width - 1).
-                        Width = Width + point.X - (X + Width - 1);
+                        // pixel (X + Width - one pixel).
+                        Width = Width + point.X - (X + Width - 1f / ConvertFactor(this.UnitType, this.Dpi));
                     }
                     else
                     {
-                        Height = Height + point.Y - (Y + Height - 1);
+                        Height = Height + point.Y - (Y + Height - 1f / ConvertFactor(this.UnitType, this.Dpi));
                     }
                 }
             }
