@@ -179,7 +179,7 @@ namespace QLabelSDK
         /// <summary>
         /// Maps characters to 0–29 text values, inserting latch and shift values (27, 28, 29) when
         /// the character is not in the current sub-mode. pLastmode is read as the starting sub-mode
-        /// but never written back. Returns the value count, or -1 for a character no sub-mode
+        /// and receives the final one. Returns the value count, or -1 for a character no sub-mode
         /// holds. The -1 limit means 4× the input length.
         /// </summary>
         static int TCMap(string UseData, ref int[] OutData, ref int pLastmode, int LimitOutDataSize, ref int pLimitInDataLength)
@@ -269,6 +269,7 @@ namespace QLabelSDK
                         break;
                 }
             }
+            pLastmode = (shift > 0) ? last : k;
             pLimitInDataLength = inpoint;
             return outpoint;
         }
@@ -329,7 +330,7 @@ namespace QLabelSDK
             {
                 LimitOutDataSize <<= 1;
             }
-            int tmp = TCMap(UseData, ref OutData, ref pLastmode, LimitOutDataSize, ref pLimitInDataLength);
+            int tmp = TCMap(UseData.Substring(0, inCount), ref OutData, ref pLastmode, LimitOutDataSize, ref pLimitInDataLength);
             if (tmp == -1) return -1;
             // Padding writes OutData[tmp], so OutData needs at least one spare slot past the
             // mapped values.
@@ -371,7 +372,7 @@ namespace QLabelSDK
             int i, j, k, m, n, s;
             int[] b = new int[5];
 
-            n = UseData.Length;
+            n = inCount;
             m = n % 6;
             s = n / 6;
             if (m == 0)
@@ -952,7 +953,7 @@ namespace QLabelSDK
         /// <summary>
         /// Splits UseData into at most MACRO_PDF417_MAX_PIECE pieces, recording each piece's
         /// character count. NarrowWidth and ErrorCorrectionLevel are not used here. A returned
-        /// count of 0 or less would not shorten UseData, and Substring on -1 throws.
+        /// count of 0 would not shorten UseData, and a negative count ends the split.
         /// </summary>
         static public List<int> MacroPDF417_DivideString_ZPL(int MaxPadSize, string UseData, float NarrowWidth, int ErrorCorrectionLevel)
         {
@@ -961,6 +962,7 @@ namespace QLabelSDK
             do
             {
                 int Result = GenPDFCodeSymbol_ZPL(UseData, MaxPadSize, true);
+                if (Result < 0) break;
                 NumOfChar.Add(Result);
                 UseData = UseData.Substring(Result);
                 if (UseData.Length == 0)
@@ -971,6 +973,22 @@ namespace QLabelSDK
             }
             while (Piece < MACRO_PDF417_MAX_PIECE);
             return NumOfChar;
+        }
+
+        /// <summary>
+        /// Charges a binary or numeric segment's codewords against the budget. A segment that
+        /// does not fit ends the piece with the FitLen characters of it that do.
+        /// </summary>
+        private static int ChargeBudget(int MaxPadSize, int Codewords, int SegLen, int FitLen, ref int LimitInData)
+        {
+            if (MaxPadSize == -1) return -1;
+            if (Codewords > MaxPadSize)
+            {
+                LimitInData = FitLen;
+                return 0;
+            }
+            LimitInData = SegLen;
+            return MaxPadSize - Codewords;
         }
 
         /// <summary>
@@ -1020,10 +1038,11 @@ namespace QLabelSDK
                         if (tmpnum != 0)
                         {
                             PDFcode.Symbol[++outnum] = 900; /* TC */
+                            if (MaxPadSize != -1) MaxPadSize--;
                         }
-                        // A text run following a binary block, rather than a single shifted byte,
-                        // restarts in alpha mode. After a 913 shift, the previous text sub-mode
-                        // carries on.
+                        // A text run following a binary block or numeric run, rather than a single
+                        // shifted byte, restarts in alpha mode. After a 913 shift, the previous text
+                        // sub-mode carries on.
                         if (IcStart == 0) lastmode = 0;
 
                         // With a budget, TCSymbol stops at MaxPadSize codewords and sets
@@ -1049,6 +1068,7 @@ namespace QLabelSDK
                             PDFcode.Symbol[++outnum] = (int)UseData[0];
                             IcStart = 1;
                             UseData = UseData.Substring(1);
+                            MaxPadSize = ChargeBudget(MaxPadSize, 2, 1, 0, ref tmplimitindata);
                         }
                         else
                         {
@@ -1057,6 +1077,7 @@ namespace QLabelSDK
                             UseData = UseData.Substring(Buf[tmpchar * 2 + 1]);
                             IcStart = 0;
                             outnum += IcLen;
+                            MaxPadSize = ChargeBudget(MaxPadSize, IcLen, Buf[tmpchar * 2 + 1], 6 * ((MaxPadSize - 1) / 5) + (MaxPadSize - 1) % 5, ref tmplimitindata);
                             tmpnum = 1; /* Code TC or NC or BC.*/
                         }
                         break;
@@ -1094,14 +1115,16 @@ namespace QLabelSDK
                             if (IcLen < 0) return IcLen;
                             UseData = UseData.Substring(Buf[tmpchar * 2 + 1]);
                             outnum += IcLen;
+                            MaxPadSize = ChargeBudget(MaxPadSize, IcLen + (tmpnum != 2 ? 1 : 0), Buf[tmpchar * 2 + 1], 44 * ((MaxPadSize - (tmpnum != 2 ? 1 : 0)) / 15), ref tmplimitindata);
+                            IcStart = 0;
                             tmpnum = 2; /*Code NC*/
                         }
                         break;
                     default:
                         break;
                 }
-                // Stops at the first segment that leaves the budget at exactly zero. Binary and
-                // long numeric segments never reduce MaxPadSize, so they do not count against it.
+                // Stops at the first segment that leaves the budget at exactly zero. A binary or
+                // long numeric segment that does not fit also sets MaxPadSize to zero.
                 if (MaxPadSize == 0)
                 {
                     break;
