@@ -32,10 +32,11 @@ namespace QLabelSDK
         public override int HitTest(PointF point)
         {
             int ret = 0;
-            foreach (GraphicShape o in Objects)
+            foreach (GraphicShape o in Objects ?? new List<GraphicShape>())
             {
                 ret=o.HitTest(point);
-                return ret;
+                if (ret != -1)
+                    return ret;
             }
             return base.HitTest(point);
         }
@@ -175,6 +176,8 @@ namespace QLabelSDK
                 foreach (GdiWindowTextBoxID w in r)
                 {
                     ret=w.HitTest(point);
+                    if (ret != -1)
+                        return ret;
                 }
             }
             return ret;
