@@ -265,9 +265,9 @@ namespace QLabelSDK
 
 
 				// Format is AT,x,y,width,height,spacing,direction+flags,0,0,text; TextSpace is
-				// written with current-culture float formatting.
+				// written with invariant-culture float formatting.
 				sw.Write(
-					"AT," + newX + "," + newY + "," + fontWidth + "," + fontHeight + "," + TextSpace + "," + ((int)Direction)
+					"AT," + newX + "," + newY + "," + fontWidth + "," + fontHeight + "," + TextSpace.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + ((int)Direction)
 					+ textParameter + ",0,0," + s);
 				order++;
 			}
