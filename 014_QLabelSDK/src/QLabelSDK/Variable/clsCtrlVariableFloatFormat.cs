@@ -10,6 +10,12 @@ namespace QLabelSDK.Variable
             return OriData.PadLeft(Len,'0');
         }
 
+        private static double ScaleByPowerOfTen(double Value, int DecimalPlace)
+        {
+            double Scaled = Value * Math.Pow(10, DecimalPlace);
+            return double.Parse(Scaled.ToString("G15", System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
         /// <summary>
         /// Keeps the first run of numeric characters, allowing one leading minus and one dot,
         /// rounds it by CarryMode, and returns the input unchanged if nothing parses.
@@ -62,7 +68,7 @@ namespace QLabelSDK.Variable
             }
 
             double fOriData;
-            if (!double.TryParse(OriDataNew , out fOriData))
+            if (!double.TryParse(OriDataNew , System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out fOriData))
             {
                 return OriData;
             }
@@ -87,7 +93,7 @@ namespace QLabelSDK.Variable
             {
                 // U always rounds up. Example: 1.231 with 2 places becomes 123.1, then 124, then
                 // 1.24.
-                fOriData = (double)(fOriData * (Math.Pow(10, DecimalPlace)));
+                fOriData = ScaleByPowerOfTen(fOriData, DecimalPlace);
                 fOriData = (double)Math.Ceiling(fOriData);
                 fOriData = fOriData / (Math.Pow(10, DecimalPlace));
                 if (string.IsNullOrEmpty(strFormat))
@@ -100,7 +106,7 @@ namespace QLabelSDK.Variable
             {
                 // Any other mode rounds down, which for negative numbers moves away from zero, so
                 // -1.231 becomes -1.24.
-                fOriData = (double)(fOriData * (Math.Pow(10, DecimalPlace)));
+                fOriData = ScaleByPowerOfTen(fOriData, DecimalPlace);
                 fOriData = (double)Math.Floor(fOriData);
                 fOriData = fOriData / (Math.Pow(10, DecimalPlace));
                 if (string.IsNullOrEmpty(strFormat))
