@@ -45,9 +45,9 @@ namespace QLabelSDK
                 if ( (System.Environment.OSVersion.Version.Major >= 6 && System.Environment.OSVersion.Version.Minor >= 2) ||
                     System.Environment.OSVersion.Version.Major > 6)
                 {
-                    // Requests the unaware mode, not an aware one, and the returned bool is not
+                    // Requests system DPI awareness; the returned bool is not
                     // checked.
-                    SetProcessDpiAwareness(PROCESS_DPI_AWARENESS.Process_DPI_Unaware);
+                    SetProcessDpiAwareness(PROCESS_DPI_AWARENESS.Process_System_DPI_Aware);
                 }
             }
             catch (Exception) { }
