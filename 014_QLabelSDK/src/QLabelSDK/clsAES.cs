@@ -30,11 +30,15 @@ namespace QLabelSDK
             {
                 //Generate Key and IV
                 byte[] RealKey = new byte[32];//Win XP , Win2003
-                // On major version 5 or lower the key stays 32 zero bytes and mKey is not used.
+                // On major version 5 or lower the key is derived from mKey with the managed SHA-256.
                 if (System.Environment.OSVersion.Version.Major > 5)//Win Vista , Win 7 ,Win8 ,Win2008 , Server 2012
                 {
                     SHA256 = new SHA256CryptoServiceProvider();
                     RealKey = SHA256.ComputeHash(Encoding.UTF8.GetBytes(mKey));
+                }
+                else
+                {
+                    RealKey = new SHA256Managed().ComputeHash(Encoding.UTF8.GetBytes(mKey));
                 }
                 
                 // MD5 gives 16 bytes, which matches the AES block size required for the IV.
