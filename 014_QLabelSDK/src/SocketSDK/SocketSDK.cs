@@ -646,7 +646,8 @@ namespace SocketSDK
 					byte[] byteReSend = new byte[byteSendData.Length - SendLen];
 					Array.Copy(byteSendData, SendLen, byteReSend, 0, byteReSend.Length);
 					byteSendData = byteReSend.ToList<byte>().ToArray();
-					SendData_Sync(byteSendData);
+					if (!SendData_Sync(byteSendData))
+						return false;
 				}
 				else SkipSendFailCnt = 0;
 
@@ -751,9 +752,19 @@ namespace SocketSDK
 			receiveBuffer = "";
 			ReadByteData.Clear();
 			// Begin receiving the data 
-			int SendLen = clientSocket.Receive(readBuffer);
+			int SendLen;
+			try
+			{
+				SendLen = clientSocket.Receive(readBuffer);
+			}
+			catch
+			{
+				gate.Release();
+				throw;
+			}
 			if (SendLen > 0)
 			{
+				bGet = true;
 				byte[] bts = new byte[SendLen];
 				Array.Copy(readBuffer, 0, bts, 0, SendLen);
 				ReadByteData.AddRange(bts);
@@ -881,6 +892,11 @@ namespace SocketSDK
 					byte[] bts = new byte[recvLen];
 					Array.Copy(packetBuffer, 0, bts, 0, recvLen);
 					ReadByteData.AddRange(bts);
+				}
+				else
+				{
+					LastError = SocketSDK.SocketErrorDefine.SocketReceiveCommandFail;
+					return;
 				}
 
 				// One receive per call; a reply spread over several packets needs further
