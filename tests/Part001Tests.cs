@@ -53,4 +53,24 @@ public class Part001Tests
         Assert.False(last.DL_OK);
         Assert.NotNull(last.StopTime);
     }
+
+    [Fact]
+    public void FlowControl_SendsNothingWhenAFileCannotBeRead()
+    {
+        using (var printer = new StandInPrinter())
+        {
+            string f1 = TempFile(".txt", "^XA^FDfirst^FS^XZ"), f2 = TempFile(".txt", "second");
+            var flow = new FlowControl();
+            flow.PrinterList.Add(new DL_Info_Printer { SocketID = 0, IP = "127.0.0.1", Port = printer.DataPort });
+            flow.FileList.Add(new DL_Info_File(f1));
+            flow.FileList.Add(new DL_Info_File(f2));
+            flow.RunListCallBack = p => { };
+            // The second file is gone when the run starts: no part of the job goes out.
+            File.Delete(f2);
+            flow.Run();
+
+            Assert.False(flow.bRunning);
+            Assert.False(WaitFor(() => printer.Received.Sum(r => r.Length) > 0, 2000));
+        }
+    }
 }
