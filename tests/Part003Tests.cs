@@ -101,4 +101,18 @@ public class Part003Tests
         jt.SetJobEnd();
         Assert.True(jt.TimeIsUp());
     }
+
+    [Fact]
+    public void DbCtrlJob_NumbersRunsOnPastNine()
+    {
+        string jobId = "runs-" + Guid.NewGuid().ToString("N");
+        var db = new DbCtrl_Job();
+        for (int run = 1; run <= 10; run++)
+        {
+            db.AddRunResult(jobId, db.GetRunID(jobId), "127.0.0.1", "Y");
+        }
+        // After runs 9 and 10 the next run is 11, not 10 again.
+        Assert.Equal("11", db.GetRunID(jobId));
+        db.CloseDB();
+    }
 }
