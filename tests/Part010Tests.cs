@@ -117,4 +117,66 @@ public class Part010Tests
         // A match that straddles two bytes ("0A0B" holds "A0") is not a start word.
         Assert.Empty(hex.ByteToString(hex.StringToByte("0A0B"), 2, "", "A0", "B0"));
     }
+
+    [Fact]
+    public void Server_AnswersAClientThatHasClosedItsSendingSide()
+    {
+        int port = FreePort();
+        var server = new clsSocketServer();
+        server.ServerReadCallBack = req =>
+        {
+            byte[] back = Encoding.UTF8.GetBytes("done");
+            return new ReadCallBack_Resp { ByteData = back, Len = back.Length };
+        };
+        server.StartListen(port);
+        try
+        {
+            string reply = null;
+            for (int i = 0; i < 50 && reply == null; i++)
+            {
+                try
+                {
+                    using (var c = new TcpClient("127.0.0.1", port))
+                    {
+                        c.GetStream().Write(Encoding.UTF8.GetBytes("<Req/>"), 0, 6);
+                        c.Client.Shutdown(SocketShutdown.Send);
+                        var buf = new byte[64];
+                        c.ReceiveTimeout = 3000;
+                        int n = c.GetStream().Read(buf, 0, buf.Length);
+                        reply = Encoding.UTF8.GetString(buf, 0, n);
+                    }
+                }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            Assert.Equal("done", reply);
+        }
+        finally { server.StopListen(); }
+    }
+
+    [Fact]
+    public void Socket_StopsReadingOnceThePeerHasClosed()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        var socket = new SyncSocket.BaseSocket(false, 5000);
+        Assert.True(socket.Open("127.0.0.1", port, 3000));
+        int reads = 0;
+        socket.ReadCallBack += d => Interlocked.Increment(ref reads);
+        socket.Read_Async();
+        // The printer ends the connection: one empty read, then no more.
+        listener.AcceptTcpClient().Close();
+        listener.Stop();
+        Thread.Sleep(500);
+        socket.Close();
+        Assert.Equal(1, reads);
+    }
+
+    [Fact]
+    public void Parser_KeepsRequestsThatFollowEachOtherDirectly()
+    {
+        byte[] data = Encoding.UTF8.GetBytes("<Req>a</Req><Req>b</Req>");
+        Assert.Equal(new[] { "<Req>a</Req>", "<Req>b</Req>" },
+            new StringParser_Encoding(Encoding.UTF8).ByteToString(data, data.Length, "", "<Req>", "</Req>"));
+    }
 }
