@@ -96,6 +96,27 @@ public class Part004Tests
         finally { PrintJob.printerLanguage = saved; }
     }
 
+    [Fact]
+    public void SerialPrompt_TypingGoesOnAtTheCaretAfterANonDigitIsRemoved()
+    {
+        PrinterLanguage saved = PrintJob.printerLanguage;
+        try
+        {
+            PrintJob.printerLanguage = PrinterLanguage.ZPL;
+            var dlg = new Serialnumber_Prompt();
+            ShowModal(dlg, () =>
+            {
+                dlg.Txt_Prompt.Text = "1234";
+                dlg.Txt_Prompt.SelectionStart = 2;
+                dlg.Txt_Prompt.SelectedText = "x";
+                dlg.Txt_Prompt.SelectedText = "5";
+                Press(dlg.Txt_Prompt, '\r');
+            });
+            Assert.Equal("12534", dlg.Txt_Prompt.Text);
+        }
+        finally { PrintJob.printerLanguage = saved; }
+    }
+
     // ---- Job 3: FrmGlobalSetup ----
 
     [Fact]
