@@ -158,6 +158,25 @@ public class Part007Tests
     }
 
     [Fact]
+    public void Profiles_DeleteCheckedRemovesACheckedFileDeepInTheTree()
+    {
+        var uc = new UC_ProfileGroup();
+        uc.InitGroup();
+        string name = Unique("Fld"), folder = uc.ProfileFolder + "/" + name;
+        Directory.CreateDirectory(folder + "/sub");
+        File.WriteAllText(folder + "/sub/label.prn", "X");
+        File.WriteAllText(folder + "/keep.prn", "X");
+        uc.RefreshTree();
+        Node(Node(uc.ProfileTree.Nodes, name).Nodes, "sub").Nodes[0].Checked = true;
+
+        WhenShown("MessageBoxForm", box => Descendants(box).OfType<Button>().First(b => b.Text == "Yes").PerformClick());
+        Click(uc, "Btn_Delete_Click");
+        Assert.False(File.Exists(folder + "/sub/label.prn"));
+        Assert.True(File.Exists(folder + "/keep.prn"));
+        Directory.Delete(folder, true);
+    }
+
+    [Fact]
     public void DownloadNow_FilesReachThePrinterAndItsRowShowsProgress()
     {
         using (var printer = new StandInPrinter())
@@ -238,6 +257,31 @@ public class Part007Tests
                 Assert.Contains("STANDIN V1.00", reply.Text);
                 Assert.Contains(" Label With Gaps\r\n Label Length = 30 mm\r\n Gap Length = 3 mm", reply.Text);
                 Assert.Contains(printer.Received, r => Encoding.ASCII.GetString(r).Contains("~S,CHECK\r\n"));
+            }
+            finally { frm.Close(); }
+        }
+    }
+
+    [Fact]
+    public void Terminal_StatusOverAnOpenedConnectionShowsThePrinterState()
+    {
+        using (var printer = new StandInPrinter())
+        {
+            var frm = new FrmTerminal();
+            frm.Show();
+            try
+            {
+                UC_Terminal uc = frm.TerminalList[0];
+                uc.Txt_IP.Text = "127.0.0.1";
+                uc.Txt_Port.Text = printer.DataPort.ToString();
+                var autoOpen = Field<CheckBox>(uc, "Chk_AutoOpen");
+                autoOpen.Checked = false;
+                Call(uc, "Chk_AutoOpen_Click", autoOpen, EventArgs.Empty);
+                Click(uc, "Btn_Open_Click");
+
+                Click(uc, "Btn_PrinterStatus_Click");
+                Assert.Contains("Ready", Field<TextBox>(uc, "Txt_Reply").Text);
+                Click(uc, "Btn_Close_Click");
             }
             finally { frm.Close(); }
         }
@@ -356,6 +400,36 @@ public class Part007Tests
         Click(frm, "Btn_OK_Click");
         Assert.Equal(DialogResult.None, frm.DialogResult);
         Assert.Equal(9100, new clsIniFile(folder + "/10.0.0.1.Print").ReadInt("Info", "Port", 0));
+    }
+
+    [Fact]
+    public void EditPrinter_KeepingItsNameSavesTheNewPort()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), Unique("grp"));
+        Directory.CreateDirectory(folder);
+        File.WriteAllText(folder + "/10.0.0.1 (00-11-22).Print", "[Info]\r\nPort=9100\r\n");
+        var frm = new FrmAddPrinter(folder) { Rename = true };
+        frm.Txt_IP.Text = "10.0.0.1";
+        frm.Txt_MAC.Text = "00-11-22";
+        Call(frm, "FrmAddPrinter_Load", null, EventArgs.Empty);
+        frm.Txt_Port.Text = "9200";
+        Click(frm, "Btn_OK_Click");
+        Assert.Equal(DialogResult.OK, frm.DialogResult);
+        Assert.Equal(9200, new clsIniFile(folder + "/10.0.0.1 (00-11-22).Print").ReadInt("Info", "Port", 0));
+    }
+
+    [Fact]
+    public void PrinterGroups_AGroupNameWithADotIsShownWhole()
+    {
+        string name = Unique("Net 10.0."), group = GoInfo.Info.AppDataPath + "Group/" + name;
+        Directory.CreateDirectory(group);
+        try
+        {
+            var uc = new UC_PrinterGroup();
+            uc.InitGroup();
+            Assert.Equal(group, Node(uc.PrinterTree.Nodes, name)?.Tag);
+        }
+        finally { Directory.Delete(group); }
     }
 
     [Fact]
