@@ -332,7 +332,7 @@ namespace FenroLia.Tools.Forms
 
             // Lines are rejoined with "\r\n" so the editor always gets Windows line breaks. Split
             // never returns an empty array, so the else branch is never reached.
-            string []StyleStr = setTextData.Text.Split('\n');
+            string []StyleStr = setTextData.Text.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
             if (StyleStr.Length != 0)
             {
                 frmModify.strtemp = StyleStr[0];
