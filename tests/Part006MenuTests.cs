@@ -185,4 +185,25 @@ public class Part006MenuTests
             File.Delete(csv);
         }
     }
+
+    [Fact]
+    public void WindowTextTool_OkWithALastDataPastTheIntRange_PlacesTheTypedText()
+    {
+        using (var designer = StartDesigner())
+        {
+            DrawTools.DrawArea d = designer.Labels.GetCurrentForm().drawArea;
+            WhenShown<FenroLia.Tools.Forms.WinTextWizDlg>(dlg =>
+            {
+                Field<TextBox>(dlg, "setTextData").Text = "Lot 42";
+                Field<NumericUpDown>(dlg, "Num_LastData").Value = 5000000000m;     // the box goes up to 9999999999
+                Field<Button>(dlg, "langOK").PerformClick();
+            });
+            designer.SelectTool(DrawTools.DrawArea.DrawToolType.WinText);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(d, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0) });
+
+            Assert.Equal(1, d.GraphicsList.Count);
+            Assert.Equal("Lot 42", Assert.IsType<WindowText>(d.GraphicsList[0]).Data);
+        }
+    }
 }
