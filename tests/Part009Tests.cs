@@ -243,7 +243,7 @@ public class Part009Tests : IDisposable
     });
 
     [Fact]
-    public void DriverInstall_FromWindows8On_AlsoRunsPnputilFromWinSxS()
+    public void DriverInstall_FromVistaOn_AlsoRunsPnputilFromWinSxS()
     {
         string windir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         string stubs = Environment.GetEnvironmentVariable("PATH").Split(':')[0];
@@ -252,7 +252,7 @@ public class Part009Tests : IDisposable
         try
         {
             Assert.EndsWith("/Download/Drivers/Driver-Other/EVDANIA.inf", InstallOn(new Version(6, 2), () => new Screen5())[0]);
-            Assert.Single(InstallOn(new Version(6, 1), () => new Screenwithflash()), l => l.StartsWith("pnputil"));
+            Assert.Equal(2, InstallOn(new Version(6, 1), () => new Screenwithflash()).Count(l => l.StartsWith("pnputil")));
             Assert.Equal(2, InstallOn(new Version(6, 2), () => new Screenwithflash()).Count(l => l.StartsWith("pnputil")));
         }
         finally
@@ -260,6 +260,32 @@ public class Part009Tests : IDisposable
             Environment.SetEnvironmentVariable("WINDIR", null);
             Directory.Delete(windir + "\\WinSxS", true);
             Directory.Delete(windir, true);
+        }
+    }
+
+    [Fact]
+    public void InstallStep_ThatCannotStart_ShowsTheErrorAndFreesNextAndBack()
+    {
+        string path = Environment.GetEnvironmentVariable("PATH");
+        string empty = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(empty);
+        Environment.SetEnvironmentVariable("PATH", empty);
+        try
+        {
+            foreach (string printer in new[] { null, "EZ1100" })
+            {
+                Gallarex.Common.Common.PrinterName = printer;
+                host.LoadMainForm(printer == null ? new Screen5() : (Form)new Screenwithflash());
+                Assert.True(WaitFor(() => host.btnNext.Enabled && host.btnBack.Enabled));
+                ScreenErrorMessage error = Application.OpenForms.OfType<ScreenErrorMessage>().Single();
+                Assert.True(error.Visible);
+                error.Close();
+            }
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+            Directory.Delete(empty);
         }
     }
 
