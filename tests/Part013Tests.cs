@@ -363,4 +363,57 @@ public class Part013Tests
             }
         }
     }
+
+    [Fact]
+    public void PrinterSetup_EplPrintKeepsTheLabelsVariableFormats()
+    {
+        // The EPL print setup takes network ports of four digits only.
+        int port = Enumerable.Range(9100, 800).First(p =>
+        {
+            try { var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, p); l.Start(); l.Stop(); return true; }
+            catch (System.Net.Sockets.SocketException) { return false; }
+        });
+        using (var printer = new StandInPrinter("--data-port", port.ToString()))
+        {
+            PrintJob job = NetworkJob(port);
+            PrintJob.printerLanguage = PrinterLanguage.EPL;
+            string[] formats = (string[])PrintJob.gQLabel.VariableFormat.Clone();
+            try
+            {
+                // Slot 0, the Lot ID prompt: the EPL print puts its own prompt name in for the print and back after it.
+                PrintJob.gQLabel.VariableFormat[0] = "5,LotNo,jl5,A12,0";
+                var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = printer.Folder, m_strPrintString = "" };
+                dlg.Show();
+                Application.DoEvents();
+                Call(dlg, "langPrint_Click", dlg, EventArgs.Empty);
+                dlg.Close();
+
+                Assert.True(WaitFor(() => printer.Kept("tcp" + port).Any(b => Encoding.GetEncoding(28591).GetString(b).Contains("LO16,8,200,3"))));
+                Assert.Equal("5,LotNo,jl5,A12,0", PrintJob.gQLabel.VariableFormat[0]);
+            }
+            finally
+            {
+                formats.CopyTo(PrintJob.gQLabel.VariableFormat, 0);
+                PrintJob.printerLanguage = PrinterLanguage.EZPL;
+            }
+        }
+    }
+
+    [Fact]
+    public void ScanConnectedPrinter_ReadsTheAddressOfAPrinterWhoseBytesHoldACarriageReturn()
+    {
+        // 0D, the carriage return, as a byte of the printer's hardware address and of its IP address.
+        using (var printer = new StandInPrinter("--bind", "0.0.0.0", "--udp-port", "8888", "--mac", "02-00-00-0D-00-01", "--ip", "192.168.1.13"))
+        {
+            var dlg = new ScanConnectedPrinter();
+            dlg.Show();
+            // The search listens for 3 seconds.
+            while (Field<System.Windows.Forms.Timer>(dlg, "timer1").Enabled) Application.DoEvents();
+            object[] found = Field<DataGridView>(dlg, "dataGridView1").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray()).FirstOrDefault();
+            dlg.Close();
+
+            Assert.Equal(new object[] { "Network", "STANDIN", "02-00-00-0D-00-01", "192.168.1.13", printer.DataPort.ToString() }, found);
+        }
+    }
 }
