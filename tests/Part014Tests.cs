@@ -129,6 +129,21 @@ public class Part014Tests
     }
 
     [Fact]
+    public void SocketSDK_ReadFails_WhenThePrinterClosesTheConnection()
+    {
+        // The memory dialogs read until a read fails; a closed connection must end that loop.
+        var printer = new TcpListener(IPAddress.Loopback, 0);
+        printer.Start();
+        SocketSDK.SocketSDK.NetworkIP = "127.0.0.1";
+        SocketSDK.SocketSDK.PortNo = ((IPEndPoint)printer.LocalEndpoint).Port;
+        Assert.True(SocketSDK.SocketSDK.OpenPort());
+        printer.AcceptTcpClient().Close();
+        Assert.False(SocketSDK.SocketSDK.ReadString());
+        SocketSDK.SocketSDK.ClosePort();
+        printer.Stop();
+    }
+
+    [Fact]
     public void Encoders_SplitPdf417_DrawPlessey_AndRescaleALabelBetweenResolutions()
     {
         // 10 x 20 codewords less the 8 of error correction level 2 and 5 more: 187 a piece, each
@@ -162,6 +177,15 @@ public class Part014Tests
         Assert.Equal(74f, line.Y);
         Assert.Equal(59f, line.Width);
         Assert.Equal(9, code.Multiple);
+    }
+
+    [Fact]
+    public void Pdf417Split_CountsTextAndBinaryRunsAgainstEachPiece()
+    {
+        // 100 capitals take 50 codewords; the accented letters go as bytes, 6 to 5 codewords
+        // after a latch, so 163 of them fill the first piece of 187 and the rest the second.
+        string data = new string('A', 100) + new string('\u00e9', 300);
+        Assert.Equal(new[] { 263, 137 }, PDF417_FW.MacroPDF417_DivideString_ZPL(187, data, 2f, 2));
     }
 
     [Fact]
@@ -298,6 +322,16 @@ public class Part014Tests
     }
 
     [Fact]
+    public void PageContainer_HitsEachOfItsShapes()
+    {
+        var page = new PageContainer(0, 0, 300, 300);
+        page.Objects.Add(new Line(0, 0, 10, 10));
+        page.Objects.Add(new Line(50, 0, 10, 10));
+        Assert.Equal(0, page.HitTest(new PointF(5, 5)));
+        Assert.Equal(0, page.HitTest(new PointF(55, 5)));
+    }
+
+    [Fact]
     public void Table_MovesADividerWithinItsNeighbours_AndKeepsTheBorderOffIt()
     {
         PrintJob.Dpi = 203;
@@ -352,6 +386,18 @@ public class Part014Tests
             }
             return InkBounds(bmp);
         }
+    }
+
+    [Fact]
+    public void Table_TurnedBy180_MovesItsRightmostColumnDivider()
+    {
+        // Turned by 180 degrees the first column is on the right, so is its divider.
+        var table = new TableForm(0, 0, 3, 2) { Width = 300, Height = 200, Direction = Orientation.Angle180, Selected = true };
+        table.MoveHandleTo(new PointF(300, 200), LD_HANDLE_Point.BottomRight);
+        Assert.Equal(198f, table.Vertical_line[0].X);
+        table.MoveHandleTo(new PointF(230, 100), 200);
+        Assert.Equal(230f, table.Vertical_line[0].X);
+        Assert.Equal(172f, table.RangeBorder.Width);
     }
 
     [Fact]
