@@ -106,7 +106,7 @@ namespace FenroLia.NewToolForms.Barcode {
             switch (numeric.Name) {
 
                 /* Symbology Settings */
-                case "NumNarrow": _qBarCode.Narrow = (int)((float)numeric.Value * Printer_DPI_Factor); break;
+                case "NumNarrow": _qBarCode.Narrow = (int)Math.Round((float)numeric.Value * Printer_DPI_Factor); break;
                 // An odd value moves to the even neighbour in the direction of the change. From 6,
                 // typing 7 gives 8 and typing 5 gives 4.
                 case "NumPerRow":
