@@ -163,10 +163,10 @@ namespace FenroLia.NewToolForms.Barcode
                 case "Num_Macro_Offset_X":
                     // The millimetre value is scaled by Printer_DPI_Factor and then truncated
                     // toward zero to whole printer units, so offsets below one unit are lost.
-                    _qBarCode.MacroOffsetX = (int)((float)Num.Value * Printer_DPI_Factor);
+                    _qBarCode.MacroOffsetX = (int)Math.Round((float)Num.Value * Printer_DPI_Factor);
                     break;
                 case "Num_Macro_Offset_Y":
-                    _qBarCode.MacroOffsetY = (int)((float)Num.Value * Printer_DPI_Factor);
+                    _qBarCode.MacroOffsetY = (int)Math.Round((float)Num.Value * Printer_DPI_Factor);
                     break;
             }
 
