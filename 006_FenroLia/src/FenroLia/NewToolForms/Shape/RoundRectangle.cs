@@ -233,8 +233,8 @@ namespace FenroLia.NewToolForms.Shape
                     break;
 
                 case "NumConerDiameter":
-                    // Truncated to whole printer dots, so a value such as 1.7 dots becomes 1.
-                    _qRoundRect.ArcRadius = (int)((float)ctl.Value * Printer_DPI_Factor);
+                    // Rounded to whole printer dots, so a value such as 1.7 dots becomes 2.
+                    _qRoundRect.ArcRadius = (int)Math.Round((float)ctl.Value * Printer_DPI_Factor);
                     break;
             }
             PreviewRefresh();
