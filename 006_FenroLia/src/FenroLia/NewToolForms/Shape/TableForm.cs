@@ -112,8 +112,8 @@ namespace FenroLia.NewToolForms.Shape
 						_qTableForm.HStroke = (float)numericUpDown.Value * Printer_DPI_Factor;
 						break;
 					case "NumLineThickness":
-						// LineThick is whole dots and truncates, so 0.3 mm at 8 dots/mm gives 2.
-						_qTableForm.LineThick = (int)((float)numericUpDown.Value * Printer_DPI_Factor);
+						// LineThick is whole dots and rounds, so 0.3 mm at 8 dots/mm gives 2.
+						_qTableForm.LineThick = (int)Math.Round((float)numericUpDown.Value * Printer_DPI_Factor);
 						break;
 				}
 				PreviewRefresh();
