@@ -160,6 +160,37 @@ public class Part006Tests
         }
     }
 
+    [Fact]
+    public void Tlc39Tool_PlacesItsBarcodeWithAClick()
+    {
+        using (var designer = StartDesigner())
+        {
+            DrawArea d = designer.Labels.GetCurrentForm().drawArea;
+            designer.SelectTool(DrawArea.DrawToolType.TLC39);
+            Mouse(d, "OnMouseDown", 80, 60);
+            Mouse(d, "OnMouseUp", 80, 60);
+            Assert.Equal(1, d.GraphicsList.Count);
+            Assert.IsType<TLC39>(d.GraphicsList[0]);
+            d.Undo();
+            Assert.Equal(0, d.GraphicsList.Count);
+        }
+    }
+
+    [Fact]
+    public void Pdf417_SmallInwardDragOfItsRightHandle_KeepsItsWidth()
+    {
+        using (var designer = StartDesigner())
+        {
+            DrawArea d = designer.Labels.GetCurrentForm().drawArea;
+            AnswerEditors(() => { designer.SelectTool(DrawArea.DrawToolType.Pdf417); Drag(d, 60, 60, 200, 140); }, "1234");
+            var pdf = (Pdf417)d.GraphicsList[0];
+            float width = pdf.Width;
+            PointF right = pdf.GetHandle(4);
+            Drag(d, (int)right.X, (int)right.Y, (int)right.X - 2, (int)right.Y);
+            Assert.Equal(width, pdf.Width);
+        }
+    }
+
     /// <summary>
     /// Runs action while a timer answers the modal editor it opens: the editor's first data box gets
     /// data (or its Locked box is checked), then OK is clicked. Returns the editors met, by type name.
@@ -226,6 +257,20 @@ public class Part006Tests
     }
 
     [Fact]
+    public void BarcodeEditor_At300Dpi_KeepsTheBarWidthItOpensOn()
+    {
+        using (var designer = StartDesigner())
+        {
+            WorkSpace ws = designer.Labels.GetCurrentForm();
+            ws.printjob.Setup.Dpi = 300;                       // 12 dots a millimetre: 4 dots show as 0.333 mm
+            AnswerEditors(() => { designer.SelectTool(DrawArea.DrawToolType.Codablock); Drag(ws.drawArea, 60, 60, 200, 140); }, "1234");
+            ((CodaBlockF)ws.drawArea.GraphicsList[0]).Narrow = 4;
+            AnswerEditors(() => ws.drawArea.EditObject(ws.drawArea.GraphicsList[0]), "1234");
+            Assert.Equal(4, ((CodaBlockF)ws.drawArea.GraphicsList[0]).Narrow);
+        }
+    }
+
+    [Fact]
     public void CancelledEditorAndCancelledSaveAs_LeaveTheLabelAsItWas()
     {
         using (var designer = StartDesigner())
@@ -275,8 +320,8 @@ public class Part006Tests
                 ((Button)Field(dlg, "BntImport")).PerformClick();
                 Assert.Equal(2, ((NumericUpDown)Field(dlg, "Num_BtnNo")).Value);
                 Assert.Equal(new[] { "Feed", "Sensor" }, dlg.TextBoxList.Take(2).Select(t => t.Text));
-                Assert.StartsWith("~S,FEED\r\n", dlg.CommandBoxList[0].Text);
-                Assert.StartsWith("~S,SENSOR\r\n", dlg.CommandBoxList[1].Text);
+                Assert.Equal("~S,FEED", dlg.CommandBoxList[0].Text);
+                Assert.Equal("~S,SENSOR", dlg.CommandBoxList[1].Text);
             }
         }
         finally { File.Delete(file); }
