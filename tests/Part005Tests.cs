@@ -236,7 +236,7 @@ public class Part005Tests
     static byte[] Concat(byte[] a, byte[] b) { var r = new byte[a.Length + b.Length]; a.CopyTo(r, 0); b.CopyTo(r, a.Length); return r; }
     static byte[] Sub(byte[] a, int start, int len) { var r = new byte[len]; Array.Copy(a, start, r, 0, len); return r; }
 
-    // ---- Issue 13: what the designer (006) and its dialogs (013) call ----
+    // ---- What the designer (006) and its dialogs (013) call ----
 
     [Fact]
     public void PrinterModels_ReadFromTheTableAndByName()

@@ -656,7 +656,7 @@ public class Part014Tests
     }
 }
 
-/// <summary>The print job, its label file and its pictures (issue 13).</summary>
+/// <summary>The print job, its label file and its pictures.</summary>
 [Collection("QLabelSDK statics")]
 public class Part014PrintJobTests
 {

@@ -268,7 +268,7 @@ namespace TelleRo
 {
     /// <summary>
     /// Settings shared by every program of the suite. Each program sets them at its start (007 reads
-    /// them from CustomizeUI.ini); the members 013 and 006 use are added by their issues.
+    /// them from CustomizeUI.ini); the designer (006) and its dialogs (013) use the other members.
     /// </summary>
     public static partial class TelleRo
     {
