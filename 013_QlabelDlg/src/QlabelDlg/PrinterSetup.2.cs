@@ -269,10 +269,10 @@ namespace QlabelDlg
                 else
                     height = (float)(printjob1.Setup.LabelLength * 72.0 / 25.4);
 
-                clsPDF.text.Rectangle pageSize = new clsPDF.text.Rectangle(width, height);
+                iTextSharp.text.Rectangle pageSize = new iTextSharp.text.Rectangle(width, height);
                 // Zero margins let the image placed at (0,0) fill the whole page.
-                clsPDF.text.Document document = new clsPDF.text.Document(pageSize, 0, 0, 0, 0);
-                clsPDF.text.pdf.PdfWriter writer = clsPDF.text.pdf.PdfWriter.GetInstance(document, new FileStream(sfdlg.FileName, FileMode.Create));
+                iTextSharp.text.Document document = new iTextSharp.text.Document(pageSize, 0, 0, 0, 0);
+                iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(sfdlg.FileName, FileMode.Create));
                 document.Open();
                 document.AddTitle("PDF GoLabel");
                 document.AddAuthor("GallaRex");
@@ -283,13 +283,13 @@ namespace QlabelDlg
                     if (i != 0)
                         document.NewPage();
 
-                    var imgSrc = clsPDF.text.Image.GetInstance(bmp[i], clsPDF.text.BaseColor.WHITE);
+                    var imgSrc = iTextSharp.text.Image.GetInstance(bmp[i], iTextSharp.text.BaseColor.WHITE);
                     imgSrc.SetAbsolutePosition(0, 0);
                     imgSrc.ScaleToFit(width, height);
                     document.Add(imgSrc);
                     if (TelleRo.TelleRo.bWaterMark)
                     {
-                        var imgMark = clsPDF.text.Image.GetInstance(global::QlabelDlg.Properties.Resources.Watermark_GoLabelPDF, clsPDF.text.BaseColor.WHITE);
+                        var imgMark = iTextSharp.text.Image.GetInstance(global::QlabelDlg.Properties.Resources.Watermark_GoLabelPDF, iTextSharp.text.BaseColor.WHITE);
                         // The watermark is drawn at half its pixel size. If that is wider than the
                         // page minus 32, it shrinks with its aspect ratio kept, e.g. page 295,
                         // mark 400x100 becomes 263x65.75.

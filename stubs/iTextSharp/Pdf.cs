@@ -1,4 +1,4 @@
-// Stand-in for clsPDF, a renamed iText-style PDF library: the members the print setup dialog (013) calls to
+// Stand-in for the PDF library iTextSharp 5, which no registry here serves: the members the print setup dialog (013) calls to
 // put label pictures on PDF pages. The PDF itself is written by PDFsharp.
 using System;
 using System.Collections.Generic;
@@ -6,7 +6,7 @@ using System.IO;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 
-namespace clsPDF.text
+namespace iTextSharp.text
 {
     /// <summary>A page size in points.</summary>
     public class Rectangle
@@ -169,7 +169,7 @@ namespace clsPDF.text
     }
 }
 
-namespace clsPDF.text.pdf
+namespace iTextSharp.text.pdf
 {
     public class PdfWriter
     {
