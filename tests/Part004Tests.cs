@@ -205,7 +205,7 @@ public class Part004Tests
         Assert.True(again.ReadBool("Main", "Empty", true));
         Assert.Equal(42, again.ReadInt("Main", "Count", 0));
         Assert.Equal(7, again.ReadInt("Main", "Missing", 7));
-        Assert.Equal(1.5f, again.ReadInt("Main", "Scale", 0f));
+        Assert.Equal(1.5f, again.ReadFloat("Main", "Scale", 0f));
         Assert.Equal("dflt", again.ReadString("Other", "ApName", "dflt"));
         Assert.Throws<FormatException>(() => again.ReadInt("Main", "ApName", 0));
     }

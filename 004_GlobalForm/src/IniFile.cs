@@ -101,11 +101,9 @@ namespace GlobalForm
         }
         
         /// <summary>
-        /// This overload reads a float despite its name. C# picks it when the default argument is a
-        /// float, e.g. ReadInt(s, k, 1.5f). It and WriteFloat both use the current culture's number
-        /// format.
+        /// It and WriteFloat both use the current culture's number format.
         /// </summary>
-        public float ReadInt(string Section, string Key, float fDafaultValue)
+        public float ReadFloat(string Section, string Key, float fDafaultValue)
         {
             string str = ReadString(Section, Key, "");
             if (str == "")

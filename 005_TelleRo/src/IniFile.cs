@@ -83,10 +83,7 @@ namespace TelleRo
                  return int.Parse(StrValue);
              }
          }
-         /// <summary>
-         /// Overload on the default's type: a float default selects this float reader.
-         /// </summary>
-         public float ReadInt(string Section, string Key, float fDafaultValue)
+         public float ReadFloat(string Section, string Key, float fDafaultValue)
          {
              string StrValue = ReadString(Section, Key, "");
              if (StrValue == "")

@@ -175,7 +175,7 @@ namespace LibController
 		/// <summary>
 		///     讀取 ini 到 float
 		/// </summary>
-		public float ReadInt(string Section, string Key, float fDafaultValue)
+		public float ReadFloat(string Section, string Key, float fDafaultValue)
 		{
 			var temp = ReadString(Section, Key, "");
 			if (temp == "")
