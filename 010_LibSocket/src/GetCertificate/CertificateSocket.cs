@@ -15,10 +15,8 @@ namespace GetCertificate
         /// <returns></returns>
         public X509Certificate2 GetServerCertificate()
         {
-            // Despite the names, certPath and privKeyPath hold the PEM text itself, not file
-            // paths.
-            string certPath = "";
-            string privKeyPath = "";
+            string certPem = "";
+            string keyPem = "";
             // The password stays empty, so only the unencrypted key path is used.
             string password = "";
 
@@ -27,12 +25,12 @@ namespace GetCertificate
             
             // Disposing the reader also closes the underlying MemoryStream.
             using (TextReader reader = new StreamReader(cert))
-                certPath = reader.ReadToEnd();
+                certPem = reader.ReadToEnd();
 
             using (TextReader reader = new StreamReader(privateKey))
-                privKeyPath = reader.ReadToEnd();
+                keyPem = reader.ReadToEnd();
 
-            var cer = new Certificate(certPath, privKeyPath, password);
+            var cer = new Certificate(certPem, keyPem, password);
             try
             {
                 // If the key resource is empty, the certificate is returned without a private key.
