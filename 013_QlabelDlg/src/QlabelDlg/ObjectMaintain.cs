@@ -151,20 +151,20 @@ namespace QlabelDlg
         /// </summary>
         private void DeleteAllLocalFile()
         {
-            int num;
-            for (num = 0; num < 4; num++)
+            int tableIndex;
+            for (tableIndex = 0; tableIndex < 4; tableIndex++)
             {
                 // DBNull and non-string values are left untouched; only System.String cells are
                 // reset to empty.
-                for (int j = 0; j < this.ds.Tables[num].Rows.Count; j++)
+                for (int j = 0; j < this.ds.Tables[tableIndex].Rows.Count; j++)
                 {
-                    DataRow row = this.ds.Tables[num].Rows[j];
-                    string str = this.downloadDir + @"\" + row["FullPath"].ToString();
-                    if (!string.IsNullOrEmpty(str) && File.Exists(str))
+                    DataRow row = this.ds.Tables[tableIndex].Rows[j];
+                    string path = this.downloadDir + @"\" + row["FullPath"].ToString();
+                    if (!string.IsNullOrEmpty(path) && File.Exists(path))
                     {
-                        File.Delete(str);
+                        File.Delete(path);
                     }
-                    for (int i = 1; i < this.ds.Tables[num].Columns.Count; i++)
+                    for (int i = 1; i < this.ds.Tables[tableIndex].Columns.Count; i++)
                     {
                         if (row[i].GetType().ToString() == "System.String")
                         {
@@ -175,25 +175,25 @@ namespace QlabelDlg
             }
             // Tables 4 to 6 (images, labels, databases) lose both the main and the preview file.
             // All their rows are then removed.
-            for (num = 4; num < 7; num++)
+            for (tableIndex = 4; tableIndex < 7; tableIndex++)
             {
-                for (int k = 0; k < this.ds.Tables[num].Rows.Count; k++)
+                for (int k = 0; k < this.ds.Tables[tableIndex].Rows.Count; k++)
                 {
-                    DataRow row2 = this.ds.Tables[num].Rows[k];
-                    string path = this.downloadDir + @"\" + row2["FullPath"].ToString();
+                    DataRow row = this.ds.Tables[tableIndex].Rows[k];
+                    string path = this.downloadDir + @"\" + row["FullPath"].ToString();
                     // The path always starts with downloadDir, so the IsNullOrEmpty test never
                     // fails. File.Exists is the check that actually matters.
                     if (!string.IsNullOrEmpty(path) && File.Exists(path))
                     {
                         File.Delete(path);
                     }
-                    path = this.downloadDir + @"\" + row2["DispPath"].ToString();
+                    path = this.downloadDir + @"\" + row["DispPath"].ToString();
                     if (!string.IsNullOrEmpty(path) && File.Exists(path))
                     {
                         File.Delete(path);
                     }
                 }
-                this.ds.Tables[num].Rows.Clear();
+                this.ds.Tables[tableIndex].Rows.Clear();
             }
         }
 
@@ -262,18 +262,18 @@ namespace QlabelDlg
             string path = this.downloadDir + @"\" + findRow["FullPath"].ToString();
             if (File.Exists(path))
             {
-                string[] strArray = File.ReadAllLines(path);
-                for (int i = 0; i < strArray.Length; i++)
+                string[] lines = File.ReadAllLines(path);
+                for (int i = 0; i < lines.Length; i++)
                 {
-                    string[] strArray2;
-                    if (strArray[i].StartsWith("^Q"))
+                    string[] fields;
+                    if (lines[i].StartsWith("^Q"))
                     {
-                        strArray2 = strArray[i].Split(new char[] { ',' });
-                        Label_H = int.Parse(strArray2[0].Substring(2));
+                        fields = lines[i].Split(new char[] { ',' });
+                        Label_H = int.Parse(fields[0].Substring(2));
                     }
-                    if (strArray[i].StartsWith("^W"))
+                    if (lines[i].StartsWith("^W"))
                     {
-                        Label_W = int.Parse(strArray[i].Substring(2));
+                        Label_W = int.Parse(lines[i].Substring(2));
                     }
                     // The scan stops as soon as both values are non-zero. A later line with the
                     // same prefix therefore does not override an earlier one.
@@ -291,16 +291,16 @@ namespace QlabelDlg
         /// </summary>
         private void GetMDIRNetworkThread()
         {
-            int num = 0;
-            bool flag = false;
+            int retry = 0;
+            bool received = false;
             if (SocketSDK.OpenPort())
             {
                 if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                 {
                     // For EZPL these escape sequences wrap the query. The same four-byte pair is
                     // sent before and after every command in this file.
-                    byte[] buffer = new byte[] { 0x1b, 0x47, 13, 10 };
-                    SocketSDK.SendStringToPrinter(buffer);
+                    byte[] mtSwitchOn = new byte[] { 0x1b, 0x47, 13, 10 };
+                    SocketSDK.SendStringToPrinter(mtSwitchOn);
                 }
                 if (SocketSDK.SendStringToPrinter(this.xCommand))
                 {
@@ -312,15 +312,15 @@ namespace QlabelDlg
                     {
                         if (!SocketSDK.ReadString())
                         {
-                            num++;
-                            if (num > 2)
+                            retry++;
+                            if (retry > 2)
                             {
                                 break;
                             }
                         }
                         else
                         {
-                            num = 0;
+                            retry = 0;
                             this.paramString = this.paramString + SocketSDK.GetReceiveString();
                             if (this.paramString.Contains("KB free"))
                             {
@@ -330,16 +330,16 @@ namespace QlabelDlg
                     }
                     if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                     {
-                        byte[] buffer2 = new byte[] { 0x1b, 0x42, 13, 10 };
-                        SocketSDK.SendStringToPrinter(buffer2);
+                        byte[] mtSwitchOff = new byte[] { 0x1b, 0x42, 13, 10 };
+                        SocketSDK.SendStringToPrinter(mtSwitchOff);
                     }
                     SocketSDK.ClosePort();
                     this.bPrinterEnable = true;
                     this.SetDataFromPrinter();
-                    flag = true;
+                    received = true;
                 }
             }
-            if (!flag)
+            if (!received)
             {
                 this.ShowMsg_FailToGetDataFromPrinter();
             }
@@ -357,9 +357,9 @@ namespace QlabelDlg
         {
             try
             {
-                int num;
+                int count;
                 int retry = 0;
-                bool flag = false;
+                bool received = false;
                 // This short pause comes before opening the local port. The timer2 tick starts
                 // this query right after the form is shown.
                 Thread.Sleep(200);
@@ -367,8 +367,8 @@ namespace QlabelDlg
                 {
                     if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                     {
-                        byte[] buffer = new byte[] { 0x1b, 0x47, 13, 10 };
-                        PrintJob.SendBytesToPrinter(buffer, buffer.Length);
+                        byte[] mtSwitchOn = new byte[] { 0x1b, 0x47, 13, 10 };
+                        PrintJob.SendBytesToPrinter(mtSwitchOn, mtSwitchOn.Length);
                     }
                     if (!PrintJob.SendStringToPrinter(this.xCommand))
                     {
@@ -387,15 +387,15 @@ namespace QlabelDlg
                         {
                             // On a successful read the buffer is cleared after use. Without that,
                             // leftover bytes from a longer earlier read would be appended again.
-                            num = this.printjob1.RcvBytes(this.receiveData, this.receiveData.GetUpperBound(0));
-                            if (num > 0)
+                            count = this.printjob1.RcvBytes(this.receiveData, this.receiveData.GetUpperBound(0));
+                            if (count > 0)
                             {
-                                string str = GlobalData.DefaultEncoding.GetString(this.receiveData);
+                                string text = GlobalData.DefaultEncoding.GetString(this.receiveData);
                                 // The decoded buffer is cut at the first NUL character, so only
                                 // the bytes up to the zero padding are appended.
-                                string[] strArray = str.Split(new char[1]);
-                                this.paramString = this.paramString + strArray[0];
-                                str = "";
+                                string[] parts = text.Split(new char[1]);
+                                this.paramString = this.paramString + parts[0];
+                                text = "";
                                 Array.Clear(this.receiveData, 0, this.receiveData.GetUpperBound(0));
                                 retry = 0;
                             }
@@ -412,8 +412,8 @@ namespace QlabelDlg
                         {
                             if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                             {
-                                byte[] buffer2 = new byte[] { 0x1b, 0x42, 13, 10 };
-                                PrintJob.SendBytesToPrinter(buffer2, buffer2.Length);
+                                byte[] mtSwitchOff = new byte[] { 0x1b, 0x42, 13, 10 };
+                                PrintJob.SendBytesToPrinter(mtSwitchOff, mtSwitchOff.Length);
                             }
                             this.printjob1.closeport();
                         }
@@ -424,10 +424,10 @@ namespace QlabelDlg
                         // closing is swallowed and does not stop the parse.
                         this.SetDataFromPrinter();
                         this.bPrinterEnable = true;
-                        flag = true;
+                        received = true;
                     }
                 }
-                if (!flag)
+                if (!received)
                 {
                     this.ShowMsg_FailToGetDataFromPrinter();
                 }
@@ -788,19 +788,19 @@ namespace QlabelDlg
         /// </summary>
         private void langsetDelete_Click(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool deleteAll = false;
             this.bDispFreeze = true;
             this.delCommand = "";
             // The confirmation is asked for only in delete-all mode. If the user answers No, the
             // preview freeze is lifted before returning.
             if (this.langsetDeleteAll.Checked)
             {
-                string str = this.rm.GetString("MsgConfirmToDelete.Text");
-                if (str == null)
+                string text = this.rm.GetString("MsgConfirmToDelete.Text");
+                if (text == null)
                 {
-                    str = "All Objects in printer memory will be deleted, Are you sure?";
+                    text = "All Objects in printer memory will be deleted, Are you sure?";
                 }
-                if (MessageBox.Show(str, TelleRo.TelleRo.ProgramName, MessageBoxButtons.YesNo) == DialogResult.No)
+                if (MessageBox.Show(text, TelleRo.TelleRo.ProgramName, MessageBoxButtons.YesNo) == DialogResult.No)
                 {
                     this.bDispFreeze = false;
                     return;
@@ -817,17 +817,17 @@ namespace QlabelDlg
                     this.delCommand = this.delCommand + "GK\"*\"\r\n";
                     this.delCommand = this.delCommand + "EK\"*\"\r\n";
                 }
-                flag = true;
+                deleteAll = true;
             }
-            // When delete-all is active, flag stops any per-item command from being added. The
+            // When delete-all is active, deleteAll stops any per-item command from being added. The
             // selected names are still collected for the cache cleanup.
             this.labelList.Clear();
-            List<string> source = new List<string>();
+            List<string> labelGraphics = new List<string>();
             for (int j = 0; j < this.labelNode.Nodes.Count; j++)
             {
                 if (this.labelNode.Nodes[j].Checked)
                 {
-                    if (!flag)
+                    if (!deleteAll)
                     {
                         if (PrintJob.printerLanguage == PrinterLanguage.PL_EPL)
                         {
@@ -857,7 +857,7 @@ namespace QlabelDlg
                                 // These label-owned graphics go into imageList only for the
                                 // CompanyName check below. Otherwise their printer copies are
                                 // deleted but their cache rows stay.
-                                source.Add(this.graphicNode.Nodes[k].Cells[1].Text);
+                                labelGraphics.Add(this.graphicNode.Nodes[k].Cells[1].Text);
                             }
                         }
                     }
@@ -869,7 +869,7 @@ namespace QlabelDlg
             {
                 if (this.dbfNode.Nodes[m].Checked)
                 {
-                    if (!flag)
+                    if (!deleteAll)
                     {
                         // Database deletes use the EPL-style command whatever the printer
                         // language.
@@ -879,15 +879,15 @@ namespace QlabelDlg
                 }
             }
             this.imageList.Clear();
-            if ((TelleRo.TelleRo.CompanyName == "Misafen") && (source.Count != 0))
+            if ((TelleRo.TelleRo.CompanyName == "Misafen") && (labelGraphics.Count != 0))
             {
-                this.imageList.AddRange(source);
+                this.imageList.AddRange(labelGraphics);
             }
             for (int n = 0; n < this.graphicNode.Nodes.Count; n++)
             {
                 if (this.graphicNode.Nodes[n].Checked)
                 {
-                    if (!flag)
+                    if (!deleteAll)
                     {
                         if (PrintJob.printerLanguage == PrinterLanguage.PL_EPL)
                         {
@@ -908,7 +908,7 @@ namespace QlabelDlg
                 // be deleted. Untagged font rows are skipped.
                 if (this.fontNode.Nodes[i].Checked && ((this.fontNode.Nodes[i].Cells[1].TagString != null) && !string.IsNullOrEmpty(this.fontNode.Nodes[i].Cells[1].TagString)))
                 {
-                    if (!flag)
+                    if (!deleteAll)
                     {
                         if (PrintJob.printerLanguage == PrinterLanguage.PL_EPL)
                         {
@@ -919,10 +919,10 @@ namespace QlabelDlg
                         }
                         else
                         {
-                            string[] strArray = this.fontNode.Nodes[i].Cells[1].TagString.Split(new char[] { ',' });
-                            if (strArray.Length == 2)
+                            string[] parts = this.fontNode.Nodes[i].Cells[1].TagString.Split(new char[] { ',' });
+                            if (parts.Length == 2)
                             {
-                                this.delCommand = this.delCommand + "EK\"" + strArray[1] + "\"\r\n";
+                                this.delCommand = this.delCommand + "EK\"" + parts[1] + "\"\r\n";
                             }
                         }
                     }
@@ -939,19 +939,19 @@ namespace QlabelDlg
         /// </summary>
         private void langsetDeleteAll_CheckedChanged(object sender, EventArgs e)
         {
-            bool flag = this.langsetDeleteAll.Checked;
+            bool deleteAll = this.langsetDeleteAll.Checked;
             this.objTree_NodeClick(this.labelNode, new TreeNodeMouseEventArgs(this.labelNode, MouseButtons.Left, 0, 0, 0, 0));
             this.objTree_NodeClick(this.graphicNode, new TreeNodeMouseEventArgs(this.graphicNode, MouseButtons.Left, 0, 0, 0, 0));
             this.objTree_NodeClick(this.fontNode, new TreeNodeMouseEventArgs(this.fontNode, MouseButtons.Left, 0, 0, 0, 0));
             this.objTree_NodeClick(this.dbfNode, new TreeNodeMouseEventArgs(this.dbfNode, MouseButtons.Left, 0, 0, 0, 0));
-            this.labelNode.Checked = flag;
-            this.graphicNode.Checked = flag;
-            this.fontNode.Checked = flag;
-            this.dbfNode.Checked = flag;
-            this.m_bChkNode_Label = flag;
-            this.m_bChkNode_Image = flag;
-            this.m_bChkNode_Font = flag;
-            this.m_bChkNode_DBF = flag;
+            this.labelNode.Checked = deleteAll;
+            this.graphicNode.Checked = deleteAll;
+            this.fontNode.Checked = deleteAll;
+            this.dbfNode.Checked = deleteAll;
+            this.m_bChkNode_Label = deleteAll;
+            this.m_bChkNode_Image = deleteAll;
+            this.m_bChkNode_Font = deleteAll;
+            this.m_bChkNode_DBF = deleteAll;
         }
 
         /// <summary>
@@ -1014,10 +1014,10 @@ namespace QlabelDlg
             }
             if (e.Node.Parent != null)
             {
-                int num;
+                int tableIndex;
                 if (e.Node.Parent.TagString == "IMG")
                 {
-                    num = 4;
+                    tableIndex = 4;
                 }
                 else
                 {
@@ -1025,14 +1025,14 @@ namespace QlabelDlg
                     {
                         return;
                     }
-                    num = 5;
+                    tableIndex = 5;
                 }
                 string name = e.Node.Cells[1].Text;
                 if (!string.IsNullOrEmpty(name))
                 {
                     // Rows.Find needs the table to have a primary key, and the name shown in the
                     // tree is used as that key.
-                    DataRow row = this.ds.Tables[num].Rows.Find(name);
+                    DataRow row = this.ds.Tables[tableIndex].Rows.Find(name);
                     if (row != null)
                     {
                         string path = this.downloadDir + @"\" + row["DispPath"].ToString();
@@ -1049,48 +1049,48 @@ namespace QlabelDlg
                             this.GetLabelSize(ref row, ref Label_W, ref Label_H);
                             if (e.Node.Parent.TagString == "LBL")
                             {
-                                string str2 = this.rm.GetString("nameColumn.Text");
-                                if (string.IsNullOrEmpty(str2))
+                                string nameTitle = this.rm.GetString("nameColumn.Text");
+                                if (string.IsNullOrEmpty(nameTitle))
                                 {
-                                    str2 = "Download Name";
+                                    nameTitle = "Download Name";
                                 }
-                                string str3 = this.rm.GetString("TitleLabelSize.Text");
-                                if (string.IsNullOrEmpty(str3))
+                                string labelSizeTitle = this.rm.GetString("TitleLabelSize.Text");
+                                if (string.IsNullOrEmpty(labelSizeTitle))
                                 {
-                                    str3 = "Label Size";
+                                    labelSizeTitle = "Label Size";
                                 }
                                 FileInfo info = new FileInfo(path);
                                 if ((Label_W != 0) && (Label_H != 0))
                                 {
-                                    this.ImageText.Text = str2 + " : " + name + "\r\n" + str3 + " : " + Label_W.ToString() + " x " + Label_H.ToString();
+                                    this.ImageText.Text = nameTitle + " : " + name + "\r\n" + labelSizeTitle + " : " + Label_W.ToString() + " x " + Label_H.ToString();
                                 }
                                 else
                                 {
                                     // When the label file gives no size, the size is taken as the
                                     // preview pixels divided by 8. For example, an 800x400 preview
                                     // is shown as 100 x 50.
-                                    this.ImageText.Text = str2 + " : " + name + "\r\n" + str3 + " : " + (image.Width / 8).ToString() + " x " + (image.Height / 8).ToString();
+                                    this.ImageText.Text = nameTitle + " : " + name + "\r\n" + labelSizeTitle + " : " + (image.Width / 8).ToString() + " x " + (image.Height / 8).ToString();
                                 }
                             }
                             else
                             {
-                                string str4 = this.rm.GetString("nameColumn.Text");
-                                if (string.IsNullOrEmpty(str4))
+                                string nameTitle = this.rm.GetString("nameColumn.Text");
+                                if (string.IsNullOrEmpty(nameTitle))
                                 {
-                                    str4 = "Download Name";
+                                    nameTitle = "Download Name";
                                 }
-                                string str5 = this.rm.GetString("BitmapSize.Text");
-                                if (string.IsNullOrEmpty(str5))
+                                string bitmapSizeTitle = this.rm.GetString("BitmapSize.Text");
+                                if (string.IsNullOrEmpty(bitmapSizeTitle))
                                 {
-                                    str5 = "Bitmap Size";
+                                    bitmapSizeTitle = "Bitmap Size";
                                 }
-                                string str6 = this.rm.GetString("sizeColumn.Text");
-                                if (string.IsNullOrEmpty(str6))
+                                string fileSizeTitle = this.rm.GetString("sizeColumn.Text");
+                                if (string.IsNullOrEmpty(fileSizeTitle))
                                 {
-                                    str6 = "File Size";
+                                    fileSizeTitle = "File Size";
                                 }
-                                FileInfo info2 = new FileInfo(path);
-                                this.ImageText.Text = (((((str4 + " : " + name) + "\r\n" + str5) + " : " + image.Width.ToString() + " x " + image.Height.ToString()) + "\r\n" + str6) + " : " + info2.Length.ToString()) + " Bytes";
+                                FileInfo info = new FileInfo(path);
+                                this.ImageText.Text = (((((nameTitle + " : " + name) + "\r\n" + bitmapSizeTitle) + " : " + image.Width.ToString() + " x " + image.Height.ToString()) + "\r\n" + fileSizeTitle) + " : " + info.Length.ToString()) + " Bytes";
                             }
                             return;
                         }
@@ -1136,20 +1136,20 @@ namespace QlabelDlg
         /// </summary>
         private void SendMDELNetworkThread()
         {
-            bool flag = false;
+            bool sent = false;
             if (SocketSDK.OpenPort())
             {
                 if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                 {
-                    byte[] buffer = new byte[] { 0x1b, 0x47, 13, 10 };
-                    SocketSDK.SendStringToPrinter(buffer);
+                    byte[] mtSwitchOn = new byte[] { 0x1b, 0x47, 13, 10 };
+                    SocketSDK.SendStringToPrinter(mtSwitchOn);
                 }
                 if (SocketSDK.SendStringToPrinter(this.delCommand))
                 {
                     if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                     {
-                        byte[] buffer2 = new byte[] { 0x1b, 0x42, 13, 10 };
-                        SocketSDK.SendStringToPrinter(buffer2);
+                        byte[] mtSwitchOff = new byte[] { 0x1b, 0x42, 13, 10 };
+                        SocketSDK.SendStringToPrinter(mtSwitchOff);
                     }
                     SocketSDK.ClosePort();
                     if (this.Chk_DelLocalFile.Checked)
@@ -1157,10 +1157,10 @@ namespace QlabelDlg
                         this.DeleteLocalDataRecord();
                     }
                     this.bPrinterEnable = true;
-                    flag = true;
+                    sent = true;
                 }
             }
-            if (!flag)
+            if (!sent)
             {
                 this.ShowMsg_FailToGetDataFromPrinter();
             }
@@ -1174,13 +1174,13 @@ namespace QlabelDlg
 
         private void SendMDELThread()
         {
-            bool flag = false;
+            bool sent = false;
             if (this.printjob1.openport())
             {
                 if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                 {
-                    byte[] buffer = new byte[] { 0x1b, 0x47, 13, 10 };
-                    PrintJob.SendBytesToPrinter(buffer, buffer.Length);
+                    byte[] mtSwitchOn = new byte[] { 0x1b, 0x47, 13, 10 };
+                    PrintJob.SendBytesToPrinter(mtSwitchOn, mtSwitchOn.Length);
                 }
                 if (!PrintJob.SendStringToPrinter(this.delCommand))
                 {
@@ -1198,8 +1198,8 @@ namespace QlabelDlg
                     {
                         if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                         {
-                            byte[] buffer2 = new byte[] { 0x1b, 0x42, 13, 10 };
-                            PrintJob.SendBytesToPrinter(buffer2, buffer2.Length);
+                            byte[] mtSwitchOff = new byte[] { 0x1b, 0x42, 13, 10 };
+                            PrintJob.SendBytesToPrinter(mtSwitchOff, mtSwitchOff.Length);
                         }
                         this.printjob1.closeport();
                     }
@@ -1211,10 +1211,10 @@ namespace QlabelDlg
                         this.DeleteLocalDataRecord();
                     }
                     this.bPrinterEnable = true;
-                    flag = true;
+                    sent = true;
                 }
             }
-            if (!flag)
+            if (!sent)
             {
                 // A delete failure on the local port shows its own "set data" message. The network
                 // path reuses the "get data" message.
@@ -1271,163 +1271,163 @@ namespace QlabelDlg
         private void SetDataFromPrinter()
         {
             string[] separator = new string[] { "\r\n" };
-            char[] chArray2 = new char[] { ' ' };
-            string[] strArray = this.paramString.Split(separator, StringSplitOptions.RemoveEmptyEntries);
-            if (strArray.Length != 0)
+            char[] space = new char[] { ' ' };
+            string[] lines = this.paramString.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+            if (lines.Length != 0)
             {
-                bool flag = false;
+                bool isFlash = false;
                 this.objTree.Visible = false;
-                for (int i = 0; i < strArray.Length; i++)
+                for (int i = 0; i < lines.Length; i++)
                 {
                     // A line whose first character is NUL is skipped, such as padding left from
                     // the receive buffer.
-                    if (strArray[i][0] != '\0')
+                    if (lines[i][0] != '\0')
                     {
-                        string[] strArray3 = strArray[i].Split(chArray2, StringSplitOptions.RemoveEmptyEntries);
-                        if (strArray3.Length > 1)
+                        string[] tokens = lines[i].Split(space, StringSplitOptions.RemoveEmptyEntries);
+                        if (tokens.Length > 1)
                         {
-                            int index = strArray3.Length;
-                            string str = "";
-                            for (int k = index - 4; k >= 0; k--)
+                            int tokenCount = tokens.Length;
+                            string name = "";
+                            for (int k = tokenCount - 4; k >= 0; k--)
                             {
-                                if (str != "")
+                                if (name != "")
                                 {
-                                    str = strArray3[k] + " " + str;
+                                    name = tokens[k] + " " + name;
                                 }
                                 else
                                 {
-                                    str = strArray3[k];
+                                    name = tokens[k];
                                 }
                             }
                             // When there are more than three tokens, the name is re-cut from the
                             // raw line up to the last occurrence of the type token. This keeps the
                             // original spacing inside names. It relies on the name itself not
                             // ending in the type text.
-                            if (strArray3.Length > 3)
+                            if (tokens.Length > 3)
                             {
-                                string oldValue = strArray3[strArray3.Length - 3];
-                                int startat = strArray[i].IndexOf(oldValue);
-                                while (strArray[i].IndexOf(oldValue, startat + 1) > -1)
+                                string oldValue = tokens[tokens.Length - 3];
+                                int startat = lines[i].IndexOf(oldValue);
+                                while (lines[i].IndexOf(oldValue, startat + 1) > -1)
                                 {
-                                    startat = strArray[i].IndexOf(oldValue, startat + 1);
+                                    startat = lines[i].IndexOf(oldValue, startat + 1);
                                 }
-                                str = strArray[i].Substring(0, startat).Trim();
+                                name = lines[i].Substring(0, startat).Trim();
                             }
                             if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                             {
                                 // For a bitmap font whose name starts with B to Z followed by 0 or
                                 // 1, only those two characters are kept.
-                                if (((str.Length > 2) && (index > 2)) && ((strArray3[index - 3] == "FNT") && ((str[0] >= 'B') && ((str[0] <= 'Z') && ((str[1] >= '0') && (str[1] <= '1'))))))
+                                if (((name.Length > 2) && (tokenCount > 2)) && ((tokens[tokenCount - 3] == "FNT") && ((name[0] >= 'B') && ((name[0] <= 'Z') && ((name[1] >= '0') && (name[1] <= '1'))))))
                                 {
-                                    str = str.Substring(0, 2);
+                                    name = name.Substring(0, 2);
                                 }
-                                if (((str.Length == 1) && (index > 2)) && ((strArray3[index - 3] == "FNT") && ((str[0] >= 'A') && (str[0] <= 'Z'))))
+                                if (((name.Length == 1) && (tokenCount > 2)) && ((tokens[tokenCount - 3] == "FNT") && ((name[0] >= 'A') && (name[0] <= 'Z'))))
                                 {
-                                    str = str + " (EZPL)";
+                                    name = name + " (EZPL)";
                                 }
                             }
-                            else if (((str.Length > 2) && (index > 2)) && ((strArray3[index - 3] == "FNT") && ((str[0] >= 'B') && ((str[0] <= 'Z') && ((str[1] >= '0') && (str[1] <= '1'))))))
+                            else if (((name.Length > 2) && (tokenCount > 2)) && ((tokens[tokenCount - 3] == "FNT") && ((name[0] >= 'B') && ((name[0] <= 'Z') && ((name[1] >= '0') && (name[1] <= '1'))))))
                             {
-                                str = str.Substring(0, 2) + " (EPL)";
+                                name = name.Substring(0, 2) + " (EPL)";
                             }
-                            if (str == "")
+                            if (name == "")
                             {
-                                str = " ";
+                                name = " ";
                             }
-                            Node node2 = new Node();
-                            node2.Cells.Add(new Cell(str));
-                            node2.Cells.Add(new Cell(strArray3[index - 2] + " " + strArray3[index - 1]));
-                            node2.CheckBoxVisible = true;
+                            Node node = new Node();
+                            node.Cells.Add(new Cell(name));
+                            node.Cells.Add(new Cell(tokens[tokenCount - 2] + " " + tokens[tokenCount - 1]));
+                            node.CheckBoxVisible = true;
                             // Entries are added disabled, so clicks and checks go through
                             // objTree_NodeClick instead of the control's own checkbox handling.
-                            node2.Enabled = false;
+                            node.Enabled = false;
                             // A line of just two tokens ends parsing early. Lines after it are
                             // ignored, and the tree is made visible again.
-                            if (index < 3)
+                            if (tokenCount < 3)
                             {
                                 this.objTree.Visible = true;
                                 return;
                             }
-                            switch (strArray3[index - 3])
+                            switch (tokens[tokenCount - 3])
                             {
                                 case "LBL":
-                                    this.labelNode.Nodes.Add(node2);
+                                    this.labelNode.Nodes.Add(node);
                                     break;
 
                                 case "TTF_TABLE":
                                     // For TrueType entries the first character of the name is the
                                     // font ID, and the display name starts at index 2. A name
                                     // shorter than 2 characters throws here.
-                                    node2.Cells[1].Text = str.Substring(2);
-                                    node2.Text = strArray3[index - 3];
-                                    node2.Cells[1].TagString = "B," + str.Substring(0, 1);
-                                    this.fontNode.Nodes.Add(node2);
+                                    node.Cells[1].Text = name.Substring(2);
+                                    node.Text = tokens[tokenCount - 3];
+                                    node.Cells[1].TagString = "B," + name.Substring(0, 1);
+                                    this.fontNode.Nodes.Add(node);
                                     break;
 
                                 case "TTF":
-                                    node2.Cells[1].Text = str.Substring(2);
-                                    node2.Text = strArray3[index - 3];
-                                    node2.Cells[1].TagString = "C," + str.Substring(0, 1);
-                                    this.fontNode.Nodes.Add(node2);
+                                    node.Cells[1].Text = name.Substring(2);
+                                    node.Text = tokens[tokenCount - 3];
+                                    node.Cells[1].TagString = "C," + name.Substring(0, 1);
+                                    this.fontNode.Nodes.Add(node);
                                     break;
 
                                 case "FNT":
-                                    node2.Text = strArray3[index - 3];
-                                    node2.Cells[1].TagString = "E," + str.Substring(0, 1);
-                                    this.fontNode.Nodes.Add(node2);
+                                    node.Text = tokens[tokenCount - 3];
+                                    node.Cells[1].TagString = "E," + name.Substring(0, 1);
+                                    this.fontNode.Nodes.Add(node);
                                     break;
 
                                 case "DBF":
-                                    this.dbfNode.Nodes.Add(node2);
+                                    this.dbfNode.Nodes.Add(node);
                                     break;
 
                                 case "IMG":
-                                    this.graphicNode.Nodes.Add(node2);
+                                    this.graphicNode.Nodes.Add(node);
                                     break;
 
                                 default:
                                     // "FLASH" in the third token of an unrecognised line marks the
                                     // memory as flash. That holds for the free-memory line that
                                     // follows.
-                                    if (strArray3[2].ToUpper().Contains("FLASH"))
+                                    if (tokens[2].ToUpper().Contains("FLASH"))
                                     {
-                                        flag = true;
+                                        isFlash = true;
                                     }
                                     // An Asian font line is recognised by a "16x16" or "24x24"
                                     // token before the last three. Its first token's first
                                     // character becomes the font ID.
-                                    if ((index > 5) && ((strArray3[index - 4] == "16x16") || (strArray3[index - 4] == "24x24")))
+                                    if ((tokenCount > 5) && ((tokens[tokenCount - 4] == "16x16") || (tokens[tokenCount - 4] == "24x24")))
                                     {
-                                        node2.Cells[1].Text = strArray3[1] + " " + strArray3[2] + " " + strArray3[3];
-                                        node2.Cells[1].TagString = "A," + strArray3[0].Substring(0, 1);
+                                        node.Cells[1].Text = tokens[1] + " " + tokens[2] + " " + tokens[3];
+                                        node.Cells[1].TagString = "A," + tokens[0].Substring(0, 1);
                                         if (PrintJob.printerLanguage == PrinterLanguage.PL_EZPL)
                                         {
-                                            node2.Cells[1].Text = node2.Cells[1].Text + " (EZPL)";
+                                            node.Cells[1].Text = node.Cells[1].Text + " (EZPL)";
                                         }
-                                        string str3 = this.rm.GetString("AsianFontType.Title");
-                                        if (string.IsNullOrEmpty(str3))
+                                        string asianFontTitle = this.rm.GetString("AsianFontType.Title");
+                                        if (string.IsNullOrEmpty(asianFontTitle))
                                         {
-                                            str3 = "Asian Font";
+                                            asianFontTitle = "Asian Font";
                                         }
-                                        node2.Text = str3;
-                                        this.fontNode.Nodes.Add(node2);
+                                        node.Text = asianFontTitle;
+                                        this.fontNode.Nodes.Add(node);
                                     }
-                                    else if ((strArray3[1] == "KB") && (strArray3[2] == "free"))
+                                    else if ((tokens[1] == "KB") && (tokens[2] == "free"))
                                     {
                                         if (this.freeNode.Cells.Count < 2)
                                         {
-                                            this.freeNode.Cells.Add(new Cell(flag ? "Flash" : "Extended"));
-                                            this.freeNode.Cells.Add(new Cell(strArray3[0] + " " + strArray3[1]));
+                                            this.freeNode.Cells.Add(new Cell(isFlash ? "Flash" : "Extended"));
+                                            this.freeNode.Cells.Add(new Cell(tokens[0] + " " + tokens[1]));
                                         }
                                         else
                                         {
-                                            this.freeNode.Cells[1].Text = flag ? "Flash" : "Extended";
-                                            this.freeNode.Cells[2].Text = strArray3[0] + " " + strArray3[1];
+                                            this.freeNode.Cells[1].Text = isFlash ? "Flash" : "Extended";
+                                            this.freeNode.Cells[2].Text = tokens[0] + " " + tokens[1];
                                         }
                                         try
                                         {
                                             this.nFreeMemory = 0L;
-                                            this.nFreeMemory = int.Parse(strArray3[0]);
+                                            this.nFreeMemory = int.Parse(tokens[0]);
                                         }
                                         catch (Exception)
                                         {
@@ -1505,11 +1505,11 @@ namespace QlabelDlg
             }
             else
             {
-                ThreadStart start2 = new ThreadStart(this.SendMDELThread);
-                Thread thread2 = new Thread(start2);
-                thread2.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
-                thread2.IsBackground = true;
-                thread2.Start();
+                ThreadStart start = new ThreadStart(this.SendMDELThread);
+                Thread thread = new Thread(start);
+                thread.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
+                thread.IsBackground = true;
+                thread.Start();
             }
             // commEnd is reset only after the worker has started. A very fast worker could set it
             // before this reset and be overwritten.
@@ -1533,11 +1533,11 @@ namespace QlabelDlg
             }
             else
             {
-                ThreadStart start2 = new ThreadStart(this.GetMDIRThread);
-                Thread thread2 = new Thread(start2);
-                thread2.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
-                thread2.IsBackground = true;
-                thread2.Start();
+                ThreadStart start = new ThreadStart(this.GetMDIRThread);
+                Thread thread = new Thread(start);
+                thread.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
+                thread.IsBackground = true;
+                thread.Start();
             }
             this.commEnd.Reset();
             this.timer1.Enabled = true;
