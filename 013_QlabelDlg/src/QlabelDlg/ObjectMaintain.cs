@@ -117,7 +117,7 @@ namespace QlabelDlg
             Control.CheckForIllegalCrossThreadCalls = false;
             // The clip rectangle is the preview area shrunk by 2 pixels on each side. For a
             // 200x150 view it becomes (2,2,196,146), which keeps the drawn image off the border.
-            this.preViewRect = new RectangleF(0f, 0f, (float) this.objectView.Width, (float) this.objectView.Height);
+            this.preViewRect = new RectangleF(0f, 0f, this.objectView.Width, this.objectView.Height);
             this.clipRect = this.preViewRect;
             this.clipRect.Inflate(-2f, -2f);
             // The DBF group is hidden for EZPL printers.
@@ -1598,8 +1598,7 @@ namespace QlabelDlg
             {
                 int tableIndex;
                 string findKey;
-                char ch = str[0];
-                switch (ch)
+                switch (str[0])
                 {
                     case 'A':
                         findKey = "AZ" + str[2].ToString();
