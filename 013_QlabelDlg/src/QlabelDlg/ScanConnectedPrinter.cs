@@ -218,7 +218,7 @@ namespace QlabelDlg
                 // The hardware address is six raw bytes after the third line break. Each byte
                 // becomes two hex digits, so 00 1A 2B 3C 4D 5E gives "00-1A-2B-3C-4D-5E".
                 if (fromPos < 0 || fromPos + 6 > testData.Length) return;
-                String str1 = String.Format("{0:X2}", testData[fromPos]) + "-" +
+                String mac = String.Format("{0:X2}", testData[fromPos]) + "-" +
                        String.Format("{0:X2}", testData[fromPos + 1]) + "-" +
                        String.Format("{0:X2}", testData[fromPos + 2]) + "-" +
                        String.Format("{0:X2}", testData[fromPos + 3]) + "-" +
@@ -226,12 +226,12 @@ namespace QlabelDlg
                        String.Format("{0:X2}", testData[fromPos + 5]);
                 // A printer may answer more than once. Keying on the hardware address keeps one
                 // row per printer, so totalPrinter counts distinct printers.
-                if (macList.Contains(str1)) return;
-                macList.Add(str1);
+                if (macList.Contains(mac)) return;
+                macList.Add(mac);
 
                 fromPos = GetNextLinePos(fromPos + 6, testData);
                 if (fromPos < 0 || fromPos + 4 > testData.Length) return;
-                string str2 = String.Format("{0}", testData[fromPos]) + "." +
+                string ip = String.Format("{0}", testData[fromPos]) + "." +
                     String.Format("{0}", testData[fromPos + 1]) + "." +
                     String.Format("{0}", testData[fromPos + 2]) + "." +
                     String.Format("{0}", testData[fromPos + 3]);
@@ -264,8 +264,8 @@ namespace QlabelDlg
                 dr = dataSet.Tables[0].NewRow();
                 dr[0] = "Network";
                 dr[1] = strF;
-                dr[2] = str1;
-                dr[3] = str2;
+                dr[2] = mac;
+                dr[3] = ip;
                 dr[4] = strPort; 
                 dataSet.Tables[0].Rows.Add(dr);
                 totalPrinter++; 
