@@ -137,7 +137,7 @@ namespace LibView
         {
             string strWord;
             // KeyChar 8 is backspace; at or before the first character the whole text is cleared.
-            if (((int)e.KeyChar == 8))//為退位鍵
+            if (e.KeyChar == 8)//為退位鍵
             {
                 if (cb.SelectionStart <= 1)
                 {

@@ -261,7 +261,7 @@ namespace QlabelDlg
                                 // A file only counts for slot i+1 if its name starts with "A"
                                 // plus the i-th letter. For example, "AAMyFont.DAT" shows
                                 // "AZ1: MyFont".
-                                char cTemp = (char)(((int)'A') + i);
+                                char cTemp = (char)('A' + i);
                                 if (fi.Name.StartsWith("A" + cTemp.ToString(), StringComparison.Ordinal))
                                 {
                                     strTemp = strTemp + ": " + System.IO.Path.GetFileNameWithoutExtension(fi.Name).Substring(2);

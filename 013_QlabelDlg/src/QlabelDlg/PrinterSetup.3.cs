@@ -174,25 +174,25 @@ namespace QlabelDlg
                         || printjob1.Label.qlabel[i].Direction == QLabelSDK.Orientation.ReverseAndUpsideDown)
                         || printjob1.Label.qlabel[i].GetType().Name == "Image")
                     {
-                        a = (int)(printjob1.Label.qlabel[i] as GraphicShape).X;
-                        b = (int)(printjob1.Label.qlabel[i] as GraphicShape).Y;
+                        a = (int)printjob1.Label.qlabel[i].X;
+                        b = (int)printjob1.Label.qlabel[i].Y;
                     }
                     else if (printjob1.Label.qlabel[i].Direction == QLabelSDK.Orientation.Clockwise90
                         || printjob1.Label.qlabel[i].Direction == QLabelSDK.Orientation.Clockwise270)
                     {
-                        a = (int)(printjob1.Label.qlabel[i] as GraphicShape).X - w;
-                        b = (int)(printjob1.Label.qlabel[i] as GraphicShape).Y;
+                        a = (int)printjob1.Label.qlabel[i].X - w;
+                        b = (int)printjob1.Label.qlabel[i].Y;
                     }
                     else if (printjob1.Label.qlabel[i].Direction == QLabelSDK.Orientation.Clockwise180
                         || printjob1.Label.qlabel[i].Direction == QLabelSDK.Orientation.Clockwise360)
                     {
-                        a = (int)(printjob1.Label.qlabel[i] as GraphicShape).X - w;
-                        b = (int)(printjob1.Label.qlabel[i] as GraphicShape).Y - h;
+                        a = (int)printjob1.Label.qlabel[i].X - w;
+                        b = (int)printjob1.Label.qlabel[i].Y - h;
                     }
                     else
                     {
-                        a = (int)(printjob1.Label.qlabel[i] as GraphicShape).X;
-                        b = (int)(printjob1.Label.qlabel[i] as GraphicShape).Y - h;
+                        a = (int)printjob1.Label.qlabel[i].X;
+                        b = (int)printjob1.Label.qlabel[i].Y - h;
                     }
                 }
                 else
@@ -540,9 +540,9 @@ namespace QlabelDlg
                             // This is the per-sleep time in ms; ten sleeps follow. Non-mm example:
                             // length 50.8, speed 4 gives 100*50.8/101.6 = 50 ms, or 500 ms in all.
                             if (printjob1.Setup.UnitType == QLabelSDK.Unit.Millimeter)
-                                x_speed = (int)(100.0 * (double)((double)printjob1.Setup.LabelLength / m_divisor) / (double)(((double)printjob1.Setup.Speed * 25.4)));
+                                x_speed = (int)(100.0 * (double)((double)printjob1.Setup.LabelLength / m_divisor) / (double)(printjob1.Setup.Speed * 25.4));
                             else
-                                x_speed = (int)(100.0 * (double)((double)printjob1.Setup.LabelLength) / (double)((double)printjob1.Setup.Speed * 25.4));
+                                x_speed = (int)(100.0 * (double)printjob1.Setup.LabelLength / (double)(printjob1.Setup.Speed * 25.4));
                             for (int i = 0; i < _LabelNumber; i++)
                             {
                                 // Snapshot of the serial values, restored before every copy, so

@@ -77,9 +77,9 @@ namespace QlabelDlg
 
     public class PrinterToFile
     {
-        private static byte[] MT_Swich_On = new byte[] { 27, 0x47, (byte)13, 10 };
+        private static byte[] MT_Swich_On = new byte[] { 27, 0x47, 13, 10 };
 
-        private static byte[] MT_Swich_Off = new byte[] { 27, 0x42, (byte)13, 10 };
+        private static byte[] MT_Swich_Off = new byte[] { 27, 0x42, 13, 10 };
 
         public static void RunPrinterToFile(PrintJob mPrintJob)
         {

@@ -533,7 +533,7 @@ namespace QlabelDlg
             strBuf = ((DevComponents.Editors.ComboItem)this.resolutionCombo.Items[0]).Text;
             // Dpi comes from the first resolution item, not the selected one. Convert.ToInt16
             // throws on non-numeric text.
-            printjob1.Setup.Dpi = (float)Convert.ToInt16(strBuf);
+            printjob1.Setup.Dpi = Convert.ToInt16(strBuf);
             if (QLabelSDK.PrintJob.printerLanguage == PrinterLanguage.EPL)
                 if (printjob1.Setup.Dpi == 203f)
                     printjob1.Setup.Dpi = 200f; //For EZPI-1200 work properly gQL_VOO_PixelOffset=650@200dpi

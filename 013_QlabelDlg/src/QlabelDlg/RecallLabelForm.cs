@@ -420,7 +420,7 @@ namespace QlabelDlg
             
             // Step comes straight from the third field of the serial line; if it cannot be parsed
             // as a long, the same catch handles it.
-            Step = (Int64)(long.Parse(Info.Step));
+            Step = long.Parse(Info.Step);
 
             LongData = LongData + Step;
             if (Base == 36)
@@ -439,7 +439,7 @@ namespace QlabelDlg
             }
             else
             {
-                RetStr = (String)Convert.ToString(LongData, Base);
+                RetStr = Convert.ToString(LongData, Base);
             }            
             
             RetStr = RetStr.PadLeft(InitValue.Length, '0').ToUpper();
