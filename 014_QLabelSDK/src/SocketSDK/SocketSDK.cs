@@ -645,7 +645,7 @@ namespace SocketSDK
 					// Example: 1000 bytes with 600 sent leaves 400 bytes, copied from offset 600.
 					byte[] byteReSend = new byte[byteSendData.Length - SendLen];
 					Array.Copy(byteSendData, SendLen, byteReSend, 0, byteReSend.Length);
-					byteSendData = byteReSend.ToList<byte>().ToArray();
+					byteSendData = byteReSend;
 					if (!SendData_Sync(byteSendData))
 						return false;
 				}
@@ -686,17 +686,17 @@ namespace SocketSDK
 		{
 			try
 			{
-				int num = clientSocket.EndSend(result);
+				int sent = clientSocket.EndSend(result);
 				// In the asynchronous path, a short send asks the user at once; Yes resends the
 				// remainder through this same callback.
-				if (num != byteData.Length)
+				if (sent != byteData.Length)
 				{
 					DialogResult dialogResult = MessageBox.Show("Network Timeout Reach.\r\nDo you want to continue to wait for the data to be sent ?", "ERROR_IO_PENDING", MessageBoxButtons.YesNo);
 					if (dialogResult == DialogResult.Yes)
 					{
-						byte[] array = new byte[byteData.Length - num];
-						Array.Copy(byteData, num, array, 0, array.Length);
-						byteData = array.ToList<byte>().ToArray();
+						byte[] rest = new byte[byteData.Length - sent];
+						Array.Copy(byteData, sent, rest, 0, rest.Length);
+						byteData = rest;
 						clientSocket.BeginSend(byteData, 0, byteData.Length, SocketFlags.None, new AsyncCallback(SendData_Callback), clientSocket);
 						return;
 					}
@@ -864,9 +864,9 @@ namespace SocketSDK
 			try
 			{
 				// Begin receiving the data from the remote device.
-				int num = packetBuffer.GetUpperBound(0);
+				int length = packetBuffer.GetUpperBound(0);
 				// Requests at most 2047 bytes, one less than packetBuffer's length.
-				clientSocket.BeginReceive(packetBuffer, 0, num, SocketFlags.None, new AsyncCallback(ReadData_Callback), null);
+				clientSocket.BeginReceive(packetBuffer, 0, length, SocketFlags.None, new AsyncCallback(ReadData_Callback), null);
 			}
 			catch (System.Exception message)
 			{
