@@ -33,9 +33,9 @@ namespace QLabelSDK
             for (int i = 0; i < nLen; i++)
             {
                 chCode = Convert.ToInt16(tempBuffer[i]);
-                if ((chCode < (int)('0')) || (chCode > (int)('9')))
+                if ((chCode < '0') || (chCode > '9'))
                 {
-                    if ((chCode < (int)('A')) || (chCode > (int)('F')))
+                    if ((chCode < 'A') || (chCode > 'F'))
                     {
                         str = str + Convert.ToChar(chCode);
                     }
@@ -66,7 +66,7 @@ namespace QLabelSDK
         /// </summary>
         private int Plessey_Check_CRC_8BIT()
         {
-            int num;
+            int digit;
             int[] databit;
             int result = 0;
             string txt = content.ToUpper();
@@ -81,18 +81,18 @@ namespace QLabelSDK
                 if (ASCIICHAR[i] >= Convert.ToByte('0') //0123456789
                 && ASCIICHAR[i] <= Convert.ToByte('9'))
                 {
-                    num = ASCIICHAR[i] - Convert.ToByte('0');
+                    digit = ASCIICHAR[i] - Convert.ToByte('0');
                 }
                 else//ABCDEF
                 {
                     // Subtracting 55 maps 'A'..'F' (65..70) to 10..15.
-                    num = ASCIICHAR[i] - 55; //'A' = 65 
+                    digit = ASCIICHAR[i] - 55; //'A' = 65 
                 }
 
-                databit[4 * i + 0] = ((num >> 0) & 1);
-                databit[4 * i + 1] = ((num >> 1) & 1);
-                databit[4 * i + 2] = ((num >> 2) & 1);
-                databit[4 * i + 3] = ((num >> 3) & 1);
+                databit[4 * i + 0] = ((digit >> 0) & 1);
+                databit[4 * i + 1] = ((digit >> 1) & 1);
+                databit[4 * i + 2] = ((digit >> 2) & 1);
+                databit[4 * i + 3] = ((digit >> 3) & 1);
             }
 
             for (int i = 0; i < (4 * txt.Length); i++)
@@ -116,7 +116,7 @@ namespace QLabelSDK
 
         private Bitmap barDrawPlessy()
         {
-            int num;
+            int nibble;
             int Data_Length;
 
             // Holds the content plus two check digits, for example "123" followed by two hex
@@ -133,28 +133,28 @@ namespace QLabelSDK
             int CRC8 = Plessey_Check_CRC_8BIT() ^ 0xFF;
 
             //4bit
-            num = (CRC8 >> 0) & 0xF;
+            nibble = (CRC8 >> 0) & 0xF;
 
             // calcl number[16]
-            if (num <= 9)//0123456789
+            if (nibble <= 9)//0123456789
             {
-                ASCIICHAR[Data_Length] = Convert.ToByte((num + Convert.ToByte('0')) & 0xFF);
+                ASCIICHAR[Data_Length] = Convert.ToByte((nibble + Convert.ToByte('0')) & 0xFF);
             }
             else//ABCDEF
             {
-                ASCIICHAR[Data_Length] = Convert.ToByte((num + 55) & 0xFF); //'A' = 65
+                ASCIICHAR[Data_Length] = Convert.ToByte((nibble + 55) & 0xFF); //'A' = 65
             }
 
-            num = (CRC8 >> 4) & 0xF;
+            nibble = (CRC8 >> 4) & 0xF;
 
             // calcl number[16]
-            if (num <= 9)//0123456789
+            if (nibble <= 9)//0123456789
             {
-                ASCIICHAR[Data_Length + 1] = Convert.ToByte((num + Convert.ToByte('0')) & 0xFF);
+                ASCIICHAR[Data_Length + 1] = Convert.ToByte((nibble + Convert.ToByte('0')) & 0xFF);
             }
             else//ABCDEF
             {
-                ASCIICHAR[Data_Length + 1] = Convert.ToByte((num + 55) & 0xFF); //'A' = 65
+                ASCIICHAR[Data_Length + 1] = Convert.ToByte((nibble + 55) & 0xFF); //'A' = 65
             }
 
 
