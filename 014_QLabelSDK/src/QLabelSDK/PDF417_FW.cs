@@ -150,25 +150,25 @@ namespace QLabelSDK
             int t;
             switch (mode)
             {
-                case 0:
+                case ALPHA:
                     if ((t = AlphaCheck(a)) >= 0) return t;
                     if ((t = LowerCheck(a)) >= 0) return 27;
                     if ((t = MixedCheck(a)) >= 0) return 28;
                     if ((t = PunctCheck(a)) >= 0) return 29;
                     return -1;
-                case 1:
+                case LOWER:
                     if ((t = LowerCheck(a)) >= 0) return t;
                     if ((t = AlphaCheck(a)) >= 0) return 27;
                     if ((t = MixedCheck(a)) >= 0) return 28;
                     if ((t = PunctCheck(a)) >= 0) return 29;
                     return -1;
-                case 2:
+                case MIXED:
                     if ((t = MixedCheck(a)) >= 0) return t;
                     if ((t = LowerCheck(a)) >= 0) return 27;
                     if ((t = AlphaCheck(a)) >= 0) return 28;
                     if ((t = PunctCheck(a)) >= 0) return 29;
                     return -1;
-                case 3:
+                case PUNCT:
                     if ((t = PunctCheck(a)) >= 0) return t;
                     if ((t = AlphaCheck(a)) >= 0) return 29;
                     return -1;
@@ -500,7 +500,7 @@ namespace QLabelSDK
 
         static int isNumber(char a)
         {
-            return ((a >= '0') && (a <= '9')) ? (int)(a - '0') : -1;
+            return ((a >= '0') && (a <= '9')) ? (a - '0') : -1;
         }
 
         /// <summary>
@@ -1065,7 +1065,7 @@ namespace QLabelSDK
                         if (tmpnum == 0 && Buf[tmpchar * 2 + 1] == 1)
                         {
                             PDFcode.Symbol[++outnum] = 913;  /* BC:Shift */
-                            PDFcode.Symbol[++outnum] = (int)UseData[0];
+                            PDFcode.Symbol[++outnum] = UseData[0];
                             IcStart = 1;
                             UseData = UseData.Substring(1);
                             MaxPadSize = ChargeBudget(MaxPadSize, 2, 1, 0, ref tmplimitindata);
