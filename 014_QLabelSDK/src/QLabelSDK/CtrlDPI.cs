@@ -216,7 +216,7 @@ namespace QLabelSDK
                 if (((RichTextImage)mObject).BLegacy)
                 {
                     string SourceRTFData = ((RichTextImage)mObject).Data;
-                    ((RichTextImage)mObject).Data = ReScaleRTFstring(SourceRTFData, (float)DPI_X_New / (float)DPI_X_Old);
+                    ((RichTextImage)mObject).Data = ReScaleRTFstring(SourceRTFData, (float)DPI_X_New / DPI_X_Old);
                 }
             }
 
@@ -352,7 +352,7 @@ namespace QLabelSDK
                     {
                         // Example: \sl240 going from 203 to 300 DPI gives 240 x 1.478 = 354.7,
                         // truncated to 354.
-                        int nSL = (int)(int.Parse(RtfStr.Substring(i + 3, Count)) * ((float)DPI_X_New / (float)DPI_X_Old));
+                        int nSL = (int)(int.Parse(RtfStr.Substring(i + 3, Count)) * ((float)DPI_X_New / DPI_X_Old));
                         RtfStrNew += "\\sl" + nSL.ToString();
                     }
                     else
@@ -389,7 +389,7 @@ namespace QLabelSDK
         {
             // Linear scaling. Example: 100 dots at 203 DPI become 100 x 300 / 203, about 147.8, at
             // 300 DPI.
-            return fLen_Old * ((float)DPI_New / (float)DPI_Old);
+            return fLen_Old * ((float)DPI_New / DPI_Old);
         }
     }
 }
