@@ -140,11 +140,11 @@ namespace QLabelSDK
             {
                 Rect rect1 = new Rect(rect);
                 if (format == TA_LEFT)
-                    SetTextAlign(hDC, (uint)TA_LEFT);
+                    SetTextAlign(hDC, TA_LEFT);
                 if (format == 1)
-                    SetTextAlign(hDC, (uint)TA_CENTER);
+                    SetTextAlign(hDC, TA_CENTER);
                 if (format == TA_RIGHT)
-                    SetTextAlign(hDC, (uint)TA_RIGHT);
+                    SetTextAlign(hDC, TA_RIGHT);
                 // TextOut is passed this weighted count rather than text.Length.
                 int byteLen=ByteLen(text);
                 int x = rect.X;
