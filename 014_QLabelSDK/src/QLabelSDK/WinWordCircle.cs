@@ -982,8 +982,7 @@ namespace QLabelSDK
         //Convert the string to private font
         internal override string MyToString()
         {
-            string cmd = "";
-            return cmd;
+            return "";
         }
         internal Font StringToFont(string style)
         {
@@ -1064,8 +1063,7 @@ namespace QLabelSDK
         }
         internal override string ToStringDBase(DataRow row)
         {
-            string cmd = "";
-            return cmd;
+            return "";
         }
         internal void MeasureAdjustPosition(int sizeTempWidth)
         {
