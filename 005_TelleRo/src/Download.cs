@@ -169,7 +169,7 @@ namespace TelleRo
         {
             try
             {
-                m_UDisk.SetFileSize((uint)(512 + m_ByteData.Length));
+                m_UDisk.SetFileSize((uint)(UDisk.HeaderSize + m_ByteData.Length));
                 m_UDisk.SetRealSize((uint)m_ByteData.Length);
                 m_UDisk.SetFileType(__FILETYPE.ASIA_FONT);
                 m_UDisk.SetDataInfo_TotalSize(0);
@@ -502,8 +502,7 @@ namespace TelleRo
             byte[] value = new byte[2];
             value[0] = ByteArray[nPos++];
             value[1] = ByteArray[nPos++];
-            ushort nRetValue = BitConverter.ToUInt16(value, 0);
-            return nRetValue;
+            return BitConverter.ToUInt16(value, 0);
         }
 
         private short GetInt16(ref byte[] ByteArray, ref int nPos)
@@ -511,8 +510,7 @@ namespace TelleRo
             byte[] value = new byte[2];
             value[0] = ByteArray[nPos++];
             value[1] = ByteArray[nPos++];
-            short nRetValue = BitConverter.ToInt16(value, 0);
-            return nRetValue;
+            return BitConverter.ToInt16(value, 0);
         }
 
         private byte HIBYTE(uint y)
@@ -529,7 +527,7 @@ namespace TelleRo
         {
             try
             {
-                m_UDisk.SetFileSize((uint)(512 + m_nDataLen));
+                m_UDisk.SetFileSize((uint)(UDisk.HeaderSize + m_nDataLen));
                 m_UDisk.SetRealSize((uint)m_nDataLen);
                 m_UDisk.SetFileType(__FILETYPE.FONT);
                 m_UDisk.SetDataInfo_TotalSize(0);
@@ -685,7 +683,7 @@ namespace TelleRo
         {
             try
             {
-                m_UDisk.SetFileSize((uint)(512 + m_ByteData.Length));
+                m_UDisk.SetFileSize((uint)(UDisk.HeaderSize + m_ByteData.Length));
                 m_UDisk.SetRealSize((uint)m_ByteData.Length);
                 m_UDisk.SetDataInfo_TotalSize(0);
                 m_UDisk.SetDataInfo_TotalRowBytes(0);
@@ -791,7 +789,7 @@ namespace TelleRo
         {
             try
             {
-                m_UDisk.SetFileSize((uint)(512 + m_ByteData.Length));
+                m_UDisk.SetFileSize((uint)(UDisk.HeaderSize + m_ByteData.Length));
                 m_UDisk.SetRealSize((uint)m_ByteData.Length);
                 m_UDisk.SetFileType(__FILETYPE.FORM);
                 m_UDisk.SetDataInfo_TotalSize(0);

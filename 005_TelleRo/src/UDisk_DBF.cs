@@ -195,7 +195,7 @@ namespace TelleRo
             {
 
                 // 指定暫存檔長度 Header(512) + Data
-                m_UDisk.SetFileSize((uint)(512 + m_nDataLen));
+                m_UDisk.SetFileSize((uint)(UDisk.HeaderSize + m_nDataLen));
                 // 指定暫存檔實際長度
                 m_UDisk.SetRealSize((uint)(m_nDataLen));
                 // 指定暫存檔的資料類型
