@@ -150,10 +150,10 @@ namespace TelleRo
                     // Every full 1000-byte block, and the final partial one, has each of its bytes
                     // XORed with the XOR of that block's source bytes. Example: TotalSize 2500
                     // gives blocks of 1000, 1000 and 500; at nCount 2500, nPos is 500.
-                    if (nCount % 1000 == 0 || nCount == m_AsiaFontPara.TotalSize)
+                    if (nCount % CHECKSUMCNT == 0 || nCount == m_AsiaFontPara.TotalSize)
                     {
-                        int nPos = (int)(nCount % 1000);
-                        if (nPos == 0) nPos = 1000;
+                        int nPos = (int)(nCount % CHECKSUMCNT);
+                        if (nPos == 0) nPos = CHECKSUMCNT;
                         // m_nDataLen - nPos is the first byte of the current block in m_ByteData,
                         // 8 bytes past its place in the source payload because of the header.
                         for (int j = (m_nDataLen - nPos); j < m_nDataLen; j++)
@@ -189,7 +189,7 @@ namespace TelleRo
             try
             {
                 // 指定暫存檔長度 Header(512) + Data
-                m_UDisk.SetFileSize((uint)(512 + m_ByteData.Length));
+                m_UDisk.SetFileSize((uint)(UDisk.HeaderSize + m_ByteData.Length));
                 // 指定暫存檔實際長度
                 m_UDisk.SetRealSize((uint)(m_ByteData.Length));
                 // 指定暫存檔的資料類型
