@@ -128,8 +128,7 @@ namespace TelleRo
             // Only DataA is padded and returned. DataB keeps its trimmed length and is applied
             // from its rightmost digit. With DataLen 5, "123" becomes "00123" and "1234567" keeps
             // "34567".
-            string strData = new string('0', m_DataLen - DataA.Length) + DataA;
-            return strData;
+            return new string('0', m_DataLen - DataA.Length) + DataA;
         }
 
         /// <summary>

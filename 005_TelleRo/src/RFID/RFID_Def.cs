@@ -120,8 +120,7 @@ namespace RFID
                {
                     // Removes the NUL characters that zero padding decodes to, so padded strings
                     // read back without them.
-                    string t=m_Value.Replace("\x0","");
-                    return t;
+                    return m_Value.Replace("\x0","");
                }
                set
                {
