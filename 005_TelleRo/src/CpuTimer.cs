@@ -38,7 +38,7 @@ namespace TelleRo
         public double PeriodTime
         {
             // Seconds; for example, 5,000,000 ticks at 10,000,000 Hz gives 0.5.
-            get { return (double)(m_nEndTime - m_nStartTime) / (double)m_nFreq; }
+            get { return (double)(m_nEndTime - m_nStartTime) / m_nFreq; }
         }
 
         /// <summary>
