@@ -336,7 +336,7 @@ namespace BriveNorService
             catch (Exception)
             {
                 // Any non-numeric part makes the result 0.
-                return (long)0;
+                return 0;
             }
         }
 
