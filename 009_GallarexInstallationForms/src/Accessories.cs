@@ -62,7 +62,7 @@ namespace Gallarex.InstallationForms
                 if (Thread.CurrentThread.CurrentCulture.Name.Trim() != "en-US")
                 {
                    
-                    btnCutter.Font = new System.Drawing.Font("Century Gothic", (float)12, FontStyle.Bold, GraphicsUnit.Pixel);
+                    btnCutter.Font = new System.Drawing.Font("Century Gothic", 12F, FontStyle.Bold, GraphicsUnit.Pixel);
 
                 }
 

@@ -112,7 +112,7 @@ namespace Gallarex.InstallationForms
             }
             catch (Exception ex)
             {
-                Form fr_ErrorMSG = (Form)new ScreenErrorMessage(ex);
+                Form fr_ErrorMSG = new ScreenErrorMessage(ex);
                 fr_ErrorMSG.Show();
             }
         }
@@ -205,7 +205,7 @@ namespace Gallarex.InstallationForms
             {
                 // Modeless error screen. A failed popup leaves this form usable and the chosen
                 // model already recorded.
-                Form fr_ErrorMSG = (Form)new ScreenErrorMessage(ex);
+                Form fr_ErrorMSG = new ScreenErrorMessage(ex);
                 fr_ErrorMSG.Show();
             }
         }

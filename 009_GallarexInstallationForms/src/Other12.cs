@@ -91,7 +91,7 @@ namespace Gallarex.InstallationForms
             {
                 // Modeless error screen. Construction continues and the label keeps its designer
                 // text.
-                Form fr_ErrorMSG = (Form)new ScreenErrorMessage(ex);
+                Form fr_ErrorMSG = new ScreenErrorMessage(ex);
                 fr_ErrorMSG.Show();
             }
         }
@@ -110,7 +110,7 @@ namespace Gallarex.InstallationForms
             }
             catch (Exception ex)
             {
-                Form fr_ErrorMSG = (Form)new ScreenErrorMessage(ex);
+                Form fr_ErrorMSG = new ScreenErrorMessage(ex);
                 fr_ErrorMSG.Show();
             }
         }
@@ -130,7 +130,7 @@ namespace Gallarex.InstallationForms
             }
             catch (Exception ex)
             {
-                Form fr_ErrorMSG = (Form)new ScreenErrorMessage(ex);
+                Form fr_ErrorMSG = new ScreenErrorMessage(ex);
                 fr_ErrorMSG.Show();
             }
         }

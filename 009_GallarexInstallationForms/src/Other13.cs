@@ -96,7 +96,7 @@ namespace Gallarex.InstallationForms
             {
                 // The error screen is shown modeless, so construction carries on. On failure the
                 // label keeps its designer text.
-                Form fr_ErrorMSG = (Form)new ScreenErrorMessage(ex);
+                Form fr_ErrorMSG = new ScreenErrorMessage(ex);
                 fr_ErrorMSG.Show();
             }
         }
@@ -115,7 +115,7 @@ namespace Gallarex.InstallationForms
             }
             catch (Exception ex)
             {
-                Form fr_ErrorMSG = (Form)new ScreenErrorMessage(ex);
+                Form fr_ErrorMSG = new ScreenErrorMessage(ex);
                 fr_ErrorMSG.Show();
             }
         }
@@ -156,7 +156,7 @@ namespace Gallarex.InstallationForms
             }
             catch (Exception ex)
             {
-                Form fr_ErrorMSG = (Form)new ScreenErrorMessage(ex);
+                Form fr_ErrorMSG = new ScreenErrorMessage(ex);
                 fr_ErrorMSG.Show();
             }
         }

@@ -106,7 +106,7 @@ namespace Gallarex.InstallationForms
                 // regular weight at the same 21-pixel size instead of the designer's bold.
                 if (Thread.CurrentThread.CurrentCulture.Name.Trim() != "en-US")
                 {
-                    lblOfficeTitle.Font = new System.Drawing.Font("Century Gothic", 21F, ((FontStyle)(FontStyle.Regular)), GraphicsUnit.Pixel);
+                    lblOfficeTitle.Font = new System.Drawing.Font("Century Gothic", 21F, FontStyle.Regular, GraphicsUnit.Pixel);
                 }
                 btnAmericas.Text = rsx.GetString("btn_Americas");
                 btnChina.Text = rsx.GetString("btn_China");
