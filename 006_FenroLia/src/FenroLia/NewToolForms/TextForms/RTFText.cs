@@ -249,13 +249,13 @@ namespace FenroLia.NewToolForms.TextForms
 			base.Icon = Icon.FromHandle(Resources.Text_05.GetHicon());
 			this.printjob = printjob;
 			_qOriText = text;
-			_qText = (RichTextImage)(_qOriText as GraphicShape).Clone();
-			_TempObjectName = (_qText as GraphicShape).ItemLabel;
+			_qText = (RichTextImage)_qOriText.Clone();
+			_TempObjectName = _qText.ItemLabel;
 			// This must run before X and Y are zeroed, because it derives the unrotated top-left
 			// corner from the stored anchor.
 			Record_Position();
-			(_qText as GraphicShape).X = 0f;
-			(_qText as GraphicShape).Y = 0f;
+			_qText.X = 0f;
+			_qText.Y = 0f;
 			// This factor converts between the printer's dot units and the millimetre values shown
 			// in NumWidth.
 			Printer_DPI_Factor = TelleRo.Func.GetDpiZoom(printjob.Setup.Dpi);
@@ -300,18 +300,18 @@ namespace FenroLia.NewToolForms.TextForms
 			// plain text instead.
 			try
 			{
-				richTextBoxPro.Rtf = (_qText as Graphic).Data;
+				richTextBoxPro.Rtf = _qText.Data;
 			}
 			catch
 			{
-				richTextBoxPro.Text = (_qText as Graphic).Data;
+				richTextBoxPro.Text = _qText.Data;
 			}
 			CboRotate.SelectedValue = _qText.Direction;
-			TxtObjName.Text = (_qText as GraphicShape).ItemLabel;
-			ChkLocked.Checked = (_qText as GraphicShape).Locked;
+			TxtObjName.Text = _qText.ItemLabel;
+			ChkLocked.Checked = _qText.Locked;
 			// The checkbox means "do not print", so it is the inverse of IsPrint.
-			ChkIsPrint.Checked = !(_qText as GraphicShape).IsPrint;
-			ChkRemovePreZeroAndEmpty.Checked = (_qText as Graphic).bRemovePreZeroAndEmpty;
+			ChkIsPrint.Checked = !_qText.IsPrint;
+			ChkRemovePreZeroAndEmpty.Checked = _qText.bRemovePreZeroAndEmpty;
 			Chk_LegacyMode.Checked = _qText.BLegacy;
 			ChkEnableKeyword.Checked = _qText.bEnable;
 			ChkFontSize.Checked = _qText.bChangeFontSize;
@@ -377,7 +377,7 @@ namespace FenroLia.NewToolForms.TextForms
 			if (!_Load && !_SetFont)
 			{
 				BtnOK.Enabled = !string.IsNullOrEmpty(richTextBoxPro.Text);
-				(_qText as Graphic).Data = richTextBoxPro.Rtf;
+				_qText.Data = richTextBoxPro.Rtf;
 				PanelExPreview.Refresh();
 			}
 		}
@@ -398,7 +398,7 @@ namespace FenroLia.NewToolForms.TextForms
 						SetSelectTextSize();
 						break;
 					}
-					(_qText as Graphic).Data = richTextBoxPro.Rtf;
+					_qText.Data = richTextBoxPro.Rtf;
 					PanelExPreview.Refresh();
 				}
 			}
@@ -478,7 +478,7 @@ namespace FenroLia.NewToolForms.TextForms
 				break;
 			}
 			richTextBoxPro.Focus();
-			(_qText as Graphic).Data = richTextBoxPro.Rtf;
+			_qText.Data = richTextBoxPro.Rtf;
 			PanelExPreview.Refresh();
 		}
 
@@ -490,11 +490,11 @@ namespace FenroLia.NewToolForms.TextForms
 				{
 				case Orientation.Angle0:
 				case Orientation.Angle180:
-					(_qText as Graphic).BoundRectWidth = (float)(decimal)NumWidth.Value * Printer_DPI_Factor;
+					_qText.BoundRectWidth = (float)(decimal)NumWidth.Value * Printer_DPI_Factor;
 					break;
 				case Orientation.Angle90:
 				case Orientation.Angle270:
-					(_qText as Graphic).BoundRectHeight = (float)(decimal)NumWidth.Value * Printer_DPI_Factor;
+					_qText.BoundRectHeight = (float)(decimal)NumWidth.Value * Printer_DPI_Factor;
 					break;
 				}
 				PanelExPreview.Refresh();
@@ -511,9 +511,9 @@ namespace FenroLia.NewToolForms.TextForms
 				// turns keep the box as it is.
 				if (Math.Abs((int)(_qText.Direction = (Orientation)CboRotate.SelectedValue) - (int)direction) % 2 != 0)
 				{
-					float boundRectWidth = (_qText as Graphic).BoundRectWidth;
-					(_qText as Graphic).BoundRectWidth = (_qText as Graphic).BoundRectHeight;
-					(_qText as Graphic).BoundRectHeight = boundRectWidth;
+					float boundRectWidth = _qText.BoundRectWidth;
+					_qText.BoundRectWidth = _qText.BoundRectHeight;
+					_qText.BoundRectHeight = boundRectWidth;
 				}
 				PanelExPreview.Refresh();
 			}
@@ -546,7 +546,7 @@ namespace FenroLia.NewToolForms.TextForms
 				TxtObjName.Text = _TempObjectName;
 				TxtObjName.SelectAll();
 			}
-			(_qText as GraphicShape).ItemLabel = TxtObjName.Text;
+			_qText.ItemLabel = TxtObjName.Text;
 		}
 
 		/// <summary>
@@ -559,7 +559,7 @@ namespace FenroLia.NewToolForms.TextForms
 
 		private void PanelExPreview_Paint(object sender, PaintEventArgs e)
 		{
-			(_qText as Graphic).Data = richTextBoxPro.Rtf;
+			_qText.Data = richTextBoxPro.Rtf;
 			// PreDraw updates the bounds and the anchor before the scale below is computed from
 			// BoundRectWidth and BoundRectHeight.
 			PreDraw();
@@ -567,13 +567,13 @@ namespace FenroLia.NewToolForms.TextForms
 			// margin. Example: an 800×300 box in a 400×300 panel is over on both sides, so the
 			// scale is min(390/800, 290/300) = 0.4875.
 			float num = 1f;
-			num = ((!((_qText as Graphic).BoundRectWidth >= (float)PanelExPreview.Width) || !((_qText as Graphic).BoundRectHeight >= (float)PanelExPreview.Height)) ? (((_qText as Graphic).BoundRectWidth >= (float)PanelExPreview.Width) ? (((float)PanelExPreview.Width - 10f) / (_qText as Graphic).BoundRectWidth) : (((_qText as Graphic).BoundRectHeight >= (float)PanelExPreview.Height) ? (((float)PanelExPreview.Height - 10f) / (_qText as Graphic).BoundRectHeight) : 1f)) : Math.Min(((float)PanelExPreview.Width - 10f) / (_qText as Graphic).BoundRectWidth, ((float)PanelExPreview.Height - 10f) / (_qText as Graphic).BoundRectHeight));
+			num = ((!(_qText.BoundRectWidth >= (float)PanelExPreview.Width) || !(_qText.BoundRectHeight >= (float)PanelExPreview.Height)) ? ((_qText.BoundRectWidth >= (float)PanelExPreview.Width) ? (((float)PanelExPreview.Width - 10f) / _qText.BoundRectWidth) : ((_qText.BoundRectHeight >= (float)PanelExPreview.Height) ? (((float)PanelExPreview.Height - 10f) / _qText.BoundRectHeight) : 1f)) : Math.Min(((float)PanelExPreview.Width - 10f) / _qText.BoundRectWidth, ((float)PanelExPreview.Height - 10f) / _qText.BoundRectHeight));
 			e.Graphics.ScaleTransform(num, num);
 			// With Append, the centring offset is applied after scaling, so it is measured in
 			// panel pixels.
-			e.Graphics.TranslateTransform(((float)PanelExPreview.Width - (_qText as Graphic).BoundRectWidth * num) / 2f, ((float)PanelExPreview.Height - (_qText as Graphic).BoundRectHeight * num) / 2f, MatrixOrder.Append);
+			e.Graphics.TranslateTransform(((float)PanelExPreview.Width - _qText.BoundRectWidth * num) / 2f, ((float)PanelExPreview.Height - _qText.BoundRectHeight * num) / 2f, MatrixOrder.Append);
 			_qText.Draw(e.Graphics);
-			e.Graphics.DrawRectangle(new Pen(Color.FromArgb(45, 167, 224), 1f), new Rectangle(new Point(0, 0), new Size((int)(_qText as Graphic).BoundRectWidth, (int)(_qText as Graphic).BoundRectHeight)));
+			e.Graphics.DrawRectangle(new Pen(Color.FromArgb(45, 167, 224), 1f), new Rectangle(new Point(0, 0), new Size((int)_qText.BoundRectWidth, (int)_qText.BoundRectHeight)));
 		}
 
 		private void paragraphSpacing1_ParagraphSpacingChanged(object sender, ParagraphSpacingArgs e)
@@ -848,20 +848,20 @@ namespace FenroLia.NewToolForms.TextForms
 			switch (_qText.Direction)
 			{
 			case Orientation.Angle90:
-				(_qText as GraphicShape).X = _OriX + (_qText as Graphic).BoundRectWidth;
-				(_qText as GraphicShape).Y = _OriY;
+				_qText.X = _OriX + _qText.BoundRectWidth;
+				_qText.Y = _OriY;
 				break;
 			case Orientation.Angle180:
-				(_qText as GraphicShape).X = _OriX + (_qText as Graphic).BoundRectWidth;
-				(_qText as GraphicShape).Y = _OriY + (_qText as Graphic).BoundRectHeight;
+				_qText.X = _OriX + _qText.BoundRectWidth;
+				_qText.Y = _OriY + _qText.BoundRectHeight;
 				break;
 			case Orientation.Angle270:
-				(_qText as GraphicShape).X = _OriX;
-				(_qText as GraphicShape).Y = _OriY + (_qText as Graphic).BoundRectHeight;
+				_qText.X = _OriX;
+				_qText.Y = _OriY + _qText.BoundRectHeight;
 				break;
 			default:
-				(_qText as GraphicShape).X = _OriX;
-				(_qText as GraphicShape).Y = _OriY;
+				_qText.X = _OriX;
+				_qText.Y = _OriY;
 				break;
 			}
 			// The clone's state is copied into the caller's object, which commits the edit.
@@ -927,20 +927,20 @@ namespace FenroLia.NewToolForms.TextForms
 			switch (_qText.Direction)
 			{
 			case Orientation.Angle90:
-				_OriX = (_qText as GraphicShape).X - (_qText as Graphic).BoundRectWidth;
-				_OriY = (_qText as GraphicShape).Y;
+				_OriX = _qText.X - _qText.BoundRectWidth;
+				_OriY = _qText.Y;
 				break;
 			case Orientation.Angle180:
-				_OriX = (_qText as GraphicShape).X - (_qText as Graphic).BoundRectWidth;
-				_OriY = (_qText as GraphicShape).Y - (_qText as Graphic).BoundRectHeight;
+				_OriX = _qText.X - _qText.BoundRectWidth;
+				_OriY = _qText.Y - _qText.BoundRectHeight;
 				break;
 			case Orientation.Angle270:
-				_OriX = (_qText as GraphicShape).X;
-				_OriY = (_qText as GraphicShape).Y - (_qText as Graphic).BoundRectHeight;
+				_OriX = _qText.X;
+				_OriY = _qText.Y - _qText.BoundRectHeight;
 				break;
 			default:
-				_OriX = (_qText as GraphicShape).X;
-				_OriY = (_qText as GraphicShape).Y;
+				_OriX = _qText.X;
+				_OriY = _qText.Y;
 				break;
 			}
 		}
@@ -956,22 +956,22 @@ namespace FenroLia.NewToolForms.TextForms
 			_qText.Draw(g);
 			bitmap.Dispose();
 			g.Dispose();
-			(_qText as GraphicShape).X = (((_qText as GraphicShape).X != 0f) ? 0f : (_qText as GraphicShape).X);
-			(_qText as GraphicShape).Y = (((_qText as GraphicShape).Y != 0f) ? 0f : (_qText as GraphicShape).Y);
+			_qText.X = ((_qText.X != 0f) ? 0f : _qText.X);
+			_qText.Y = ((_qText.Y != 0f) ? 0f : _qText.Y);
 			if (_qText.Direction == Orientation.Angle90)
 			{
-				(_qText as GraphicShape).X += (_qText as Graphic).BoundRectWidth;
+				_qText.X += _qText.BoundRectWidth;
 			}
 			else if (_qText.Direction == Orientation.Angle180)
 			{
-				(_qText as GraphicShape).X += (_qText as Graphic).BoundRectWidth;
-				(_qText as GraphicShape).Y += (_qText as Graphic).BoundRectHeight;
+				_qText.X += _qText.BoundRectWidth;
+				_qText.Y += _qText.BoundRectHeight;
 			}
 			else if (_qText.Direction == Orientation.Angle270)
 			{
-				(_qText as GraphicShape).Y += (_qText as Graphic).BoundRectHeight;
+				_qText.Y += _qText.BoundRectHeight;
 			}
-			(_qText as Graphic).BoundRect = (((_qText as Graphic).BoundRect.X == 0f && (_qText as Graphic).BoundRect.Y == 0f) ? (_qText as Graphic).BoundRect : new RectangleF(0f, 0f, (_qText as Graphic).BoundRectWidth, (_qText as Graphic).BoundRectHeight));
+			_qText.BoundRect = ((_qText.BoundRect.X == 0f && _qText.BoundRect.Y == 0f) ? _qText.BoundRect : new RectangleF(0f, 0f, _qText.BoundRectWidth, _qText.BoundRectHeight));
 		}
 
 		[DllImport("user32.dll", CharSet = CharSet.Auto)]
