@@ -189,12 +189,12 @@ namespace FenroLia.NewToolForms.TextForms
 				{
 					if (!string.IsNullOrEmpty(printjob.Label.SerialFormat[i]))
 					{
-						string[] array = printjob.Label.SerialFormat[i].Split(',');
+						string[] fields = printjob.Label.SerialFormat[i].Split(',');
 						list.Add(new SerialForamt
 						{
 							SerialID = $"^C{i:00}",
-							PromptText = array[2],
-							Value = array[0]
+							PromptText = fields[2],
+							Value = fields[0]
 						});
 					}
 				}
@@ -341,8 +341,8 @@ namespace FenroLia.NewToolForms.TextForms
 					CboFont.SelectedIndex = CboFont.Items.IndexOf(selectionFont.FontFamily.Name);
 					// Font sizes are stored at twice the displayed value, so a stored size of 24
 					// shows as 12.
-					int num = CboSize.Items.IndexOf((int)(selectionFont.Size / 2f));
-					if (num == -1)
+					int sizeIndex = CboSize.Items.IndexOf((int)(selectionFont.Size / 2f));
+					if (sizeIndex == -1)
 					{
 						// A stored size of 13 leaves the size box blank instead of showing 6.5.
 						if (selectionFont.Size == 13f)
@@ -356,7 +356,7 @@ namespace FenroLia.NewToolForms.TextForms
 					}
 					else
 					{
-						CboSize.SelectedIndex = num;
+						CboSize.SelectedIndex = sizeIndex;
 					}
 					GetLineSapcing();
 					SetFontCheckState(selectionFont, richTextBoxPro.SelectionAlignment);
@@ -566,12 +566,11 @@ namespace FenroLia.NewToolForms.TextForms
 			// The box is scaled down only when it is larger than the panel, leaving a 10 px
 			// margin. Example: an 800×300 box in a 400×300 panel is over on both sides, so the
 			// scale is min(390/800, 290/300) = 0.4875.
-			float num = 1f;
-			num = ((!(_qText.BoundRectWidth >= (float)PanelExPreview.Width) || !(_qText.BoundRectHeight >= (float)PanelExPreview.Height)) ? ((_qText.BoundRectWidth >= (float)PanelExPreview.Width) ? (((float)PanelExPreview.Width - 10f) / _qText.BoundRectWidth) : ((_qText.BoundRectHeight >= (float)PanelExPreview.Height) ? (((float)PanelExPreview.Height - 10f) / _qText.BoundRectHeight) : 1f)) : Math.Min(((float)PanelExPreview.Width - 10f) / _qText.BoundRectWidth, ((float)PanelExPreview.Height - 10f) / _qText.BoundRectHeight));
-			e.Graphics.ScaleTransform(num, num);
+			float scale = ((!(_qText.BoundRectWidth >= (float)PanelExPreview.Width) || !(_qText.BoundRectHeight >= (float)PanelExPreview.Height)) ? ((_qText.BoundRectWidth >= (float)PanelExPreview.Width) ? (((float)PanelExPreview.Width - 10f) / _qText.BoundRectWidth) : ((_qText.BoundRectHeight >= (float)PanelExPreview.Height) ? (((float)PanelExPreview.Height - 10f) / _qText.BoundRectHeight) : 1f)) : Math.Min(((float)PanelExPreview.Width - 10f) / _qText.BoundRectWidth, ((float)PanelExPreview.Height - 10f) / _qText.BoundRectHeight));
+			e.Graphics.ScaleTransform(scale, scale);
 			// With Append, the centring offset is applied after scaling, so it is measured in
 			// panel pixels.
-			e.Graphics.TranslateTransform(((float)PanelExPreview.Width - _qText.BoundRectWidth * num) / 2f, ((float)PanelExPreview.Height - _qText.BoundRectHeight * num) / 2f, MatrixOrder.Append);
+			e.Graphics.TranslateTransform(((float)PanelExPreview.Width - _qText.BoundRectWidth * scale) / 2f, ((float)PanelExPreview.Height - _qText.BoundRectHeight * scale) / 2f, MatrixOrder.Append);
 			_qText.Draw(e.Graphics);
 			e.Graphics.DrawRectangle(new Pen(Color.FromArgb(45, 167, 224), 1f), new Rectangle(new Point(0, 0), new Size((int)_qText.BoundRectWidth, (int)_qText.BoundRectHeight)));
 		}
@@ -642,23 +641,23 @@ namespace FenroLia.NewToolForms.TextForms
 			{
 			case "BtnVar_Insert":
 			{
-				using ListDialog listDialog3 = new ListDialog(_VariableList, SelectType.VARIABLE);
+				using ListDialog variableDialog = new ListDialog(_VariableList, SelectType.VARIABLE);
 				if (sender is Button)
 				{
-					listDialog3.Text = toolTip1.GetToolTip(sender as Button);
-					listDialog3.Icon = Icon.FromHandle(((sender as Button).Image as Bitmap).GetHicon());
+					variableDialog.Text = toolTip1.GetToolTip(sender as Button);
+					variableDialog.Icon = Icon.FromHandle(((sender as Button).Image as Bitmap).GetHicon());
 				}
 				else if (sender is ToolStripMenuItem)
 				{
-					listDialog3.Icon = Icon.FromHandle(Resources.variable.GetHicon());
+					variableDialog.Icon = Icon.FromHandle(Resources.variable.GetHicon());
 				}
-				if (listDialog3.ShowDialog() == DialogResult.Cancel)
+				if (variableDialog.ShowDialog() == DialogResult.Cancel)
 				{
 					break;
 				}
 				// The code is inserted through the system clipboard, which overwrites whatever the
 				// user had copied.
-				Clipboard.SetText(listDialog3.SelectDataText);
+				Clipboard.SetText(variableDialog.SelectDataText);
 				richTextBoxPro.Paste();
 				break;
 			}
@@ -685,21 +684,21 @@ namespace FenroLia.NewToolForms.TextForms
 			}
 			case "BtnSer_Insert":
 			{
-				using ListDialog listDialog2 = new ListDialog(_SerialList, SelectType.SERIAL);
+				using ListDialog serialDialog = new ListDialog(_SerialList, SelectType.SERIAL);
 				if (sender is Button)
 				{
-					listDialog2.Text = toolTip1.GetToolTip(sender as Button);
-					listDialog2.Icon = Icon.FromHandle(((sender as Button).Image as Bitmap).GetHicon());
+					serialDialog.Text = toolTip1.GetToolTip(sender as Button);
+					serialDialog.Icon = Icon.FromHandle(((sender as Button).Image as Bitmap).GetHicon());
 				}
 				else if (sender is ToolStripMenuItem)
 				{
-					listDialog2.Icon = Icon.FromHandle(Resources.serial.GetHicon());
+					serialDialog.Icon = Icon.FromHandle(Resources.serial.GetHicon());
 				}
-				if (listDialog2.ShowDialog() == DialogResult.Cancel)
+				if (serialDialog.ShowDialog() == DialogResult.Cancel)
 				{
 					break;
 				}
-				Clipboard.SetText(listDialog2.SelectDataText);
+				Clipboard.SetText(serialDialog.SelectDataText);
 				richTextBoxPro.Paste();
 				break;
 			}
@@ -720,17 +719,17 @@ namespace FenroLia.NewToolForms.TextForms
 			}
 			case "BtnDataField":
 			{
-				using ListDialog listDialog = new ListDialog(_DBFieldList, SelectType.DATAFIELD);
+				using ListDialog fieldDialog = new ListDialog(_DBFieldList, SelectType.DATAFIELD);
 				if (sender is Button)
 				{
-					listDialog.Text = toolTip1.GetToolTip(sender as Button);
-					listDialog.Icon = Icon.FromHandle(((sender as Button).Image as Bitmap).GetHicon());
+					fieldDialog.Text = toolTip1.GetToolTip(sender as Button);
+					fieldDialog.Icon = Icon.FromHandle(((sender as Button).Image as Bitmap).GetHicon());
 				}
-				if (listDialog.ShowDialog() == DialogResult.Cancel)
+				if (fieldDialog.ShowDialog() == DialogResult.Cancel)
 				{
 					break;
 				}
-				Clipboard.SetText(listDialog.SelectDataText);
+				Clipboard.SetText(fieldDialog.SelectDataText);
 				richTextBoxPro.Paste();
 				break;
 			}
@@ -821,11 +820,11 @@ namespace FenroLia.NewToolForms.TextForms
 			{
 				text = cb.Text.Substring(0, cb.SelectionStart) + e.KeyChar;
 			}
-			int num = cb.FindString(text);
-			if (num != -1)
+			int index = cb.FindString(text);
+			if (index != -1)
 			{
 				cb.SelectedText = "";
-				cb.SelectedIndex = num;
+				cb.SelectedIndex = index;
 				cb.SelectionStart = text.Length;
 				cb.SelectionLength = cb.Text.Length;
 				e.Handled = true;
@@ -1129,10 +1128,10 @@ namespace FenroLia.NewToolForms.TextForms
 			{
 				richTextBoxPro.Select(selectionStart + i, 1);
 				Font selectionFont = richTextBoxPro.SelectionFont;
-				float num = selectionFont.Size + (float)factor;
+				float size = selectionFont.Size + (float)factor;
 				// The stored size is clamped to 2–400. A result of 0 or below becomes 10.
-				num = ((!(num <= 0f)) ? ((!(num < 2f)) ? ((!(num > 400f)) ? num : 400f) : 2f) : 10f);
-				richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, num, selectionFont.Style);
+				size = ((!(size <= 0f)) ? ((!(size < 2f)) ? ((!(size > 400f)) ? size : 400f) : 2f) : 10f);
+				richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, size, selectionFont.Style);
 			}
 			_SetFont = false;
 			richTextBoxPro.Select(selectionStart, selectionLength);
@@ -1155,20 +1154,20 @@ namespace FenroLia.NewToolForms.TextForms
 			_SetFont = true;
 			int selectionStart = richTextBoxPro.SelectionStart;
 			int selectionLength = richTextBoxPro.SelectionLength;
-			int num = 0;
+			int boldCount = 0;
 			for (int i = 0; i < selectionLength; i++)
 			{
 				richTextBoxPro.Select(selectionStart + i, 1);
 				Font selectionFont = richTextBoxPro.SelectionFont;
-				num += ((selectionFont.Style & FontStyle.Bold) == FontStyle.Bold) ? 1 : 0;
+				boldCount += ((selectionFont.Style & FontStyle.Bold) == FontStyle.Bold) ? 1 : 0;
 			}
-			if (num == 0 || num < selectionLength)
+			if (boldCount == 0 || boldCount < selectionLength)
 			{
 				for (int j = 0; j < selectionLength; j++)
 				{
 					richTextBoxPro.Select(selectionStart + j, 1);
-					Font selectionFont2 = richTextBoxPro.SelectionFont;
-					richTextBoxPro.SelectionFont = new Font(selectionFont2.FontFamily, selectionFont2.Size, selectionFont2.Style | FontStyle.Bold);
+					Font selectionFont = richTextBoxPro.SelectionFont;
+					richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, selectionFont.Style | FontStyle.Bold);
 				}
 			}
 			else
@@ -1176,8 +1175,8 @@ namespace FenroLia.NewToolForms.TextForms
 				for (int k = 0; k < selectionLength; k++)
 				{
 					richTextBoxPro.Select(selectionStart + k, 1);
-					Font selectionFont3 = richTextBoxPro.SelectionFont;
-					richTextBoxPro.SelectionFont = new Font(selectionFont3.FontFamily, selectionFont3.Size, selectionFont3.Style & ~FontStyle.Bold);
+					Font selectionFont = richTextBoxPro.SelectionFont;
+					richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, selectionFont.Style & ~FontStyle.Bold);
 				}
 			}
 			_SetFont = false;
@@ -1190,20 +1189,20 @@ namespace FenroLia.NewToolForms.TextForms
 			_SetFont = true;
 			int selectionStart = richTextBoxPro.SelectionStart;
 			int selectionLength = richTextBoxPro.SelectionLength;
-			int num = 0;
+			int italicCount = 0;
 			for (int i = 0; i < selectionLength; i++)
 			{
 				richTextBoxPro.Select(selectionStart + i, 1);
 				Font selectionFont = richTextBoxPro.SelectionFont;
-				num += ((selectionFont.Style & FontStyle.Italic) == FontStyle.Italic) ? 1 : 0;
+				italicCount += ((selectionFont.Style & FontStyle.Italic) == FontStyle.Italic) ? 1 : 0;
 			}
-			if (num == 0 || num < selectionLength)
+			if (italicCount == 0 || italicCount < selectionLength)
 			{
 				for (int j = 0; j < selectionLength; j++)
 				{
 					richTextBoxPro.Select(selectionStart + j, 1);
-					Font selectionFont2 = richTextBoxPro.SelectionFont;
-					richTextBoxPro.SelectionFont = new Font(selectionFont2.FontFamily, selectionFont2.Size, selectionFont2.Style | FontStyle.Italic);
+					Font selectionFont = richTextBoxPro.SelectionFont;
+					richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, selectionFont.Style | FontStyle.Italic);
 				}
 			}
 			else
@@ -1211,8 +1210,8 @@ namespace FenroLia.NewToolForms.TextForms
 				for (int k = 0; k < selectionLength; k++)
 				{
 					richTextBoxPro.Select(selectionStart + k, 1);
-					Font selectionFont3 = richTextBoxPro.SelectionFont;
-					richTextBoxPro.SelectionFont = new Font(selectionFont3.FontFamily, selectionFont3.Size, selectionFont3.Style & ~FontStyle.Italic);
+					Font selectionFont = richTextBoxPro.SelectionFont;
+					richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, selectionFont.Style & ~FontStyle.Italic);
 				}
 			}
 			_SetFont = false;
@@ -1225,20 +1224,20 @@ namespace FenroLia.NewToolForms.TextForms
 			_SetFont = true;
 			int selectionStart = richTextBoxPro.SelectionStart;
 			int selectionLength = richTextBoxPro.SelectionLength;
-			int num = 0;
+			int underlineCount = 0;
 			for (int i = 0; i < selectionLength; i++)
 			{
 				richTextBoxPro.Select(selectionStart + i, 1);
 				Font selectionFont = richTextBoxPro.SelectionFont;
-				num += ((selectionFont.Style & FontStyle.Underline) == FontStyle.Underline) ? 1 : 0;
+				underlineCount += ((selectionFont.Style & FontStyle.Underline) == FontStyle.Underline) ? 1 : 0;
 			}
-			if (num == 0 || num < selectionLength)
+			if (underlineCount == 0 || underlineCount < selectionLength)
 			{
 				for (int j = 0; j < selectionLength; j++)
 				{
 					richTextBoxPro.Select(selectionStart + j, 1);
-					Font selectionFont2 = richTextBoxPro.SelectionFont;
-					richTextBoxPro.SelectionFont = new Font(selectionFont2.FontFamily, selectionFont2.Size, selectionFont2.Style | FontStyle.Underline);
+					Font selectionFont = richTextBoxPro.SelectionFont;
+					richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, selectionFont.Style | FontStyle.Underline);
 				}
 			}
 			else
@@ -1246,8 +1245,8 @@ namespace FenroLia.NewToolForms.TextForms
 				for (int k = 0; k < selectionLength; k++)
 				{
 					richTextBoxPro.Select(selectionStart + k, 1);
-					Font selectionFont3 = richTextBoxPro.SelectionFont;
-					richTextBoxPro.SelectionFont = new Font(selectionFont3.FontFamily, selectionFont3.Size, selectionFont3.Style & ~FontStyle.Underline);
+					Font selectionFont = richTextBoxPro.SelectionFont;
+					richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, selectionFont.Style & ~FontStyle.Underline);
 				}
 			}
 			_SetFont = false;
@@ -1260,20 +1259,20 @@ namespace FenroLia.NewToolForms.TextForms
 			_SetFont = true;
 			int selectionStart = richTextBoxPro.SelectionStart;
 			int selectionLength = richTextBoxPro.SelectionLength;
-			int num = 0;
+			int strikeoutCount = 0;
 			for (int i = 0; i < selectionLength; i++)
 			{
 				richTextBoxPro.Select(selectionStart + i, 1);
 				Font selectionFont = richTextBoxPro.SelectionFont;
-				num += ((selectionFont.Style & FontStyle.Strikeout) == FontStyle.Strikeout) ? 1 : 0;
+				strikeoutCount += ((selectionFont.Style & FontStyle.Strikeout) == FontStyle.Strikeout) ? 1 : 0;
 			}
-			if (num == 0 || num < selectionLength)
+			if (strikeoutCount == 0 || strikeoutCount < selectionLength)
 			{
 				for (int j = 0; j < selectionLength; j++)
 				{
 					richTextBoxPro.Select(selectionStart + j, 1);
-					Font selectionFont2 = richTextBoxPro.SelectionFont;
-					richTextBoxPro.SelectionFont = new Font(selectionFont2.FontFamily, selectionFont2.Size, selectionFont2.Style | FontStyle.Strikeout);
+					Font selectionFont = richTextBoxPro.SelectionFont;
+					richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, selectionFont.Style | FontStyle.Strikeout);
 				}
 			}
 			else
@@ -1281,8 +1280,8 @@ namespace FenroLia.NewToolForms.TextForms
 				for (int k = 0; k < selectionLength; k++)
 				{
 					richTextBoxPro.Select(selectionStart + k, 1);
-					Font selectionFont3 = richTextBoxPro.SelectionFont;
-					richTextBoxPro.SelectionFont = new Font(selectionFont3.FontFamily, selectionFont3.Size, selectionFont3.Style & ~FontStyle.Strikeout);
+					Font selectionFont = richTextBoxPro.SelectionFont;
+					richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, selectionFont.Size, selectionFont.Style & ~FontStyle.Strikeout);
 				}
 			}
 			_SetFont = false;
@@ -1326,20 +1325,20 @@ namespace FenroLia.NewToolForms.TextForms
 			_SetFont = true;
 			int selectionStart = richTextBoxPro.SelectionStart;
 			int selectionLength = richTextBoxPro.SelectionLength;
-			int num = 0;
+			int offsetCount = 0;
 			for (int i = 0; i < selectionLength; i++)
 			{
 				richTextBoxPro.Select(selectionStart + i, 1);
 				if (nOffsetSign > 0)
 				{
-					num += ((richTextBoxPro.SelectionCharOffset > 0) ? 1 : 0);
+					offsetCount += ((richTextBoxPro.SelectionCharOffset > 0) ? 1 : 0);
 				}
 				else
 				{
-					num += ((richTextBoxPro.SelectionCharOffset < 0) ? 1 : 0);
+					offsetCount += ((richTextBoxPro.SelectionCharOffset < 0) ? 1 : 0);
 				}
 			}
-			if (num == 0 || num < selectionLength)
+			if (offsetCount == 0 || offsetCount < selectionLength)
 			{
 				for (int j = 0; j < selectionLength; j++)
 				{
@@ -1348,12 +1347,12 @@ namespace FenroLia.NewToolForms.TextForms
 					// Applying halves the size and moves the baseline by the new size times the
 					// sign. Example: 24 becomes 12, with an offset of +12 for superscript or −12
 					// for subscript. The size is halved only when the character has no offset yet.
-					float num2 = selectionFont.Size / 2f;
+					float halfSize = selectionFont.Size / 2f;
 					if (richTextBoxPro.SelectionCharOffset == 0)
 					{
-						richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, num2, selectionFont.Style);
+						richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, halfSize, selectionFont.Style);
 					}
-					richTextBoxPro.SelectionCharOffset = (int)(nOffsetSign * num2);
+					richTextBoxPro.SelectionCharOffset = (int)(nOffsetSign * halfSize);
 				}
 			}
 			else
@@ -1362,11 +1361,11 @@ namespace FenroLia.NewToolForms.TextForms
 				{
 					richTextBoxPro.Select(selectionStart + k, 1);
 					// Clearing doubles the size of each offset character, undoing the halving.
-					float num3 = richTextBoxPro.SelectionFont.Size * 2f;
+					float doubleSize = richTextBoxPro.SelectionFont.Size * 2f;
 					if (richTextBoxPro.SelectionCharOffset != 0)
 					{
-						Font selectionFont2 = richTextBoxPro.SelectionFont;
-						richTextBoxPro.SelectionFont = new Font(selectionFont2.FontFamily, num3, selectionFont2.Style);
+						Font selectionFont = richTextBoxPro.SelectionFont;
+						richTextBoxPro.SelectionFont = new Font(selectionFont.FontFamily, doubleSize, selectionFont.Style);
 					}
 					richTextBoxPro.SelectionCharOffset = 0;
 				}
