@@ -44,49 +44,49 @@ namespace DrawTools
                 {
                     // Deltas are signed. The larger magnitude sets the side length, and each axis
                     // keeps its own sign. For example, dx=10, dy=-4 gives dy=-10.
-                    float num = (e.X / drawArea.ScaleDraw.Width) - this.m_fStartPosX;
-                    float num2 = (e.Y / drawArea.ScaleDraw.Height) - this.m_fStartPosY;
-                    if (Math.Abs(num) > Math.Abs(num2))
+                    float dx = (e.X / drawArea.ScaleDraw.Width) - this.m_fStartPosX;
+                    float dy = (e.Y / drawArea.ScaleDraw.Height) - this.m_fStartPosY;
+                    if (Math.Abs(dx) > Math.Abs(dy))
                     {
-                        if (num2 > 0f)
+                        if (dy > 0f)
                         {
-                            num2 = Math.Abs(num);
+                            dy = Math.Abs(dx);
                         }
                         else
                         {
-                            num2 = -Math.Abs(num);
+                            dy = -Math.Abs(dx);
                         }
                     }
-                    else if (num > 0f)
+                    else if (dx > 0f)
                     {
-                        num = Math.Abs(num2);
+                        dx = Math.Abs(dy);
                     }
                     else
                     {
-                        num = -Math.Abs(num2);
+                        dx = -Math.Abs(dy);
                     }
-                    PointF point2 = new PointF(this.m_fStartPosX + num, this.m_fStartPosY + num2);
-                    float num3 = 0f;
+                    PointF corner = new PointF(this.m_fStartPosX + dx, this.m_fStartPosY + dy);
+                    float minX = 0f;
                     // Top limit in screen pixels. Drag events above it are ignored, so the shape
                     // cannot be stretched past the top print margin.
-                    float num4 = TelleRo.TelleRo.MarginOffset_Top * TelleRo.Func.GetDpiZoom(QLabelSDK.PrintJob.Dpi);
-                    if ((e.X >= num3) && (e.Y >= num4))
+                    float minY = TelleRo.TelleRo.MarginOffset_Top * TelleRo.Func.GetDpiZoom(QLabelSDK.PrintJob.Dpi);
+                    if ((e.X >= minX) && (e.Y >= minY))
                     {
                         // Handle 5 is the handle dragged while sizing a fill rectangle. The tool
                         // relies on the object at index 0 being the one just added.
-                        drawArea.GraphicsList[0].MoveHandleTo(point2, 5);
+                        drawArea.GraphicsList[0].MoveHandleTo(corner, 5);
                         drawArea.Refresh();
                     }
                 }
             }
             else if ((e.Button == MouseButtons.Left) && (drawArea.GraphicsList.Count > 0))
             {
-                PointF ptf2 = new PointF(e.X / drawArea.ScaleDraw.Width, e.Y / drawArea.ScaleDraw.Height);
-                float num5 = 0f;
-                float num6 = TelleRo.TelleRo.MarginOffset_Top * TelleRo.Func.GetDpiZoom(QLabelSDK.PrintJob.Dpi);
-                if ((e.X >= num5) && (e.Y >= num6))
+                PointF corner = new PointF(e.X / drawArea.ScaleDraw.Width, e.Y / drawArea.ScaleDraw.Height);
+                float minX = 0f;
+                float minY = TelleRo.TelleRo.MarginOffset_Top * TelleRo.Func.GetDpiZoom(QLabelSDK.PrintJob.Dpi);
+                if ((e.X >= minX) && (e.Y >= minY))
                 {
-                    drawArea.GraphicsList[0].MoveHandleTo(ptf2, 5);
+                    drawArea.GraphicsList[0].MoveHandleTo(corner, 5);
                     drawArea.Refresh();
                 }
             }
