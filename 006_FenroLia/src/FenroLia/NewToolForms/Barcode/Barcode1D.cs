@@ -18,7 +18,7 @@ namespace FenroLia.NewToolForms.Barcode
 
         private const float DEFAULT_OFFSET = 1.0F;
         private const int DEFAULT_Widht = 2;
-        private const int DEFAULT_RATIO = 3;
+        private const int MM_DECIMAL_PLACES = 3;
         private QLabelSDK.BarCode _qBarCode;
         private ArrayList _CaptionItems;
         private ArrayList _GuardStyle;
@@ -70,10 +70,10 @@ namespace FenroLia.NewToolForms.Barcode
 
             // Resets the limits of each size control for the printer's DPI; the millimetre ranges
             // match the designer maxima (height 24 to 1200, narrow 1 to 30, wide up to 60).
-            LibView.BaseGlobal.SetUpDownLimitMM(NumHeight, 24, 1200, Printer_DPI_Factor, DEFAULT_RATIO);
-            LibView.BaseGlobal.SetUpDownLimitMM(NumNarrow, 1, 30, Printer_DPI_Factor, DEFAULT_RATIO);
-            LibView.BaseGlobal.SetUpDownLimitMM(NumWide, (int)NumWide.Minimum, 60, Printer_DPI_Factor, DEFAULT_RATIO);
-            LibView.BaseGlobal.SetUpDownLimitMM(NumOffset, (int)NumOffset.Minimum, (int)NumOffset.Maximum, Printer_DPI_Factor, DEFAULT_RATIO);
+            LibView.BaseGlobal.SetUpDownLimitMM(NumHeight, 24, 1200, Printer_DPI_Factor, MM_DECIMAL_PLACES);
+            LibView.BaseGlobal.SetUpDownLimitMM(NumNarrow, 1, 30, Printer_DPI_Factor, MM_DECIMAL_PLACES);
+            LibView.BaseGlobal.SetUpDownLimitMM(NumWide, (int)NumWide.Minimum, 60, Printer_DPI_Factor, MM_DECIMAL_PLACES);
+            LibView.BaseGlobal.SetUpDownLimitMM(NumOffset, (int)NumOffset.Minimum, (int)NumOffset.Maximum, Printer_DPI_Factor, MM_DECIMAL_PLACES);
             Customize();
             _Load = false;
         }
