@@ -433,7 +433,7 @@ namespace FenroLia.NewToolForms.Barcode
             InitialBearer();
 
             LibView.BaseGlobal.SetUpDownLimitMM(Num_ISBT_BoxThickness, (int)Num_ISBT_BoxThickness.Minimum,
-                (int)Num_ISBT_BoxThickness.Maximum, Printer_DPI_Factor, 3);
+                (int)Num_ISBT_BoxThickness.Maximum, Printer_DPI_Factor, MM_DECIMAL_PLACES);
         }
 
         private void InitialBearer()
@@ -483,7 +483,7 @@ namespace FenroLia.NewToolForms.Barcode
             CboGuardStyle.ValueMember = "Value";
             CboGuardStyle.DataSource = _GuardStyle;
             LibView.BaseGlobal.SetUpDownLimitMM(NumGuardHeight, (int)NumGuardHeight.Minimum, 
-                (int)NumGuardHeight.Maximum, Printer_DPI_Factor, 3);
+                (int)NumGuardHeight.Maximum, Printer_DPI_Factor, MM_DECIMAL_PLACES);
         }
 
         private void chk_setBuiltInFontSize_CheckedChanged(object sender, EventArgs e)
