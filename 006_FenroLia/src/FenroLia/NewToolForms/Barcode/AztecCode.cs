@@ -71,7 +71,7 @@ namespace FenroLia.NewToolForms.Barcode
             
             if (CboTextEncoding.SelectedValue == null)
             {
-                CboTextEncoding.SelectedValue   = (QLabelSDK.CodePages)CodePages.Default;
+                CboTextEncoding.SelectedValue   = CodePages.Default;
             }
             
             _IsSetting = false;

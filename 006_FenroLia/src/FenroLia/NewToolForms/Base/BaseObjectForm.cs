@@ -47,7 +47,7 @@ namespace FenroLia.NewToolForms.Base
                 return;
             this.printjob = printjob;
             _OriObj = obj;
-            _Graphic = (GraphicShape)((GraphicShape)obj).Clone();
+            _Graphic = ((GraphicShape)obj).Clone();
             Printer_DPI_Factor = TelleRo.Func.GetDpiZoom(printjob.Setup.Dpi);
             DataContentRefresh();
             insertText.DataContentChanged += InsertText_DataContentChanged;

@@ -37,7 +37,7 @@ namespace FenroLia.NewToolForms.Base {
             _OriObj = obj;
             // The shape is edited on a clone so Cancel leaves the label untouched; the original is
             // only written back in BtnOK_Click.
-            _GraphicShape = (GraphicShape)((GraphicShape)_OriObj).Clone();
+            _GraphicShape = ((GraphicShape)_OriObj).Clone();
             // A table's line arrays are cloned item by item, because the locking, print and offset
             // changes below mutate each Line and must not reach the original table.
             if(_GraphicShape is TableForm) {
@@ -188,8 +188,8 @@ namespace FenroLia.NewToolForms.Base {
                 case nameof(TableForm):
                     PreDraw();
                     // The table's size is read through QRectangle.
-                    width = ((QRectangle)(TableForm)_GraphicShape).Width;
-                    height = ((QRectangle)(TableForm)_GraphicShape).Height;
+                    width = ((TableForm)_GraphicShape).Width;
+                    height = ((TableForm)_GraphicShape).Height;
                     break;
 
                 case nameof(Ellipse):

@@ -124,7 +124,7 @@ namespace FenroLia.NewToolForms.Shape
             Object _obj = CboDashStyle.Items[e.Index];
             // Items are generic pairs read through reflection, so this only works while the item
             // type keeps a public Value property.
-            DashStyle _csi = (DashStyle)((System.Type)_obj.GetType()).GetProperty("Value").GetValue(_obj, null);
+            DashStyle _csi = (DashStyle)_obj.GetType().GetProperty("Value").GetValue(_obj, null);
             Pen pen = new Pen(Color.Black, 2);
             pen.DashStyle = _csi;
             if (!CboDashStyle.Enabled)
@@ -142,7 +142,7 @@ namespace FenroLia.NewToolForms.Shape
             if (e.Index == -1) return;
             e.DrawBackground();
             Object _obj = CboFillPattern.Items[e.Index];
-            HatchBrush brush = new HatchBrush((HatchStyle)((System.Type)_obj.GetType()).GetProperty("Value").GetValue(_obj, null), Color.Black, CboFillPattern.Enabled ? Color.White : Color.Gainsboro);
+            HatchBrush brush = new HatchBrush((HatchStyle)_obj.GetType().GetProperty("Value").GetValue(_obj, null), Color.Black, CboFillPattern.Enabled ? Color.White : Color.Gainsboro);
             // The inset leaves a margin around the swatch while the combo is enabled.
             System.Drawing.Rectangle r1 = CboFillPattern.Enabled ? System.Drawing.Rectangle.Inflate(e.Bounds, -2, -2) : e.Bounds;
             e.Graphics.FillRectangle(brush, r1);

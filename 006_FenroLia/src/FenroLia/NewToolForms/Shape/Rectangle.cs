@@ -19,7 +19,7 @@ namespace FenroLia.NewToolForms.Shape
         private bool _Load = false;
         private bool _Setting = false;
 
-        private IContainer components = (IContainer) null;
+        private IContainer components = null;
         private NumericUpDownWithUnit NumHeight;
         private Label label3;
         private NumericUpDownWithUnit NumThicknessUpLower;
@@ -31,7 +31,7 @@ namespace FenroLia.NewToolForms.Shape
         private GroupBox GrpSize;
         private GroupBox GrpThickness;
 
-        public Rectangle(QRectangle rectangle, PrintJob printjob) : base((object) rectangle, printjob)
+        public Rectangle(QRectangle rectangle, PrintJob printjob) : base(rectangle, printjob)
         {
             this.InitializeComponent();
 

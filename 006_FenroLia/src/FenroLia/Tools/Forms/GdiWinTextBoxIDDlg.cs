@@ -39,7 +39,7 @@ namespace FenroLia.Tools.Forms
             rm = new ResourceManager(typeof(GdiWinTextBoxIDDlg));
             tabControl1.ColorScheme = colorSchem;
 
-            preViewArea = new RectangleF(0, 0, (float)preView.Width, (float)preView.Height);
+            preViewArea = new RectangleF(0, 0, preView.Width, preView.Height);
             clipRect = preViewArea;
             clipRect.Inflate(-2, -2);
             setComponentName.Text = _qText.Name;
@@ -298,8 +298,8 @@ namespace FenroLia.Tools.Forms
             // and the object stay the same size.
             Bitmap image = _qText.GetBitmap();
 
-            _retText.BoundRectWidth = (float)(image.Width);
-            _retText.BoundRectHeight = (float)(image.Height);
+            _retText.BoundRectWidth = image.Width;
+            _retText.BoundRectHeight = image.Height;
 
             // The seed uses only the millisecond (0 to 999), so at most 1000 distinct default
             // names are possible. Name clashes are left to the save dialog.
@@ -409,7 +409,7 @@ namespace FenroLia.Tools.Forms
 
         private void SetValue()
         {
-            preViewArea = new RectangleF(0, 0, (float)preView.Width, (float)preView.Height);
+            preViewArea = new RectangleF(0, 0, preView.Width, preView.Height);
             clipRect = preViewArea;
             clipRect.Inflate(-2, -2);
             setComponentName.Text = _qText.Name;
