@@ -621,8 +621,7 @@ namespace FenroLia.UserControl
 
         private FontStyleSet GetSelectFontStyle()
         {
-            FontStyleSet ExistingStyle = new FontStyleSet();
-            return ExistingStyle;
+            return new FontStyleSet();
         }
 
         /// <summary>
