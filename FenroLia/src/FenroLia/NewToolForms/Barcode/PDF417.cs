@@ -161,8 +161,8 @@ namespace FenroLia.NewToolForms.Barcode
                     _qBarCode.Columns = (int)Num.Value;
                     break;
                 case "Num_Macro_Offset_X":
-                    // The millimetre value is scaled by Printer_DPI_Factor and then truncated
-                    // toward zero to whole printer units, so offsets below one unit are lost.
+                    // The millimetre value is scaled by Printer_DPI_Factor and rounded to whole
+                    // printer units.
                     _qBarCode.MacroOffsetX = (int)Math.Round((float)Num.Value * Printer_DPI_Factor);
                     break;
                 case "Num_Macro_Offset_Y":
