@@ -173,6 +173,27 @@ public class Part010Tests
     }
 
     [Fact]
+    public void Socket_TellsItsCallbackWhenReadingStopsOnAFailedCallback()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        var socket = new SyncSocket.BaseSocket(false, 5000);
+        Assert.True(socket.Open("127.0.0.1", port, 3000));
+        var ended = new ManualResetEvent(false);
+        socket.ReadCallBack += d => { if (d.Len == 0) ended.Set(); else throw new InvalidOperationException(); };
+        socket.Read_Async();
+        // The callback fails on the printer's reply, so no more is read: it hears so as at the end of the stream.
+        TcpClient peer = listener.AcceptTcpClient();
+        peer.GetStream().Write(Encoding.ASCII.GetBytes("Ready"), 0, 5);
+        bool told = ended.WaitOne(3000);
+        peer.Close();
+        listener.Stop();
+        socket.Close();
+        Assert.True(told);
+    }
+
+    [Fact]
     public void Parser_KeepsRequestsThatFollowEachOtherDirectly()
     {
         byte[] data = Encoding.UTF8.GetBytes("<Req>a</Req><Req>b</Req>");

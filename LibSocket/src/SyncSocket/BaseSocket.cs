@@ -449,6 +449,8 @@ namespace SyncSocket
             }
             catch (Exception)
             {
+                // A failed receive or callback ends the reading: the callback is told as at the end of the stream, with a Len of 0.
+                try { ReadCallBack?.Invoke(new SocketData()); } catch (Exception) { }
             }
         }
     }
