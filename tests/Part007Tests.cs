@@ -403,6 +403,20 @@ public class Part007Tests
     }
 
     [Fact]
+    public void AddPrinter_TakesAMacWithColons_AndNamesTheFileWithDashes()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), Unique("grp"));
+        Directory.CreateDirectory(folder);
+        var frm = new FrmAddPrinter(folder);
+        frm.Txt_IP.Text = "10.0.0.1";
+        frm.Txt_MAC.Text = "00:1A:2B:3C:4D:5E";
+        frm.Txt_Port.Text = "9100";
+        Click(frm, "Btn_OK_Click");
+        Assert.Equal(DialogResult.OK, frm.DialogResult);
+        Assert.Equal(folder + "/10.0.0.1 (00-1A-2B-3C-4D-5E).Print", Directory.GetFiles(folder).Single());
+    }
+
+    [Fact]
     public void EditPrinter_KeepingItsNameSavesTheNewPort()
     {
         string folder = Path.Combine(Path.GetTempPath(), Unique("grp"));

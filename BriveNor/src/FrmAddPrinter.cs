@@ -93,8 +93,9 @@ namespace BriveNor
             if (tVal < 1 || tVal > 65535) return;
 
             this.NewFileName = this.RootPath + @"\" + this.Txt_IP.Text;
-            // Only the IP is trimmed. The MAC goes into the file name as typed.
-            if (!string.IsNullOrEmpty(this.Txt_MAC.Text)) this.NewFileName += " (" + this.Txt_MAC.Text + ")";
+            // Only the IP is trimmed. The MAC goes into the file name as typed, its colons as
+            // dashes, since a file name cannot hold a colon.
+            if (!string.IsNullOrEmpty(this.Txt_MAC.Text)) this.NewFileName += " (" + this.Txt_MAC.Text.Replace(':', '-') + ")";
             this.NewFileName += ".Print";
 
             //檢查檔案是否重複
