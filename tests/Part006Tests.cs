@@ -257,6 +257,21 @@ public class Part006Tests
     }
 
     [Fact]
+    public void TextToolbar_SizeBoxClickedOnTheFractionalSizeItShows_KeepsTheTextsSize()
+    {
+        using (var tool = new FenroLia.UserControl.RTFToolForm())
+        {
+            tool.RTF.Visible = false;                          // edits go to the selected label objects
+            var text = new WindowText { Font = new Font("Arial", 8.25f), Selected = true };
+            tool.objlist.qlabel.Add(text);
+            tool.UpdateFontInfo();
+            Assert.Equal(8.25f.ToString(), Field<Control>(tool, "Cbo_FSize").Text);
+            Call(tool, "Cbo_FSize_Click", null, EventArgs.Empty);
+            Assert.Equal(8.25f, text.Font.Size);
+        }
+    }
+
+    [Fact]
     public void BarcodeEditor_At300Dpi_KeepsTheBarWidthItOpensOn()
     {
         using (var designer = StartDesigner())

@@ -486,26 +486,26 @@ namespace FenroLia.UserControl
             }
         }
         /// <summary>
-        /// Parses the size box as a 16-bit integer, so a value with decimals or out of range throws
-        /// here.
+        /// Parses the size box as a number, so a size with decimals, as GetSelectFontSize shows it,
+        /// is kept.
         /// </summary>
         private void SetFontSizeofTextObj(object o)
         {
             if (o is WindowText)
             {
-                ((WindowText)o).Font = new Font(((WindowText)o).Font.Name, float.Parse(Convert.ToInt16(Cbo_FSize.Text).ToString()), ((WindowText)o).Font.Style);
+                ((WindowText)o).Font = new Font(((WindowText)o).Font.Name, float.Parse(Cbo_FSize.Text), ((WindowText)o).Font.Style);
             }
             else if (o is WindowTextBox)
             {
-                ((WindowTextBox)o).Font = new Font(((WindowTextBox)o).Font.Name, float.Parse(Convert.ToInt16(Cbo_FSize.Text).ToString()), ((WindowTextBox)o).Font.Style);
+                ((WindowTextBox)o).Font = new Font(((WindowTextBox)o).Font.Name, float.Parse(Cbo_FSize.Text), ((WindowTextBox)o).Font.Style);
             }
             else if (o is WinWordArt)
             {
-                ((WinWordArt)o).Font = new Font((((WinWordArt)o).Font.Name), float.Parse(Convert.ToInt16(Cbo_FSize.Text).ToString()), ((WinWordArt)o).Font.Style);
+                ((WinWordArt)o).Font = new Font((((WinWordArt)o).Font.Name), float.Parse(Cbo_FSize.Text), ((WinWordArt)o).Font.Style);
             }
             else if (o is GdiWindowTextBoxID)
             {
-                ((GdiWindowTextBoxID)o).Font = new Font((((GdiWindowTextBoxID)o).Font.Name), float.Parse(Convert.ToInt16(Cbo_FSize.Text).ToString()), ((GdiWindowTextBoxID)o).Font.Style);
+                ((GdiWindowTextBoxID)o).Font = new Font((((GdiWindowTextBoxID)o).Font.Name), float.Parse(Cbo_FSize.Text), ((GdiWindowTextBoxID)o).Font.Style);
             }
         }
 
@@ -1400,7 +1400,7 @@ namespace FenroLia.UserControl
                         for (int i = CharStart; i < CharStart + CharStop; i++)
                         {
                             RTFbmp.Select(i, 1);
-                            RTFbmp.SelectionFont = new Font(RTFbmp.SelectionFont.Name, float.Parse((Convert.ToInt16(Cbo_FSize.Text) * 2).ToString()), RTFbmp.SelectionFont.Style);
+                            RTFbmp.SelectionFont = new Font(RTFbmp.SelectionFont.Name, float.Parse(Cbo_FSize.Text) * 2, RTFbmp.SelectionFont.Style);
                         }
                         ((RichTextImageID)objshape).Data = RTFbmp.Rtf;
                         objlist.ObjectChanged((GraphicShape)objshape, (GraphicShape)old);
