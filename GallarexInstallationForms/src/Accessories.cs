@@ -34,10 +34,10 @@ namespace Gallarex.InstallationForms
             this.SetStyle(System.Windows.Forms.ControlStyles.DoubleBuffer, true);
             this.SetStyle(System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
 
+            objSetPopup = new setpopupdisplay();
             SetLabelName();
             LoadPrinterImage();
 
-            objSetPopup = new setpopupdisplay();
             SetFormText(this);
         }
 
@@ -324,10 +324,10 @@ namespace Gallarex.InstallationForms
             this.SetStyle(System.Windows.Forms.ControlStyles.OptimizedDoubleBuffer, true);
            
      
+            objSetPopup = new setpopupdisplay();
             SetLabelName();
             LoadPrinterImage();
 
-            objSetPopup = new setpopupdisplay();
             SetFormText(this);
         }
 

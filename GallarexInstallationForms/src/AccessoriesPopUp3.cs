@@ -30,11 +30,11 @@ namespace Gallarex.InstallationForms
             ControlStyles.DoubleBuffer |
             ControlStyles.OptimizedDoubleBuffer, true);
 
+            this.objSetPopup = new setpopupdisplay();
             // Runs after InitializeComponent because it writes to the designer-created buttons and
             // picture box.
             SetLabelName();
             LoadPrinterImage();
-            this.objSetPopup = new setpopupdisplay();
             SetFormText(this);
         }
 

@@ -27,9 +27,9 @@ namespace Gallarex.InstallationForms
             ControlStyles.DoubleBuffer |
             ControlStyles.OptimizedDoubleBuffer, true);
 
+            this.objSetPopup = new setpopupdisplay();
             SetLabelName();
             LoadPrinterImage();
-            this.objSetPopup = new setpopupdisplay();
             SetFormText(this);
         }
 

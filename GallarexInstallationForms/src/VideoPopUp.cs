@@ -19,8 +19,6 @@ namespace Gallarex.InstallationForms
         //Form loading - Constructor
         public VideoPopUp()
         {
-            // SetLabelName and LoadPrinterImage run before objSetPopup is assigned on the line
-            // after them, so their catch blocks see the field before it holds a value.
             InitializeComponent();
             SetStyle(ControlStyles.UserPaint, true);
             //All painting occurs inside the OnPaint method of the requesting control. GDI+does not erase the backcolor before calling OnPaint. 
@@ -30,9 +28,9 @@ namespace Gallarex.InstallationForms
             //custom painting has been done against an off-screen buffered rendering surface.
             SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
             //call with AllPaintingInWmPaint and DoubleBuffer parameters will enhance performance of your controls (re-painted Form). 
+            objSetPopup = new setpopupdisplay();
             SetLabelName();
             LoadPrinterImage();
-            objSetPopup = new setpopupdisplay();
             SetFormText(this);
         }
         //Added to support double buffer-----------
