@@ -210,6 +210,38 @@ public class Part013Tests
     }
 
     [Fact]
+    public void PrinterSetup_AClickBesideTheCheckAllBoxRedrawsIt()
+    {
+        PrintJob job = NetworkJob(9100);
+        var records = new System.Data.DataTable();
+        records.Columns.Add("Name");
+        records.Rows.Add("Apple");
+        job.Label.DataSource = QLabel.sDataSource = records;
+        try
+        {
+            var dlg = new PrinterSetup(new DevComponents.DotNetBar.TabColorScheme()) { printjob1 = job, workDir = Path.GetTempPath(), m_strPrintString = "", m_bUseDatabase = true };
+            dlg.Show();
+            dlg.SetActiveTab(3);
+            Application.DoEvents();
+            var grid = Field<DataGridView>(dlg, "dataGridView1");
+            DataGridViewColumnHeaderCell box = grid.Columns[0].HeaderCell;
+            Rectangle redrawn = Rectangle.Empty;
+            grid.Invalidated += (s, e) => redrawn = Rectangle.Union(redrawn, e.InvalidRect);
+            // The box takes the header's first 26 pixels; the click is right of it, handed to the header as .NET's grid does (Mono's does not).
+            Call(box, "OnMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 34, 11, new MouseEventArgs(MouseButtons.Left, 1, 34, 11, 0)));
+            bool checkAll = (bool)box.GetType().GetProperty("CheckAll").GetValue(box);
+            Rectangle header = grid.GetCellDisplayRectangle(0, -1, false);
+            dlg.Close();
+            Assert.True(checkAll);
+            Assert.True(redrawn.Contains(header));
+        }
+        finally
+        {
+            QLabel.sDataSource = null;
+        }
+    }
+
+    [Fact]
     public void UsbDisk_AddLabelWritesTheStorageFileOfTheJob()
     {
         // The USB disk folder, as its Set button saves it.

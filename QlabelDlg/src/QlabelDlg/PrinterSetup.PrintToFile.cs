@@ -46,15 +46,10 @@ namespace QlabelDlg
 
             protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
             {
-                // e.Location is relative to the cell, so the box area is tested from (0,0) rather
-                // than from cellBounds.
-                Rectangle clickArea = new Rectangle(new Point(0, 0), CheckBoxRegion.Size);
                 checkAll = !checkAll;//每次鼠标点击后改变checkAll的状态  
 
-                if (clickArea.Contains(e.Location))
-                {
-                    this.DataGridView.Invalidate();
-                }
+                // Any click on the header toggles, so the box is redrawn whatever part was clicked.
+                this.DataGridView.Invalidate();
                 base.OnMouseClick(e);
             }
             #endregion
