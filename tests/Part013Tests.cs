@@ -156,6 +156,12 @@ public class Part013Tests
     }
 
     [Fact]
+    public void VariableFloatFormat_GroupsTheDigitsOfANegativeNumberAfterItsSign()
+    {
+        Assert.Equal("-123,456", new LibController.Variable.clsCtrlVariableFloatFormat().Run_ThousandFormat("-123456", ",", ".", ""));
+    }
+
+    [Fact]
     public void ObjectDownload_StoresTheLabelInThePrinter()
     {
         using (var printer = new StandInPrinter())

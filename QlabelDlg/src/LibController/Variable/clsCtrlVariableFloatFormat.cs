@@ -146,10 +146,11 @@ namespace LibController.Variable
 
         /// <summary>
         /// Groups digits in threes from the right, e.g. "1234567" gives "1,234,567". A leading '-'
-        /// counts as a digit, so "-123456" gives "-,123,456".
+        /// stays in front of the groups, so "-123456" gives "-123,456".
         /// </summary>
         private string InsertThousandChar(string OriData, string ThousandChar)
         {
+            if (OriData.StartsWith("-")) return "-" + InsertThousandChar(OriData.Substring(1), ThousandChar);
             if (OriData.Length < 4) return OriData;
 
             int FrontCount = OriData.Length % 3;
