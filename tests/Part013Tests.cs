@@ -143,10 +143,12 @@ public class Part013Tests
             Assert.Equal(3, lot.Intercept.Len);
             Assert.Equal(eVariableAlignment.Right, list.VariableList[1].Alignment);
 
+            // The prompt mode goes out as the format's last field.
+            lot.PromptMode = eVariablePromptMode.RFID_UHF;
             list.List_To_SDK();
             var again = new clsVariableList(true);
-            Assert.Equal(list.VariableList.Select(v => v.VarID + " " + v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode),
-                again.VariableList.Select(v => v.VarID + " " + v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode));
+            Assert.Equal(list.VariableList.Select(v => v.VarID + " " + v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode + v.PromptMode),
+                again.VariableList.Select(v => v.VarID + " " + v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode + v.PromptMode));
         }
         finally
         {

@@ -93,12 +93,17 @@ namespace LibModel.Variable {
                         TmpData = Tmps[3];
                         // The loop stops before the last field, so fields 3 to n-2 are joined with
                         // commas as the initial value. For "3,A,jr8,x,y,1" InitValue is "x,y" and
-                        // the trailing field is dropped. With exactly four fields, field 3 alone
-                        // is used.
+                        // the trailing field is the prompt mode, here Once. With exactly four
+                        // fields, field 3 alone is used.
                         for (int j = 4; j < Tmps.Length - 1; j++) {
                             TmpData += "," + Tmps[j];
                         }
                         Var.InitValue = TmpData;
+
+                        // List_To_SDK writes RFID_UHF as "2" when RFID is enabled.
+                        if (Tmps.Length > 4 && Int32.TryParse(Tmps[Tmps.Length - 1], out TmpInt)) {
+                            Var.PromptMode = (TelleRo.Func.IsGoLabelRFIDEnable() && TmpInt == 2) ? eVariablePromptMode.RFID_UHF : (eVariablePromptMode)TmpInt;
+                        }
                     }
                 }               
 
