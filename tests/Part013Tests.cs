@@ -143,12 +143,18 @@ public class Part013Tests
             Assert.Equal(3, lot.Intercept.Len);
             Assert.Equal(eVariableAlignment.Right, list.VariableList[1].Alignment);
 
-            // The prompt mode goes out as the format's last field.
+            // The prompt mode goes out as the format's last field; the data format's characters as one entry, each in its place.
             lot.PromptMode = eVariablePromptMode.RFID_UHF;
+            clsVariableFloatFmt amount = list.VariableList[1].VarFloatFmt;
+            amount.UseDataFormat = true;
+            amount.ThousandChar = "";
+            amount.DecimalChar = ",";
             list.List_To_SDK();
             var again = new clsVariableList(true);
             Assert.Equal(list.VariableList.Select(v => v.VarID + " " + v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode + v.PromptMode),
                 again.VariableList.Select(v => v.VarID + " " + v.MaxChar + v.PromptData + v.Alignment + v.AlignWidth + v.InitValue + v.Intercept.Mode + v.PromptMode));
+            // With no thousands character there is none to write: the comma does not come back as the thousands separator.
+            Assert.False(again.VariableList[1].VarFloatFmt.UseDataFormat && again.VariableList[1].VarFloatFmt.ThousandChar == ",");
         }
         finally
         {

@@ -400,9 +400,11 @@ namespace LibModel.Variable {
                         VariableList[i].VarFloatFmt.CarryMode.ToString() + "," + TmpVar);
                 }
 
-                if (VariableList[i].VarFloatFmt.UseDataFormat) {
-                    // Empty characters shift the ones after them, so the reader can assign them to
-                    // the wrong role.
+                // The characters go one after another with no separator, so an empty thousands or
+                // decimal character would shift the ones after it into the wrong role; the entry is
+                // written only with both set, as PlatformVariableCalculate does. The end character,
+                // last, may be empty.
+                if (VariableList[i].VarFloatFmt.UseDataFormat && !String.IsNullOrEmpty(VariableList[i].VarFloatFmt.ThousandChar) && !String.IsNullOrEmpty(VariableList[i].VarFloatFmt.DecimalChar)) {
                     PrintJob.gQLabel.VariableOpFormat.Add(OP_THOUFORMAT + TmpVar + VariableList[i].VarFloatFmt.ThousandChar +
                         VariableList[i].VarFloatFmt.DecimalChar + VariableList[i].VarFloatFmt.EndChar);
                 }
