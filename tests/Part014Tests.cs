@@ -57,7 +57,7 @@ public class Part014Tests
     }
 
     [Fact]
-    public void UndoRedoCommands_CutPasteRestackAndUndo()
+    public void UndoRedoCommands_CutPasteRestack_UndoAndRedo()
     {
         // Move and delete and their undo: the designer's tests (006) drag and delete on the canvas.
         var a = new Line(0, 0, 10, 10);
@@ -82,6 +82,10 @@ public class Part014Tests
 
         batch.UnExecute();
         Assert.Equal(new GraphicShape[] { a, b, c }, list);
+
+        // Redo replays the restack, the cut and the paste.
+        batch.Execute();
+        Assert.Equal(new GraphicShape[] { pasted, b, a }, list);
     }
 
     [Fact]

@@ -45,8 +45,6 @@ namespace QLabelSDK.Command
             {
                 _graphicsList.Add(_itemsToBeCut[i]);
             }
-            // After undo this list is empty, so a later Execute or UnExecute finds no items.
-            _itemsToBeCut.Clear();
         }
     }
 }
