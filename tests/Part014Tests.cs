@@ -723,6 +723,9 @@ public class Part014PrintJobTests
         var matrix = new DataMatrix(300, 40) { Data = "M1" };
         matrix.MultiLineCaption.Font = new Font(FontFamily.GenericSerif, 7f, FontStyle.Italic);
         job.Label.qlabel.Add(matrix);
+        var grid = new TextGrid(20, 200);
+        grid.Items.Add(new MyList<GdiWindowTextBoxID> { new GdiWindowTextBoxID(20, 200) { Data = "G1" } });
+        job.Label.qlabel.Add(grid);
         string file = Path.GetTempFileName(), again = Path.GetTempFileName();
 
         QLabelTools.XMLSave(job, file);
@@ -739,6 +742,7 @@ public class Part014PrintJobTests
         Assert.Equal(((BarCode)job.Label.qlabel[1]).Font, ((BarCode)loaded.Label.qlabel[1]).Font);
         Assert.Equal(2, ((TableForm)loaded.Label.qlabel[2]).Row);
         Assert.Equal(matrix.MultiLineCaption.Font, ((DataMatrix)loaded.Label.qlabel[3]).MultiLineCaption.Font);
+        Assert.Equal("G1", ((TextGrid)loaded.Label.qlabel[4]).Items.Single().Single().Data);
     }
 
     [Fact]

@@ -130,7 +130,7 @@ namespace QLabelSDK
     [Serializable]
     public class TextGrid : Graphic
     {
-        [XmlAttributeAttribute()]
+        [XmlArrayAttribute()]
         public MyList<MyList<GdiWindowTextBoxID>> Items;
         [XmlAttributeAttribute()]
         public float Pitch;

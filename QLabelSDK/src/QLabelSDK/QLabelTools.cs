@@ -84,6 +84,9 @@ namespace QLabelSDK
             }
             else if (ToText(item, out text))
                 writer.WriteAttributeString(ItemValue, text);
+            else if (item is IList)
+                foreach (object sub in (IList)item)
+                    WriteItem(writer, "Item", sub);
             else if (IsOwn(item.GetType()))
             {
                 writer.WriteAttributeString(TypeName, item.GetType().FullName);
