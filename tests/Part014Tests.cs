@@ -203,6 +203,8 @@ public class Part014Tests
 
         var format = new clsCtrlVariableFloatFormat();
         Assert.Equal("12.35", format.Run_CarryMode("kg12.346", eVariableCarryMode.N, 2));
+        Assert.Equal("3", format.Run_CarryMode("2.5", eVariableCarryMode.N, 0));       // a half goes up
+        Assert.Equal("0.13", format.Run_CarryMode("0.125", eVariableCarryMode.N, 2));
         Assert.Equal("12.35", format.Run_CarryMode("12.341", eVariableCarryMode.U, 2));
         Assert.Equal("12.34", format.Run_CarryMode("12.349", eVariableCarryMode.D, 2));
 

@@ -84,10 +84,10 @@ namespace QLabelSDK.Variable
             {
                 if (string.IsNullOrEmpty(strFormat))
                 {
-                    // Math.Round uses banker's rounding by default, so 2.5 becomes 2.
-                    return Math.Round(fOriData, DecimalPlace).ToString();
+                    // A half rounds away from zero, so 2.5 becomes 3.
+                    return Math.Round(fOriData, DecimalPlace, MidpointRounding.AwayFromZero).ToString();
                 }
-                return Math.Round(fOriData , DecimalPlace).ToString(strFormat);
+                return Math.Round(fOriData , DecimalPlace, MidpointRounding.AwayFromZero).ToString(strFormat);
             }
             else if(CarryMode == eVariableCarryMode.U)
             {
