@@ -1082,9 +1082,8 @@ namespace QLabelSDK
                         }
                         break;
                     case NC: /* Code Number Symbol */
-                        // Numeric runs under 5 digits are cheaper in text compaction. The fixed
-                        // limit of 0 doubles to 0 inside TCSymbol, so no characters are mapped,
-                        // but UseData still advances by the run length.
+                        // Numeric runs under 5 digits are cheaper in text compaction, against
+                        // the same budget as a text run.
                         if (Buf[tmpchar * 2 + 1] < 5)
                         {
                             if (tmpnum != 0)
@@ -1092,7 +1091,7 @@ namespace QLabelSDK
                                 PDFcode.Symbol[++outnum] = 900; /* TC */
                             }
                             IcLen = TCSymbol(UseData, Buf[tmpchar * 2 + 1], ref PDFcode.Symbol, 1 + outnum,
-                                    ref lastmode, 0, ref tmplimitindata);
+                                    ref lastmode, MaxPadSize, ref tmplimitindata);
                             if (IcLen < 0) return IcLen;
                             UseData = UseData.Substring(Buf[tmpchar * 2 + 1]);
                             outnum += IcLen;
