@@ -505,6 +505,24 @@ public class Part014Tests
         }
     }
 
+    [Fact]
+    public void GdiText_IsMeasuredInTheFontItIsDrawnIn()
+    {
+        var glf = new GoLabelFONT("DejaVu Sans", 12, FontStyle.Regular, true);    // 34 dots high at 203 dpi
+        Size extent;
+        using (var bmp = new Bitmap(300, 100))
+        {
+            using (var g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                extent = new GDITextDraw().myGetExtent(g, "ABC", glf, 203);
+                GDITextDraw.myRenderText(g, "ABC", glf, Color.Black, new Rectangle(5, 5, 0, 0), GDITextDraw.TA_LEFT, 203);
+            }
+            Rectangle ink = InkBounds(bmp);
+            Assert.True(extent.Width >= ink.Width && extent.Width < ink.Width + 8, extent + " " + ink);
+        }
+    }
+
     /// <summary>Draws the object on a white label with the object at (30, 30) and returns the label.</summary>
     static Bitmap DrawOnLabel(GraphicShape obj)
     {

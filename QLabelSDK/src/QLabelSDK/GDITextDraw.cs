@@ -302,12 +302,11 @@ namespace QLabelSDK
             }
             return s;
         }
-        public Size myGetExtent(System.Drawing.IDeviceContext hdc, string text, GoLabelFONT glf)
+        public Size myGetExtent(System.Drawing.IDeviceContext hdc, string text, GoLabelFONT glf, float dpi)
         {
             System.Runtime.InteropServices.HandleRef dc = new System.Runtime.InteropServices.HandleRef(null, hdc.GetHdc());
-            // lfWidth is passed as both the height and the width of the font, and the character
-            // set is fixed at 1 instead of glf.lfCharSet.
-            System.Runtime.InteropServices.HandleRef hfnt = new System.Runtime.InteropServices.HandleRef(null, NativeMethods.CreateFont(glf.lfWidth, glf.lfWidth, 0, 0, glf.lfWeight, glf.lfItalic, glf.lfUnderline, glf.lfStrikeOut, 1, 0, 0, 4, 0, glf.lfFaceName));
+            // The font myRenderText draws in at the same dpi.
+            System.Runtime.InteropServices.HandleRef hfnt = new System.Runtime.InteropServices.HandleRef(null, NativeMethods.CreateFont((int)(-(glf.size * dpi / 72d + 0.5)), glf.lfWidth, 0, 0, glf.lfWeight, glf.lfItalic, glf.lfUnderline, glf.lfStrikeOut, (byte)glf.lfCharSet, 0, 0, 4, 0, glf.lfFaceName));
             Size s = Size.Empty;
             System.IntPtr oldFont = System.IntPtr.Zero;
             try
