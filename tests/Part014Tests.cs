@@ -506,7 +506,7 @@ public class Part014Tests
     }
 
     [Fact]
-    public void GdiText_IsMeasuredInTheFontItIsDrawnIn()
+    public void GdiText_IsMeasuredInTheFontItIsDrawnIn_AndItsRangeFoundWithoutDrawing()
     {
         var glf = new GoLabelFONT("DejaVu Sans", 12, FontStyle.Regular, true);    // 34 dots high at 203 dpi
         Size extent;
@@ -516,6 +516,8 @@ public class Part014Tests
             {
                 g.Clear(Color.White);
                 extent = new GDITextDraw().myGetExtent(g, "ABC", glf, 203);
+                Assert.Equal(new Rectangle(150, 50, extent.Width, extent.Height),
+                    GDITextDraw.myGetTextRange(g, "ABC", glf, Color.Black, new Rectangle(150, 50, 0, 0), 203));
                 GDITextDraw.myRenderText(g, "ABC", glf, Color.Black, new Rectangle(5, 5, 0, 0), GDITextDraw.TA_LEFT, 203);
             }
             Rectangle ink = InkBounds(bmp);

@@ -132,7 +132,7 @@ namespace QLabelSDK
             }
             /// <summary>
             /// Only format values 0, 1 and 2 change the alignment, to left, centre and right. Any
-            /// other value, such as 256 or 1024 from the callers below, leaves whatever alignment
+            /// other value, such as 256 from RenderText below, leaves whatever alignment
             /// the device context already had. The text is drawn at the rectangle's top, anchored at
             /// its centre for format 1, its right edge for format 2 and its left edge otherwise.
             /// </summary>
@@ -223,7 +223,8 @@ namespace QLabelSDK
             }
         }
         /// <summary>
-        /// Draws the text with format 1024 and returns the region it was given, unchanged.
+        /// The region's top-left corner with the size of the text in the font myRenderText draws
+        /// in; nothing is drawn.
         /// </summary>
         public static Rectangle myGetTextRange(System.Drawing.IDeviceContext hdc, string text, GoLabelFONT glf, System.Drawing.Color color, System.Drawing.Rectangle region, float dpi)
         {
@@ -237,10 +238,9 @@ namespace QLabelSDK
                 oldFont = NativeMethods.SelectObject(dc, hfnt.Handle);
                 NativeMethods.SetBkMode(dc, 1);
                 NativeMethods.SetTextColor(dc, color);
-                // 1024 matches none of the alignment cases in DrawText, so the current alignment
-                // is kept.
-                NativeMethods.DrawText(dc, text, region, 1024u);
-                return region;
+                Size s = Size.Empty;
+                NativeMethods.GetTextExtentPoint32(dc, text, ref s);
+                return new Rectangle(region.Location, s);
             }
             finally
             {
