@@ -164,9 +164,11 @@ public class Part013Tests
     }
 
     [Fact]
-    public void VariableFloatFormat_GroupsTheDigitsOfANegativeNumberAfterItsSign()
+    public void VariableFloatFormat_GroupsANegativeNumberAfterItsSign_AndRoundsAHalfUp()
     {
-        Assert.Equal("-123,456", new LibController.Variable.clsCtrlVariableFloatFormat().Run_ThousandFormat("-123456", ",", ".", ""));
+        var format = new LibController.Variable.clsCtrlVariableFloatFormat();
+        Assert.Equal("-123,456", format.Run_ThousandFormat("-123456", ",", ".", ""));
+        Assert.Equal("3", format.Run_CarryMode("2.5", QLabelSDK.Variable.eVariableCarryMode.N, 0));   // a half goes up
     }
 
     [Fact]

@@ -66,13 +66,13 @@ namespace LibController.Variable
             {
                 if (string.IsNullOrEmpty(Float2))
                 {
-                    // Math.Round uses banker's rounding, so 2.5 rounds to 2.
-                    return Math.Round(Value, DecimalPlace).ToString();
+                    // A half rounds away from zero, so 2.5 rounds to 3.
+                    return Math.Round(Value, DecimalPlace, MidpointRounding.AwayFromZero).ToString();
 
                 }
                 else
                 {
-                    return Math.Round(Value, DecimalPlace).ToString(Float2);
+                    return Math.Round(Value, DecimalPlace, MidpointRounding.AwayFromZero).ToString(Float2);
                 }
             }
             else if (CarryMode == QLabelSDK.Variable.eVariableCarryMode.U)
